@@ -1,0 +1,28 @@
+using UnityEngine;
+using CodeStage.AntiCheat.ObscuredTypes;
+using Skill;
+using Game;
+using Game.Skill;
+using mInput;
+
+namespace Skill.DataInitializer
+{
+    public class SkillDataInitAttacker04 : CSkillDataBase 
+    {
+        #region 逻辑
+        public SkillDataInitAttacker04()
+        {
+
+        }
+       
+        /// <summary>
+        /// Does not call base.InitData, so the base class's own initialisation never runs here.
+        /// </summary>
+        public override void InitData()
+        { 
+           
+        }
+        #endregion
+
+    }
+}

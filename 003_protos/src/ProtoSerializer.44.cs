@@ -20,7 +20,7 @@ public sealed partial class protoSerializer : TypeModel
         // this constant without changing that starting value makes a reply with error 1 arrive as
         // some other value.
         if(val0 != ((protos.Pub_GErrorCode.GErrorCode)1)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Only the listed values can be written. Anything else, such as 7, 22 or 999, goes to
             // the default branch and throws, even though the wire could carry any int32. A value
             // added to GErrorCode needs a case here and a matching case in Read at 391, or that
@@ -873,7 +873,7 @@ public sealed partial class protoSerializer : TypeModel
         // The state field is left out when it is 0, and Read at 878 assigns state only when field
         // 1 is present. A round trip of state 0 therefore depends on the object starting at 0.
         if(val0 != ((protos.Msg_IAPReceiptionRep.ProductState)0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Only states 0, 1 and 2 can be written; any other value throws. The readers at 856
             // and 960 accept the same three values, so a new state needs a case in all four
             // switches.
@@ -1025,7 +1025,7 @@ public sealed partial class protoSerializer : TypeModel
     /// write at 800, it always emits field 1, even for state 0.
     /// </summary>
     static void Write(protos.Msg_IAPReceiptionRep.ProductState instance, ProtoBuf.ProtoWriter dest) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(((protos.Msg_IAPReceiptionRep.ProductState)(instance))) {
             case ((protos.Msg_IAPReceiptionRep.ProductState)0):
                 {
@@ -1098,7 +1098,7 @@ public sealed partial class protoSerializer : TypeModel
         // kick_user_id is always written, including 0, with no default check. Example: 300 is
         // written as 0x10 0xAC 0x02. A negative id is written as an int32 varint and takes 10
         // bytes after the header.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

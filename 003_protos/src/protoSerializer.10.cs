@@ -2,7 +2,7 @@
 /// TypeModel with one static Write/Read pair per message or enum type. Each Read takes an existing
 /// instance to merge into, or null to build a new one, and always returns a non-null instance.
 /// </summary>
-public sealed class protoSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// This message declares no fields, so the only bytes written are unknown fields kept from an

@@ -19,7 +19,7 @@ public sealed partial class protoSerializer : TypeModel
         {
             // Field 1 is a varint with header byte (1 << 3) | 0 = 0x08. A code such as 150 then
             // takes two bytes, 0x96 0x01, while codes up to 127 take one.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             errorCode = obj.error;
             // This case list must match the accepted values in the Read switch exactly. A code
             // added to one list but not the other is written but rejected on read, or the reverse.
@@ -323,7 +323,7 @@ public sealed partial class protoSerializer : TypeModel
         // A negative value goes out as a ten-byte varint because int32 is sign-extended.
         if (((int)0) != obj.crystal)
         {
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(((int)obj.crystal), writer);
         }
 

@@ -14,7 +14,7 @@ public sealed partial class protoSerializer : TypeModel
         // The header goes out even when the code is 0 (SUCCESS), so the field is always present on
         // the wire. A reply with SUCCESS encodes as 08 00, where 0x08 is (1 << 3) | 0 for field 1
         // with the varint type.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Each case writes its own enum number, so the wire value equals the numeric enum value.
         // For example, 1000 is written as 08 E8 07: codes 0 to 127 fit in one varint byte and 140
         // upward take two. A value with no case here reaches the default and throws, so a member

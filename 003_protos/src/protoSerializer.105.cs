@@ -4,7 +4,7 @@
 /// here must stay in step with every peer that reads or writes these messages, or data is silently
 /// skipped or misread.
 /// </summary>
-public sealed class protoSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes a Msg_UseItemRep in ascending field order 1–9, then any unknown fields kept from an

@@ -62,7 +62,7 @@ public sealed partial class protoSerializer : TypeModel {
     /// </summary>
     static void Write(protos.Pub_BattleResult.Type value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case protos.Pub_BattleResult.Type.Unknown:
@@ -122,7 +122,7 @@ public sealed partial class protoSerializer : TypeModel {
     /// </summary>
     static void Write(protos.Pub_Card_Rarity.Card_Rarity value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case protos.Pub_Card_Rarity.Card_Rarity.CARD_RARITY_N:
@@ -206,7 +206,7 @@ public sealed partial class protoSerializer : TypeModel {
 		// instance held.
 		int tmp3 = value.pre_install_slot_count;
 		if(tmp3 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			// A negative int32 is sign-extended to 64 bits before varint encoding. For example, -1
 			// takes ten bytes while 1 takes one.
 			ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
@@ -215,7 +215,7 @@ public sealed partial class protoSerializer : TypeModel {
 		// Race_Normal is skipped as the default. Other values go through the switch, and one
 		// outside the four names throws.
 		if(tmp4 != protos.CardRace.Race.Race_Normal) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			switch (tmp4) {
 				case protos.CardRace.Race.Race_Normal:
 					ProtoBuf.ProtoWriter.WriteInt32((int) protos.CardRace.Race.Race_Normal, dest);
@@ -321,7 +321,7 @@ public sealed partial class protoSerializer : TypeModel {
 		// Field 2 follows all the field-1 decks, and a value of 0 is not written at all.
 		int tmp1 = value.CurProtoID;
 		if(tmp1 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -365,7 +365,7 @@ public sealed partial class protoSerializer : TypeModel {
 		if ((object)value.GetType() != typeof(protos.Pub_CardDecks.Deck)) ThrowUnexpectedSubtype(typeof(protos.Pub_CardDecks.Deck), value.GetType());
 		int tmp = value.ProtoID;
 		if(tmp != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 		}
 		if(value.Cards != null) {
@@ -380,7 +380,7 @@ public sealed partial class protoSerializer : TypeModel {
 		// A GardID of 0 is omitted. Otherwise it is written after the cards, as field 3.
 		int tmp2 = value.GardID;
 		if(tmp2 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -427,12 +427,12 @@ public sealed partial class protoSerializer : TypeModel {
 		// check.
 		int tmp = value.Type;
 		if(tmp != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 		}
 		int tmp2 = value.ProtoID;
 		if(tmp2 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -468,7 +468,7 @@ public sealed partial class protoSerializer : TypeModel {
 		// CardType_Sprite is the default and is not written, so an absent field 1 reads back as
 		// Sprite only if the instance starts with that value.
 		if(tmp1 != protos.CardType.Type.CardType_Sprite) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (tmp1) {
 				case protos.CardType.Type.CardType_Sprite:
 					ProtoBuf.ProtoWriter.WriteInt32((int) protos.CardType.Type.CardType_Sprite, dest);
@@ -483,7 +483,7 @@ public sealed partial class protoSerializer : TypeModel {
 		}
 		int tmp4 = value.ProtoID;
 		if(tmp4 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
 		}
 		int tmp6 = value.level_soul;
@@ -491,17 +491,17 @@ public sealed partial class protoSerializer : TypeModel {
 		// back only when the instance it fills already starts these levels at 1. A level of 0 is
 		// written like any other value.
 		if(tmp6 != 1) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest);
 		}
 		int tmp8 = value.level_exp;
 		if(tmp8 != 1) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp8, dest);
 		}
 		int tmp10 = value.level_rank;
 		if(tmp10 != 1) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp10, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -561,7 +561,7 @@ public sealed partial class protoSerializer : TypeModel {
 		// The same default rule applies as for Pub_CardDetail: a Sprite card type is left out, and
 		// only Item reaches the stream.
 		if(tmp1 != protos.CardType.Type.CardType_Sprite) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (tmp1) {
 				case protos.CardType.Type.CardType_Sprite:
 					ProtoBuf.ProtoWriter.WriteInt32((int) protos.CardType.Type.CardType_Sprite, dest);
@@ -576,7 +576,7 @@ public sealed partial class protoSerializer : TypeModel {
 		}
 		int tmp4 = value.proto_id;
 		if(tmp4 != 0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);

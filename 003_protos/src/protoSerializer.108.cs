@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// type. Each Write emits known fields in ascending field-number order, then any preserved unknown
 /// fields.
 /// </summary>
-public sealed class protoSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Fills the given instance, or creates one when the first field arrives. It always returns a

@@ -268,7 +268,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // default. A zero therefore round-trips as "absent".
         if (add_exp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // WriteInt32 uses a plain varint, so a negative value takes 10 bytes on the wire, for
             // example -1 becomes ten bytes.
             ProtoBuf.ProtoWriter.WriteInt32(add_exp, b);
@@ -276,7 +276,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         int add_level = a.add_level;
         if (add_level != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(add_level, b);
         }
         List<protos.Pub_Currency> currencys = a.currencys;
@@ -452,13 +452,13 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         int cur_exp = a.cur_exp;
         if (cur_exp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(cur_exp, b);
         }
         int cur_level = a.cur_level;
         if (cur_level != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(cur_level, b);
         }
         List<protos.Pub_Currency> cur_currencys = a.cur_currencys;
@@ -614,7 +614,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // to 6 or out-of-range values.
         if (type != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             protos.Pub_Currency_Type.Currency_Type currency_Type = type;
             int value = (int)currency_Type;
             // Only 0 to 6 are accepted. Any other value, including a negative one, raises an enum
@@ -631,7 +631,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         int count = a.count;
         if (count != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(count, b);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -742,7 +742,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protos.Pub_Currency_Type.Currency_Type a, ProtoBuf.ProtoWriter b)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         int value = (int)a;
         if (value >= 0 && value <= 6)
         {
@@ -787,7 +787,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         protos.Pub_RewardType.Type reward_type = a.reward_type;
         if (reward_type != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             protos.Pub_RewardType.Type type = reward_type;
             int value = (int)type;
             // Reward types are limited to 0 to 4. Type 0 never reaches this check because it is
@@ -804,13 +804,13 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         int reward_id = a.reward_id;
         if (reward_id != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(reward_id, b);
         }
         int reward_count = a.reward_count;
         if (reward_count != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(reward_count, b);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);

@@ -121,7 +121,7 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
       int num1 = instance.start_timeleft;
       if (num1 != 0)
       {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         // Int32 values are written as plain varints. A negative value such as -1 takes 10 bytes on
         // the wire, while 0 to 127 take one byte.
         pb::ProtoWriter.WriteInt32(num1, dest);
@@ -129,19 +129,19 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
       int num2 = instance.end_timeleft;
       if (num2 != 0)
       {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num2, dest);
       }
       int num3 = instance.supply_id;
       if (num3 != 0)
       {
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num3, dest);
       }
       int num4 = instance.energy;
       if (num4 != 0)
       {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num4, dest);
       }
       // Unknown fields captured on read are appended after all known fields, whatever their field
@@ -266,7 +266,7 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
     /// emitted explicitly. Values outside 0 to 2 throw.
     /// </summary>
     private static void Write(protos.Pub_ErrorCode.ErrCode instance, pb::ProtoWriter dest) {
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       switch (instance)
       {
         case protos.Pub_ErrorCode.ErrCode.Success:
@@ -318,13 +318,13 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
       int num1 = instance.remain_times;
       if (num1 != 0)
       {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num1, dest);
       }
       int num2 = instance.cur_stage_id;
       if (num2 != 0)
       {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num2, dest);
       }
       // A null list and an empty list both produce no bytes, so the reader cannot tell the two
@@ -348,7 +348,7 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
       // Init is the zero value and is omitted like the zero integers.
       if (enumValue != protos.Pub_StageStatus.Type.Init)
       {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         switch (enumValue)
         {
           case protos.Pub_StageStatus.Type.Init:
@@ -386,7 +386,7 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
       int num3 = instance.refresh_remain_seconds;
       if (num3 != 0)
       {
-        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num3, dest);
       }
       pb::ProtoWriter.AppendExtensionData(instance, dest);
@@ -561,7 +561,7 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
       int num1 = instance.target_id;
       if (num1 != 0)
       {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num1, dest);
       }
       if (instance.target_hero_info != null)
@@ -589,13 +589,13 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
       int num2 = instance.avatar_id;
       if (num2 != 0)
       {
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num2, dest);
       }
       int num3 = instance.deck_power;
       if (num3 != 0)
       {
-        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num3, dest);
       }
       if (instance.defender_Hero != null)
@@ -628,7 +628,7 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
       int num4 = instance.scene_id;
       if (num4 != 0)
       {
-        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(num4, dest);
       }
       pb::ProtoWriter.AppendExtensionData(instance, dest);
@@ -816,7 +816,7 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
       if (instance.GetType() != typeof (protos.Pub_FormationUnit))
         pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protos.Pub_FormationUnit), instance.GetType());
       int num1 = instance.protoID;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt32(num1, dest);
       float num2 = instance.posX;
       // Fixed32 stores the float as 4 bytes regardless of its value.

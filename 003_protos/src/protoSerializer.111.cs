@@ -14,7 +14,7 @@ public sealed partial class protoSerializer : TypeModel
 	{
 		// The header is written before the value is checked. A member with no branch below has
 		// therefore already emitted a field header when ThrowEnumException fires.
-		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 		{
 			if (a == (protos.Pub_GErrorCode.GErrorCode.SUCCESS))
 			{
@@ -659,7 +659,7 @@ public sealed partial class protoSerializer : TypeModel
 			// constructor default would not round-trip.
 			if (c != (default(int)))
 			{
-				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt32(c, b);
 			}
 		}
@@ -681,7 +681,7 @@ public sealed partial class protoSerializer : TypeModel
 			bool e = a.alive;
 			if (e != (default(bool)))
 			{
-				ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteBoolean(e, b);
 			}
 		}
@@ -934,13 +934,13 @@ public sealed partial class protoSerializer : TypeModel
 			// inputType and triggerTime are always written, even when 0. This differs from
 			// Pub_HeroInfo, which skips defaults.
 			int c = a.inputType;
-			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoWriter.WriteInt32(c, b);
 		}
 
 		{
 			int c = a.triggerTime;
-			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoWriter.WriteInt32(c, b);
 		}
 

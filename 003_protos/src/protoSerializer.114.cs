@@ -124,7 +124,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             // wire. A fresh instance reads both back as 0.
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // As a varint, a negative int32 is sign-extended to ten bytes. -1 therefore costs
                 // 11 bytes with its header, while 1 costs 2.
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
@@ -141,7 +141,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 // headers, each followed by one varint, which the reader's first branch accepts.
                 foreach (var value in tmp)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -205,7 +205,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                         var token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue turns false once the length-delimited block is used up, so
                         // an empty packed block adds no values.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             list.Add(source.ReadInt32());
                         }
@@ -230,7 +230,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.planet_id;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -238,7 +238,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.attack_count;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -296,7 +296,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.stage_id;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -304,7 +304,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.stars;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -314,7 +314,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.attack_count;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -322,7 +322,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.purchased_count;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -396,7 +396,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.stage_id;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -404,7 +404,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.stars;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -412,7 +412,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.attack_count;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -420,7 +420,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.max_attack_count;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -432,7 +432,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.purchased_count;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -548,7 +548,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(protos.Pub_StageStatus.Type instance, ProtoBuf.ProtoWriter dest)
     {
         // This writer emits field header 1 itself before the value.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Only the three named members can be encoded. Any other value cast to this enum reaches
         // the default branch and throws.
         switch(instance)
@@ -606,7 +606,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.update_timestamp;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -616,7 +616,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.purchased_times;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -624,7 +624,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.remain_times;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -702,7 +702,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.soul_item_id;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -711,7 +711,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.soul_item_count;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -786,7 +786,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.protoID;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -797,7 +797,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             // to survive a round trip. level_exp, level_equip and level_rank follow the same rule.
             if (value != 1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -805,7 +805,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.level_exp;
             if (value != 1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -813,7 +813,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.exp;
             if (value != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -825,7 +825,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 var tmp = list;
                 foreach (var value in tmp)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
@@ -834,7 +834,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.level_equip;
             if (value != 1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }
@@ -870,7 +870,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             var value = instance.level_rank;
             if (value != 1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             }
         }

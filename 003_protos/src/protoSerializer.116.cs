@@ -39,7 +39,7 @@ public sealed partial class protoSerializer : TypeModel
         // had rather than being reset to 0.
         if(val10 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val10, dest);
         }
     
@@ -55,7 +55,7 @@ public sealed partial class protoSerializer : TypeModel
         val30 = obj.level;
         if(val30 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val30, dest);
         }
     
@@ -64,7 +64,7 @@ public sealed partial class protoSerializer : TypeModel
         // reached when that member isn't the enum's zero value.
         if(val40 != default(protos.ScrollNoticeType.Type))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             num41 = val40;
             // Wire numbers are spelled out per member rather than cast from the CLR value.
             // Reordering or renumbering the C# enum leaves the wire unchanged, but a new member
@@ -83,7 +83,7 @@ public sealed partial class protoSerializer : TypeModel
         val50 = obj.timestamp;
         if(val50 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val50, dest);
         }
     
@@ -298,7 +298,7 @@ public sealed partial class protoSerializer : TypeModel
     /// </summary>
     private static void Write(protos.ScrollNoticeType.Type obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); // for first value
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); // for first value
         if(obj == protos.ScrollNoticeType.Type.Spawn) { ProtoWriter.WriteInt32(0, writer); }
         else if(obj == protos.ScrollNoticeType.Type.Summon) { ProtoWriter.WriteInt32(1, writer); }
         else if(obj == protos.ScrollNoticeType.Type.Reveal) { ProtoWriter.WriteInt32(2, writer); }
@@ -372,7 +372,7 @@ public sealed partial class protoSerializer : TypeModel
 
     private static void Write(protos.StageType.Type obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); // for first value
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); // for first value
         // Wire numbers 0 to 5 follow this table, not the CLR values. A new member needs a branch
         // here and a case in Read, or it throws.
         if(obj == protos.StageType.Type.main) { ProtoWriter.WriteInt32(0, writer); }
@@ -439,7 +439,7 @@ public sealed partial class protoSerializer : TypeModel
 
     private static void Write(protos.UnitSummonType.Type obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); // for first value
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); // for first value
         // -1 is written as a plain int32 varint. Protobuf sign-extends negative int32 values to 64
         // bits, so this takes 10 bytes on the wire, where 0 to 3 each take one.
         if(obj == protos.UnitSummonType.Type.FRIENDSHIP_UPGRADE_SUMMON) { ProtoWriter.WriteInt32(-1, writer); }
@@ -506,7 +506,7 @@ public sealed partial class protoSerializer : TypeModel
 
     private static void Write(protos.UseCardRace.Race obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); // for first value
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); // for first value
         // -1 costs 10 bytes as a varint for the same sign-extension reason as in the summon
         // mapping. Values 0 to 3 take one byte each.
         if(obj == protos.UseCardRace.Race.FRIENDSHIP_UPGRADE_REDUCED_POINTS_MULTIPLY) { ProtoWriter.WriteInt32(-1, writer); }
@@ -548,21 +548,21 @@ public sealed partial class protoSerializer : TypeModel
         val10 = obj.slot_id;
         if(val10 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val10, dest);
         }
     
         val21 = obj.item_id;
         if(val21 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val21, dest);
         }
     
         val31 = obj.count;
         if(val31 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val31, dest);
         }
     
@@ -571,7 +571,7 @@ public sealed partial class protoSerializer : TypeModel
         val50 = obj.currency_type;
         if(val50 != default(protos.Pub_Currency_Type.Currency_Type))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             val51 = val50;
             // Currency wire numbers 0 to 6 are fixed here. A currency member missing from this
             // chain throws rather than writing its CLR value.
@@ -588,7 +588,7 @@ public sealed partial class protoSerializer : TypeModel
         val60 = obj.total_price;
         if(val60 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val60, dest);
         }
     
@@ -747,7 +747,7 @@ public sealed partial class protoSerializer : TypeModel
 
     private static void Write(protos.VendorType.Type obj, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); // for first value
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); // for first value
         // Shop kinds use wire numbers 0 to 4. A new member needs a branch here and a case in Read
         // to round-trip.
         if(obj == protos.VendorType.Type.NORMAL) { ProtoWriter.WriteInt32(0, writer); }

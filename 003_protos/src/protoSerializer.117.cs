@@ -7,7 +7,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 	/// without writing anything and without throwing, so the caller gets no sign that the key was
 	/// not recognised.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
 	{
 		// A key only has meaning together with this table. The cast in each case is the only check
 		// that value matches the key. If the runtime type differs, the cast throws

@@ -5,7 +5,7 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 	/// key from source. value is the existing object to read into, if there is one. The result is
 	/// whatever the chosen read returns, or null when key matches no case.
 	/// </summary>
-	protected internal override System.Object Deserialize(int key, System.Object value, ProtoBuf.ProtoReader source)
+	protected override System.Object Deserialize(int key, System.Object value, ProtoBuf.ProtoReader source)
 	{
 		// Each key from 0 to 420 maps to exactly one type, with no gaps. A key must keep meaning
 		// the same type everywhere the model uses it. Remapping a case here without matching it

@@ -19,7 +19,7 @@ public sealed partial class protoSerializer : TypeModel
         // Field 1 is written on every call, even for the code that maps to wire value 0. A reader
         // can therefore always tell the result was sent. For example, EC_INVALID_TROPHY becomes 08
         // 7C and EC_VALID_SERVER_MANTENANCE becomes 08 E8 07.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // The wire numbers are spelled out per member and have gaps (7–9, 22–49, 128–139 and
         // others). The Read switch below must hold the same pairs, or a value will not survive a
         // round trip.
@@ -519,7 +519,7 @@ public sealed partial class protoSerializer : TypeModel
         // bytes as a varint.
         if (stars != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(stars, b);
         }
         protos.Bin_BattleStat battleStat = a.battle_stat;
@@ -542,7 +542,7 @@ public sealed partial class protoSerializer : TypeModel
             for (int index = 0; index < local.Count; ++index)
             {
                 bool flag = local[index];
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
                 ProtoWriter.WriteBoolean(flag, b);
             }
         }
@@ -651,7 +651,7 @@ public sealed partial class protoSerializer : TypeModel
                     SubItemToken packedToken = ProtoReader.StartSubItem(b);
                     // Inside a packed block, values are read until the length prefix is used up. A
                     // zero-length block adds nothing.
-                    while (ProtoReader.HasSubValue(WireType.Varint, b))
+                    while (ProtoReader.HasSubValue(WireType.Variant, b))
                         boolList.Add(b.ReadBoolean());
                     // Ending the sub-item checks that exactly the declared length was consumed.
                     ProtoReader.EndSubItem(packedToken, b);

@@ -10,7 +10,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         // The error field is written even when its value is 0. For example, code 150 goes out as
         // 0x08 0x96 0x01. The header is emitted before the switch, so an unlisted code throws with
         // the header already written, and that partial output cannot be used.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Only the codes listed here can be written, and gaps such as 7 to 9 or 22 to 49 throw. A
         // new code needs a case both here and in the matching Read switch, or one side will reject
         // it.
@@ -295,7 +295,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         int val2 = obj.avatar_id;
         // avatar_id is always written, including 0. For example, 300 encodes as 0x10 0xAC 0x02,
         // and a negative id takes a 10-byte varint.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Each message type has a static Write/Read pair. Write emits fields in ascending field-number
 /// order and then the retained unknown fields.
 /// </summary>
-public sealed class protoSerializer : TypeModel
+public sealed partial class protoSerializer : TypeModel
 {
 	private static void Write(protos.Msg_ChangeAvatarRep actual, ProtoWriter dest)
 	{

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class protoSerializer : TypeModel
+public sealed partial class protoSerializer : TypeModel
 {
 	private static void Write(protos.Msg_ChangeNameRep obj, ProtoWriter writer)
 	{

@@ -10,7 +10,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
       protos.Pub_GErrorCode.GErrorCode writeEnum = obj.error;
 // Field 1 is always written, even when error is 0, unlike field 2 below. So every message carries
 // a result code, and a reader always overwrites error.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 // Only the listed codes can reach the wire. Each is written as a varint: codes up to 127 take one
 // byte, and 1000 takes two (0xE8 0x07).
 switch(writeEnum)
@@ -88,7 +88,7 @@ default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, writeEnum); break
 protos.Msg_CheatDataRep.CheatType cheatEnum = obj.cheatType;
 // A cheat type of 0 is left off the wire entirely. A reader that finds no field 2 keeps whatever
 // cheatType its target already holds.
-if (cheatEnum != (protos.Msg_CheatDataRep.CheatType)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+if (cheatEnum != (protos.Msg_CheatDataRep.CheatType)0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 switch(cheatEnum)
 {
 case (protos.Msg_CheatDataRep.CheatType)(0): global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;

@@ -219,7 +219,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     global::protos.Pub_GErrorCode.GErrorCode temp1 = instance.error;
     // The header goes out before the value is checked, so an unlisted code throws with field 1
     // already started in dest.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     // This accepts exactly the codes listed in the energy-supply reader. Adding a code means
     // changing both places.
     switch (temp1)

@@ -190,13 +190,13 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         // emits only field 3, and the reader keeps whatever planet_id the instance already held.
         if (planetId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(planetId, dest);
         }
         int idx = instance.idx;
         if (idx != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(idx, dest);
         }
         // Preserved unknown fields are appended after the known ones, so data from a newer peer
@@ -286,7 +286,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         // The error header is written before the value is checked, so an undefined code throws
         // with a field header already in dest and no value after it. Error is always written, even
         // when zero, unlike the optional integers below.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         if (global::System.Enum.IsDefined(typeof(global::protos.Pub_GErrorCode.GErrorCode), error))
         {
             ProtoWriter.WriteInt32((int)error, dest);
@@ -314,13 +314,13 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         // Crystal and rune are omitted when zero, in the same way as the request's integer fields.
         if (crystal != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(crystal, dest);
         }
         int rune = instance.rune;
         if (rune != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(rune, dest);
         }
         global::protos.Pub_CardList pub_CardList = instance.cards;

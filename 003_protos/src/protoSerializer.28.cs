@@ -424,7 +424,7 @@ public sealed partial class protoSerializer : TypeModel {
 			}
 			// quest_id is written every time, even when it is 0, so the reader always sees field
 			// 2.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value.quest_id, dest);
 			// Extension data is appended after the known fields, so fields kept as extension data
 			// by Read are written back out.

@@ -17,7 +17,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     // The error code is written even when it is OK, unlike the other scalars, which are skipped at
     // zero. The header goes out before the value is checked, so if the switch below throws, dest
     // already holds a header with no value and that output must be discarded.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     var enumValRef = obj.error;
     // Each known GErrorCode member writes its own integer value. Any other value, such as an int
     // cast to the enum, falls to the default branch and throws. A member added to GErrorCode needs
@@ -231,19 +231,19 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     // example, add_exp = 150 writes the header byte 0x10 (field 2 shifted left 3, wire type 0) and
     // then 0x96 0x01. A negative int32 is sign-extended and takes 10 value bytes as a varint.
     if(obj.add_exp != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.add_exp, dest);
     }
     if(obj.cur_exp != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.cur_exp, dest);
     }
     if(obj.add_level != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.add_level, dest);
     }
     if(obj.cur_level != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.cur_level, dest);
     }
     // Star is treated as the default, so a Star currency writes no field 6 and the reader falls
@@ -252,7 +252,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     if(obj.currency_type != (protos.Pub_Currency_Type.Currency_Type.Star)) {
       // As with field 1, the header is written before the value is validated. An unknown currency
       // throws after this point and leaves a partial field in dest.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       var currencyValRef = obj.currency_type;
       switch ( currencyValRef )
       {
@@ -287,11 +287,11 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     // add_currency and cur_currency are independent of currency_type. Either can still be written
     // when the type is Star and therefore omitted.
     if(obj.add_currency != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.add_currency, dest);
     }
     if(obj.cur_currency != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.cur_currency, dest);
     }
     // Repeated message fields are written unpacked, with one field 9 header per element, in list
@@ -342,17 +342,17 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     }
     // A quest_id of 0 is omitted, so 0 cannot be sent as a real id.
     if(obj.quest_id != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.quest_id, dest);
     }
     // energy and energy_max are written independently. A zero in either drops only that field, and
     // no ordering between them is checked here.
     if(obj.energy != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.energy, dest);
     }
     if(obj.energy_max != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.energy_max, dest);
     }
     // Fields 16 and above need two-byte headers. For example, field 16 with wire type 2 is 130,

@@ -11,7 +11,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
         protos.Pub_GErrorCode.GErrorCode errorCode = message.error;
         // The error field is written on every call, even for Success, so a reader always receives
         // it. Success goes out as header byte 0x08 followed by 0x00.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Each enum member maps to an explicit wire number, and the numbers have gaps: 7 to 9, 22
         // to 49 and others are unused. A new member must be added here and in the matching Read
         // switch with the same number. Otherwise writing it throws and reading it fails.
@@ -546,7 +546,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
         }
         protos.GuildAccess.Type type = message.access_type;
         // access_type is always written, with Public sent as 0. The default value is not skipped.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         // Wire numbers 0 to 2 must stay in step with the Read switch for the same type.
         switch (type)
         {
@@ -566,7 +566,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
         int icon = message.icon;
         // The field 5 header is (5 << 3) | 0 = 0x28, and an icon of 300 follows as 0xAC 0x02. A
         // negative icon is sign-extended and takes ten bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(icon, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
     }

@@ -14,7 +14,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // default-value check. Example: GEC_SUCCESS goes out as bytes 08 00. The header is (1 <<
         // 3) | 0 = 0x08, followed by a one-byte varint 0.
         protos.Pub_GErrorCode.GErrorCode error = message.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Each enum member is mapped to its wire number by hand, so adding a member to GErrorCode
         // needs a new case here and in Read. Values up to 127 take one varint byte. Larger ones
         // take two: 1000 is written as E8 07.

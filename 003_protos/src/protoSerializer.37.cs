@@ -14,7 +14,7 @@ public sealed partial class protoSerializer : TypeModel {
 		// NO_USER is treated as the field's default and is never written, while SUCCESS (0) is. A
 		// reader gets NO_USER back only if a freshly built message already holds that value.
 		if(obj.error != protos.Pub_GErrorCode.GErrorCode.NO_USER) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// This table and the one in Read must stay mirror images. A member added to only one
 			// side throws on the other side. The numbers have gaps (7-9, 22-49 and others), and a
 			// gap value throws when read.
@@ -163,14 +163,14 @@ public sealed partial class protoSerializer : TypeModel {
 		// Zero is omitted, so 0 and "absent" look the same on the wire. A negative time is still
 		// written as a ten-byte varint.
 		if(obj.energy_updatetime != default(int)) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.energy_updatetime, dest);
 		}
 
 		// Writing energy = 5 gives header 0x18 (field 3, varint) followed by 0x05. Zero writes
 		// nothing.
 		if(obj.energy != default(int)) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.energy, dest);
 		}
 		#endregion
@@ -367,13 +367,13 @@ public sealed partial class protoSerializer : TypeModel {
 
 		// mail_id is written unconditionally, unlike the other scalars, so a zero id still puts
 		// the two bytes 0x10 0x00 on the wire.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(obj.mail_id, dest);
 
 		// USER_SINGLE is the default and is omitted. The wire numbers start at 1, so there is no 0
 		// member, and a stray 0 on the wire is rejected by the reader.
 		if(obj.mail_type != protos.Pub_MailType.Type.USER_SINGLE) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			switch(obj.mail_type) {
 				// Since USER_SINGLE is skipped above, this case is never reached from this method.
 				// It keeps the write table symmetric with the read table.

@@ -17,7 +17,7 @@ public sealed partial class protoSerializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(global::protos.Msg_ExtractMailRep), t);
         }
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Field 1 is written unconditionally, so even OK goes out as an explicit 0. The wire
         // numbers have gaps (7-9, 22-49, 52-69, 80-119 and others). The writer table and the
         // reader table must stay exact mirror images, or a round trip changes the code.

@@ -15,7 +15,7 @@ public sealed partial class protoSerializer : TypeModel {
 		global::protos.Pub_GErrorCode.GErrorCode errorCode = (global::protos.Pub_GErrorCode.GErrorCode)(value.error);
 		// Field 1 is always written, even when the code is 0. Every other scalar in this message
 		// is skipped at its default.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Only the listed codes can be sent. Any other number cast into the enum, including ones
 		// in the gaps such as 7 to 9 or 22 to 49, throws. This list must stay in step with the one
 		// in Read, or a code written here will fail to read back.
@@ -211,17 +211,17 @@ public sealed partial class protoSerializer : TypeModel {
 		// header.
 		int unlockTimeLeft = (int)(value.unlock_time_left);
 		if(unlockTimeLeft != default(int)) {
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(unlockTimeLeft, writer);
 		}
 		int defenderRating = (int)(value.defender_rating);
 		if(defenderRating != default(int)) {
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(defenderRating, writer);
 		}
 		int attackerRating = (int)(value.attacker_rating);
 		if(attackerRating != default(int)) {
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(attackerRating, writer);
 		}
 		float nullCheckTemp_11 = (float)(value.deck_power);
@@ -513,7 +513,7 @@ public sealed partial class protoSerializer : TypeModel {
 		int nullCheckTemp_2 = (int)(value.userID);
 		// The user id is written even when it is 0. That costs 2 bytes: the header and a single
 		// zero byte.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(nullCheckTemp_2, writer);
 		if(value is global::ProtoBuf.IExtensible) ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
 	}

@@ -12,7 +12,7 @@ public sealed partial class protoSerializer : TypeModel
 		// Field 1 is written every time, even for ER_SUCCESS. A zero is still sent as header byte
 		// 0x08 (field 1 << 3 | varint wire type 0) followed by 0x00, so a reader always sees an
 		// explicit code.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		protos.Pub_GErrorCode.GErrorCode code = error;
 		// These numbers are the wire contract and have gaps (7 to 9, 22 to 49, and others). Read
 		// must map the same pairs back. Renumbering an entry breaks messages exchanged with peers

@@ -7,7 +7,7 @@ public sealed partial class protoSerializer : TypeModel {
         // Only the exact type is accepted, because this layout writes just this type's own fields.
         // A subclass would lose its extra members, so it is rejected instead of being written
         // short.
-        if((object) type != (object)typeof(protos.Msg_LoadGuildRep)) ThrowUnexpectedSubtype((object) typeof(protos.Msg_LoadGuildRep), type);
+        if((object) type != (object)typeof(protos.Msg_LoadGuildRep)) ThrowUnexpectedSubtype(typeof(protos.Msg_LoadGuildRep), type);
         protos.Pub_GErrorCode.GErrorCode gErrorCode1 = a.error;
         // The error field is always written, even for errOk. Field 1 with varint wire type gives
         // the tag byte (1<<3)|0 = 0x08, so errOk goes out as the two bytes 08 00.
@@ -474,7 +474,7 @@ public sealed partial class protoSerializer : TypeModel {
     private static void Write(protos.Msg_LoadMails a, ProtoBuf.ProtoWriter b) {
         Type type = ((object) a).GetType();
         // Same exact-type rule as for the guild reply.
-        if((object) type != (object)typeof(protos.Msg_LoadMails)) ThrowUnexpectedSubtype((object) typeof(protos.Msg_LoadMails), type);
+        if((object) type != (object)typeof(protos.Msg_LoadMails)) ThrowUnexpectedSubtype(typeof(protos.Msg_LoadMails), type);
         string accessToken = a.accessToken;
         // A null token omits field 1 entirely. Any non-null string, including an empty one, is
         // written with tag 0x12 and a length prefix.

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// Hand-written protobuf-net serializer for two messages. Each type has a Write/Read pair, and both
 /// halves must agree on field numbers, wire types and the error-code table.
 /// </summary>
-public sealed class protoSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(global::protos.Msg_LoadPlayerPVEDataRep obj, ProtoWriter writer)
 	{
 		// Only the exact type is accepted, because only its own fields are written. A derived

@@ -4,7 +4,7 @@ using System;
 /// Precompiled type model with one Write/Read pair per message type. The field numbers and wire
 /// types in each Write must match its Read, or the two sides will misparse each other.
 /// </summary>
-public sealed class protoSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 {
 	private static void Write(protos.Msg_PurchaseEnergyRep a, ProtoBuf.ProtoWriter b)
 	{

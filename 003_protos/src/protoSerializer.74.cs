@@ -24,7 +24,7 @@ public sealed partial class protoSerializer : TypeModel
   // must stay in step.
   if (error != global::protos.Pub_GErrorCode.GErrorCode.ERR_FAIL)
   {
-   global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+   global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
    // The wire numbers are fixed by this table, not by the enum's underlying values, and they have
    // deliberate gaps (7-9, 22-49 and so on). The Read table must mirror this one exactly. Changing
    // a number breaks every peer already using it. Example: OK is written as bytes 08 00, and
@@ -242,7 +242,7 @@ public sealed partial class protoSerializer : TypeModel
   // a ten-byte varint, as protobuf int32 requires.
   if (remainingPurchaseTimes != 0)
   {
-   global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+   global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
    global::ProtoBuf.ProtoWriter.WriteInt32(remainingPurchaseTimes, writer);
   }
   // Writes back unknown fields that a previous read captured, so data from newer peers survives a

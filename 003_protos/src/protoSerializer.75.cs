@@ -2,7 +2,7 @@
 /// Precompiled protobuf-net serializer: each message type has a Write/Read pair that emits or
 /// consumes its fields by number, with no reflection at run time.
 /// </summary>
-public sealed class protoSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Field numbers used: 1 error, 2 rune, 3 pre_install_slot_count. Known fields are written in
     /// ascending field order, then any unknown fields kept from an earlier read.

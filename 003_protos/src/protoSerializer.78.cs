@@ -30,7 +30,7 @@ public sealed partial class protoSerializer : TypeModel
         // value matches none, the exception at the end of the chain leaves this header in the
         // writer with no value after it, so output written up to that point does not form a
         // complete message.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // Each member is mapped to its wire number explicitly rather than cast. The numbers sent
         // therefore do not depend on the enum's own underlying values, and reordering the enum
         // does not change the wire. Success is written as 0 like any other member, with no skip
@@ -1410,7 +1410,7 @@ public sealed partial class protoSerializer : TypeModel
         protos.VendorType.Type vendor_type = a.vendor_type;
         // Written before the value is matched, so an unmapped value leaves this header without a
         // value when the exception below is raised. Tag byte 0x10 is (2 << 3) | 0.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         // Each member is mapped explicitly to a wire number, independent of the enum's underlying
         // values. YUN_LIN is sent as 0 and is never skipped as a default: bytes 10 00. A member
         // added here also needs its number added in Read.

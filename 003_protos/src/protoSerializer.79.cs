@@ -16,7 +16,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         protos.Pub_GErrorCode.GErrorCode val1 = typedInstance.error;
         // The header is written unconditionally, so the error code is always present on the wire,
         // even for Success, which goes out as 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Each enum member maps to a fixed wire number, and the numbers have gaps. For example,
         // PACK_INNER_ERROR is 10 and Future_Ret_Failed is 1000, which takes two varint bytes (0xE8
         // 0x07). Keep this table in step with the one in Read.
@@ -115,7 +115,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         // already holds, which is 0 for a fresh object.
         if (val3 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
         }
         // Unknown fields captured during Read are written back after the known fields, so a
@@ -283,7 +283,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         // None is the default and is not written.
         if (val2 != protos.Pub_ChannelSDK_Type.Type.None)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // None is the only member with a wire number, so any other value throws here after the
             // header has been written.
             switch(val2)

@@ -9,7 +9,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 		// Field 1 is always written, even for Success, so the reader always receives an explicit
 		// error code. The header goes out before the value is checked, so an unmapped value throws
 		// after the header is already in dest.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 // This table maps each member to its wire number and must stay in step with the read table below.
 // The numbers have gaps (for example 7 to 9 and 22 to 49 are unused). A member added to the enum
 // but not added here, or a number added here but not there, breaks the round trip.
@@ -247,7 +247,7 @@ instance.error = _temp;
 			global::ProtoBuf.ProtoWriter.WriteString(val, dest);
 		}
 		int val2 = instance.robot_id;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		// A negative robot_id is sign-extended as a varint, so -1 takes ten bytes on the wire.
 		global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -17,7 +17,7 @@ global::protos.Pub_GErrorCode.GErrorCode _error = obj.error;
 // The error field is written even when it is Success, unlike the int fields below, which are
 // skipped at zero. Its header goes out before the switch, so an unknown code throws after the
 // header is already in dest.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 // Only the codes listed here can be written. A code added to GErrorCode needs its own case here,
 // or any reply carrying it throws. Each case writes the member's own numeric value, so the wire
 // value follows the enum definition.
@@ -254,7 +254,7 @@ int _player_add_level = obj.player_add_level;
 // negative value is still written, as a ten-byte varint.
 if (_player_add_level != default(int))
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(_player_add_level, dest);
 }
 // Same repeated rule as the loot list: one field 5 record per item, and nothing for null or empty.
@@ -272,25 +272,25 @@ if (_additional_items != null)
 int _player_energy = obj.player_energy;
 if (_player_energy != default(int))
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(_player_energy, dest);
 }
 int _player_level = obj.player_level;
 if (_player_level != default(int))
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(_player_level, dest);
 }
 int _crystal = obj.crystal;
 if (_crystal != default(int))
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(_crystal, dest);
 }
 int _player_exp = obj.player_exp;
 if (_player_exp != default(int))
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(_player_exp, dest);
 }
 // Stage progress, planet info and quests below follow the same repeated rule under fields 10, 11
@@ -332,19 +332,19 @@ int _stage_id = obj.stage_id;
 // Same zero rule as the other int fields: a stage id of 0 is never sent.
 if (_stage_id != default(int))
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(_stage_id, dest);
 }
 int _player_energy_max = obj.player_energy_max;
 if (_player_energy_max != default(int))
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(_player_energy_max, dest);
 }
 int _energy_updatetime = obj.energy_updatetime;
 if (_energy_updatetime != default(int))
 {
-ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(_energy_updatetime, dest);
 }
 // Appends fields that were kept from an earlier read but that this type does not declare. They go

@@ -545,14 +545,14 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         // instance still reads back 0. Negative values are written, at ten bytes each as varints.
         if (player_add_exp != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(player_add_exp, writer);
         }
         int add_crystal = obj.add_crystal;
         // The same zero-skipping rule applies to add_crystal.
         if (add_crystal != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(add_crystal, writer);
         }
         // Unknown fields kept by Read are written back last, after the known ones, so they

@@ -24,7 +24,7 @@ public sealed partial class protoSerializer : TypeModel
         {
             // The header for field 1 as a varint is (1 << 3) | 0 = 8, so an OK result takes two
             // bytes, 08 00.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // Each enum member is mapped to a fixed wire number here, and back again in the Read
             // switch below. The two tables must stay identical. A new member needs a case in both
             // places, or writing it throws. The wire numbers skip whole ranges; for example,
@@ -551,7 +551,7 @@ public sealed partial class protoSerializer : TypeModel
         // instanceID is written on every call, even when it is zero. That costs two bytes: header
         // (2 << 3) | 0 = 16, then 00. A negative value is sign-extended to a ten-byte varint.
         int instanceID = a.instanceID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(instanceID, b);
         if (a.formation != null)
         {

@@ -20,7 +20,7 @@ public sealed partial class protoSerializer : TypeModel
         Pub_GErrorCode.GErrorCode error = obj.error;
         // The header is written unconditionally, so even ERROR_CODE_SUCCESS goes on the wire.
         // Field 1 with the varint wire type gives the tag byte (1 << 3) | 0 = 0x08.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Each member maps to a fixed wire number written as a literal, so the enum's own numeric
         // values play no part in the output. This table and the one in Read must list the same
         // pairs; a member added to one side only is rejected by the other side.

@@ -17,7 +17,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 		// Field 1 is written even for Success, so the reply always carries an error code. Success
 		// becomes the bytes 08 00. ServerError (1000) becomes 08 E8 07, because the varint splits
 		// 1000 into 0x68 with a continuation bit, then 7.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		// Only the listed members have a wire value, and the numbers skip ranges such as 7 to 9
 		// and 22 to 49. Any other value throws instead of being written, including a member added
 		// to the enum without a case here. Read uses the same table, so both switches must change

@@ -149,7 +149,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Each item starts from null, so every entry builds a fresh SeasonInfo rather than
               // merging into an earlier one.
-              protos.Bin_Seasons.SeasonInfo item = Read(null, reader);
+              protos.Bin_Seasons.SeasonInfo item = Read((protos.Bin_Seasons.SeasonInfo)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               target.Add(item);
             }
@@ -208,7 +208,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
             {
               System.Collections.Generic.List<protos.HeroGuardPair> target = list;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-              protos.HeroGuardPair item = Read(null, reader);
+              protos.HeroGuardPair item = Read((protos.HeroGuardPair)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               target.Add(item);
             }
@@ -232,7 +232,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
             {
               System.Collections.Generic.List<protos.Bin_ArenaBattleLog> target = list;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-              protos.Bin_ArenaBattleLog item = Read(null, reader);
+              protos.Bin_ArenaBattleLog item = Read((protos.Bin_ArenaBattleLog)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               target.Add(item);
             }
@@ -268,7 +268,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
             {
               System.Collections.Generic.List<protos.Bin_Seasons.DailyStarStack> target = list;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-              protos.Bin_Seasons.DailyStarStack item = Read(null, reader);
+              protos.Bin_Seasons.DailyStarStack item = Read((protos.Bin_Seasons.DailyStarStack)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               target.Add(item);
             }
@@ -856,7 +856,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Each card is read from null, so every list entry is a distinct Pub_CardDetail
               // instance.
-              protos.Pub_CardDetail item = Read(null, reader);
+              protos.Pub_CardDetail item = Read((protos.Pub_CardDetail)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               target.Add(item);
             }

@@ -11,7 +11,7 @@ public sealed partial class protoSerializer : TypeModel {
 		var eValue = obj.error;
     // The header goes out unconditionally, so field 1 is written even for Succ (0). A reader
     // therefore always sees an explicit error value, never an absent field.
-    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     // Each enum member maps to a fixed wire number, not to its underlying value. Renumbering a
     // member in C# leaves the wire format unchanged, but a new member needs a case here and in
     // Read.

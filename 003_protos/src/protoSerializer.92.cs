@@ -1,4 +1,4 @@
-public sealed class protoSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 {
     private static void Write(protos.Msg_SetClientDataRep message, ProtoBuf.ProtoWriter writer)
     {

@@ -11,7 +11,7 @@ public sealed partial class protoSerializer : TypeModel
         if (obj.GetType() != typeof(protos.Msg_StartExpeditionBattleRep)) ThrowUnexpectedSubtype(typeof(protos.Msg_StartExpeditionBattleRep), obj.GetType());
         protos.Pub_GErrorCode.GErrorCode val = obj.error;
         // The error field is always written, even for 0, so a reader always sees an explicit code.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // The accepted codes are the same set that Read accepts, so a value that writes can also
         // be read back. Any other code throws here.
         switch ((int)val)
@@ -132,7 +132,7 @@ public sealed partial class protoSerializer : TypeModel
         // A zero fragment is not written, and on read it leaves fragment_id at its current value.
         if (num != (int)0)
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)num, writer);
         }
         protos.Pub_CardIdentity tmp2 = obj.card;

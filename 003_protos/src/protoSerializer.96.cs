@@ -22,7 +22,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // The field 1 varint header is the single byte 0x08, which is field number 1 shifted left
         // three bits with wire type 0. The header goes out before the switch, so if the default
         // branch throws, dest already holds this header and what it has written must be discarded.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Each member is mapped by name to a fixed wire number. The numbers are not contiguous
         // (0–6, 10–21, 50–51, 70–79, 120–127 and so on). A new member needs a case here and a
         // matching case in Read, or one side throws. For example, LESS_GOLD goes out as 0x08 0x06.
@@ -851,7 +851,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // int32 varint under header 0x10, 300 encodes as 0xAC 0x02. A negative value takes ten
         // bytes, because int32 varints are sign-extended to 64 bits.
         int value1 = instance.timestamp;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32((int)value1, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }

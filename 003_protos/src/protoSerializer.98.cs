@@ -12,7 +12,7 @@ public sealed partial class protoSerializer : TypeModel
         global::protos.Pub_GErrorCode.GErrorCode val1 = (global::protos.Pub_GErrorCode.GErrorCode)obj.error;
         // Field 1 is written unconditionally, so even ERR_OK (0) goes on the wire as header 0x08
         // followed by 0x00.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Each known code maps to a fixed wire number. The numbers run in separate blocks rather
         // than one sequence: 0-6, 10-21, 50-51, 70-79, 120-127, 140-142, 150, 160-167, 170-172,
         // 175, 180-188 and 1000-1001. Codes up to 127 take one varint byte. For example,
@@ -380,10 +380,10 @@ public sealed partial class protoSerializer : TypeModel
         int val2 = obj.unitProtoID;
         // unitProtoID and slot are always written, even when 0. A negative value is sign-extended
         // to ten varint bytes, so slot -1 costs eleven bytes including the header.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         int val3 = obj.slot;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         // Extension data is written last, after the three known fields, and is kept only on types
         // implementing IExtensible.

@@ -86,7 +86,7 @@ public sealed partial class protoSerializer : TypeModel
 						List<global::protos.PveReplay> l1=l0;
 						SubItemToken st0= ProtoReader.StartSubItem(b);
 						
-						global::protos.PveReplay l2=Read(null, b);
+						global::protos.PveReplay l2=Read((global::protos.PveReplay)null, b);
 						ProtoReader.EndSubItem(st0, b);
 						l1.Add(l2);
 					}while(b.TryReadFieldHeader(num0));

@@ -1,10 +1,9 @@
-namespace ProtoBuf {
+using ProtoBuf;
   using System;
   using global::ProtoBuf.Meta;
   using global::System.IO;
   using global::ProtoBuf.Serializers;
 using protos;
-using protos.Pub_GErrorCode;
 
 
 
@@ -573,4 +572,4 @@ public sealed partial class protoSerializer : TypeModel {
   }
 }
 
-}
+

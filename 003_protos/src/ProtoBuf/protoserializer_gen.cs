@@ -1,5 +1,4 @@
 using pb = global::ProtoBuf;
-namespace ProtoBuf {
   public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes the reply as fields 1 to 6 in ascending order, then any unknown fields kept from an
@@ -13,7 +12,7 @@ namespace ProtoBuf {
       // The error code has no default check, so it is always written, even for SUCCESS. SUCCESS
       // encodes as the two bytes 08 00: header (1 << 3) | 0 = 0x08, then the varint 0.
       global::protos.Pub_GErrorCode.GErrorCode error = obj.error;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       // Each member is mapped to an explicit wire number instead of being cast. The numbers have
       // gaps (7 to 9, 22 to 49 and others), so a new member needs a case here and a matching case
       // in Read.
@@ -227,7 +226,7 @@ namespace ProtoBuf {
       // the property keeps its default. A negative id is still written, as a ten-byte varint.
       int pointId = obj.point_id;
       if (pointId != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(pointId, writer);
       }
       System.Collections.Generic.List<global::protos.Pub_ResourcePoint> resourcePoints = obj.resource_points;
@@ -249,7 +248,7 @@ namespace ProtoBuf {
       // underlying value 0 is therefore never sent, and the reader leaves the field at its
       // default.
       if (currencyType != default(global::protos.Pub_Currency_Type.Currency_Type)) {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
         switch (currencyType) {
           case global::protos.Pub_Currency_Type.Currency_Type.RMB:
             pb::ProtoWriter.WriteInt32((int) 0, writer);
@@ -281,7 +280,7 @@ namespace ProtoBuf {
       int currencyCount = obj.currency_count;
       // Like point_id, a zero amount is omitted and a negative one costs ten bytes.
       if (currencyCount != default(int)) {
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, writer);
         pb::ProtoWriter.WriteInt32(currencyCount, writer);
       }
       System.Collections.Generic.List<global::protos.Msg_OpenResourcePointRep.ItemInfo> itemList = obj.item_list;
@@ -625,10 +624,10 @@ namespace ProtoBuf {
     private static void Write(global::protos.Msg_OpenResourcePointRep.ItemInfo obj, pb::ProtoWriter writer) {
       if (((object)obj).GetType() != typeof(global::protos.Msg_OpenResourcePointRep.ItemInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_OpenResourcePointRep.ItemInfo), ((object)obj).GetType());
       int itemId = obj.item_id;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(itemId, writer);
       int count = obj.count;
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(count, writer);
       pb::ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -662,4 +661,4 @@ namespace ProtoBuf {
       return obj;
     }
   }
-}
+

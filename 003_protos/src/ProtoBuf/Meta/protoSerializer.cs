@@ -1,5 +1,3 @@
-namespace ProtoBuf.Meta
-{
     /// <summary>
     /// [Details] : Auto-generated type-specific serializer meta-data.
     /// </summary>
@@ -620,4 +618,4 @@ namespace ProtoBuf.Meta
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}
+

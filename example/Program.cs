@@ -1,0 +1,10 @@
+using System;
+
+// The start: runs each part of the client as its host would, and prints what it shows.
+public static class Program
+{
+    public static void Main(string[] args)
+    {
+        // each part's example is called here, in issue order
+    }
+}

@@ -34,9 +34,9 @@ namespace protos {
     /// Enums use TwosComplement encoding, so their numeric value goes on the wire. Renumbering
     /// GuildAccess.Type or GuildTitle.Type breaks older peers, and renaming them does not.
     /// </summary>
-    private global::GuildAccess.Type _access_type;
+    private global::protos.GuildAccess.Type _access_type;
     [ProtoMember(4, IsRequired = true, Name = @"access_type", DataFormat = DataFormat.TwosComplement)]
-    public global::GuildAccess.Type access_type {
+    public global::protos.GuildAccess.Type access_type {
       get { return _access_type; }
       set { _access_type = value; }
     }
@@ -63,9 +63,9 @@ namespace protos {
     /// Every reply except the product list marks error as required, so decoding fails if the server
     /// leaves it out.
     /// </summary>
-    private global::Pub_GErrorCode.GErrorCode _error;
+    private global::protos.Pub_GErrorCode.GErrorCode _error;
     [ProtoMember(1, IsRequired = true, Name = @"error", DataFormat = DataFormat.TwosComplement)]
-    public global::Pub_GErrorCode.GErrorCode error {
+    public global::protos.Pub_GErrorCode.GErrorCode error {
       get { return _error; }
       set { _error = value; }
     }
@@ -123,9 +123,9 @@ namespace protos {
       set { _declaration = value; }
     }
     
-    private global::GuildAccess.Type _access_type;
+    private global::protos.GuildAccess.Type _access_type;
     [ProtoMember(3, IsRequired = true, Name = @"access_type", DataFormat = DataFormat.TwosComplement)]
-    public global::GuildAccess.Type access_type {
+    public global::protos.GuildAccess.Type access_type {
       get { return _access_type; }
       set { _access_type = value; }
     }
@@ -144,9 +144,9 @@ namespace protos {
   
   [Serializable, ProtoContract(Name = @"Msg_SettingGuildRep")]
   public class Msg_SettingGuildRep : IExtensible {
-    private global::Pub_GErrorCode.GErrorCode _error;
+    private global::protos.Pub_GErrorCode.GErrorCode _error;
     [ProtoMember(1, IsRequired = true, Name = @"error", DataFormat = DataFormat.TwosComplement)]
-    public global::Pub_GErrorCode.GErrorCode error {
+    public global::protos.Pub_GErrorCode.GErrorCode error {
       get { return _error; }
       set { _error = value; }
     }
@@ -179,9 +179,9 @@ namespace protos {
   
   [Serializable, ProtoContract(Name = @"Msg_ApplyGuildRep")]
   public class Msg_ApplyGuildRep : IExtensible {
-    private global::Pub_GErrorCode.GErrorCode _error;
+    private global::protos.Pub_GErrorCode.GErrorCode _error;
     [ProtoMember(1, IsRequired = true, Name = @"error", DataFormat = DataFormat.TwosComplement)]
-    public global::Pub_GErrorCode.GErrorCode error {
+    public global::protos.Pub_GErrorCode.GErrorCode error {
       get { return _error; }
       set { _error = value; }
     }
@@ -218,9 +218,9 @@ namespace protos {
   
   [Serializable, ProtoContract(Name = @"Msg_QuitGuildRep")]
   public class Msg_QuitGuildRep : IExtensible {
-    private global::Pub_GErrorCode.GErrorCode _error;
+    private global::protos.Pub_GErrorCode.GErrorCode _error;
     [ProtoMember(1, IsRequired = true, Name = @"error", DataFormat = DataFormat.TwosComplement)]
-    public global::Pub_GErrorCode.GErrorCode error {
+    public global::protos.Pub_GErrorCode.GErrorCode error {
       get { return _error; }
       set { _error = value; }
     }
@@ -253,9 +253,9 @@ namespace protos {
   
   [Serializable, ProtoContract(Name = @"Msg_SearchGuildRep")]
   public class Msg_SearchGuildRep : IExtensible {
-    private global::Pub_GErrorCode.GErrorCode _error;
+    private global::protos.Pub_GErrorCode.GErrorCode _error;
     [ProtoMember(1, IsRequired = true, Name = @"error", DataFormat = DataFormat.TwosComplement)]
-    public global::Pub_GErrorCode.GErrorCode error {
+    public global::protos.Pub_GErrorCode.GErrorCode error {
       get { return _error; }
       set { _error = value; }
     }
@@ -329,9 +329,9 @@ namespace protos {
       }
     }
     
-    private global::Pub_GErrorCode.GErrorCode _error;
+    private global::protos.Pub_GErrorCode.GErrorCode _error;
     [ProtoMember(1, IsRequired = true, Name = @"error", DataFormat = DataFormat.TwosComplement)]
-    public global::Pub_GErrorCode.GErrorCode error {
+    public global::protos.Pub_GErrorCode.GErrorCode error {
       get { return _error; }
       set { _error = value; }
     }
@@ -406,13 +406,13 @@ namespace protos {
   
   [Serializable, ProtoContract(Name = @"Msg_VerifyGuildApplyRep")]
   public class Msg_VerifyGuildApplyRep : IExtensible {
-    private global::Pub_GErrorCode.GErrorCode _error;
+    private global::protos.Pub_GErrorCode.GErrorCode _error;
     /// <summary>
     /// This Name uses a plain string where the others use verbatim ones. The value is the same, so
     /// the schema name is unchanged.
     /// </summary>
     [ProtoMember(1, IsRequired = true, Name = "error", DataFormat = DataFormat.TwosComplement)]
-    public global::Pub_GErrorCode.GErrorCode error {
+    public global::protos.Pub_GErrorCode.GErrorCode error {
       get { return _error; }
       set { _error = value; }
     }
@@ -465,9 +465,9 @@ namespace protos {
   
   [Serializable, ProtoContract(Name = @"Msg_KickGuildMemberRep")]
   public class Msg_KickGuildMemberRep : IExtensible {
-    private global::Pub_GErrorCode.GErrorCode _error;
+    private global::protos.Pub_GErrorCode.GErrorCode _error;
     [ProtoMember(1, IsRequired = true, Name = @"error", DataFormat = DataFormat.TwosComplement)]
-    public global::Pub_GErrorCode.GErrorCode error {
+    public global::protos.Pub_GErrorCode.GErrorCode error {
       get { return _error; }
       set { _error = value; }
     }
@@ -500,9 +500,9 @@ namespace protos {
   
   [Serializable, ProtoContract(Name = @"Msg_UpdateGuildNoticeRep")]
   public class Msg_UpdateGuildNoticeRep : IExtensible {
-    private global::Pub_GErrorCode.GErrorCode _error;
+    private global::protos.Pub_GErrorCode.GErrorCode _error;
     [ProtoMember(1, IsRequired = true, Name = @"error", DataFormat = DataFormat.TwosComplement)]
-    public global::Pub_GErrorCode.GErrorCode error {
+    public global::protos.Pub_GErrorCode.GErrorCode error {
       get { return _error; }
       set { _error = value; }
     }
@@ -542,9 +542,9 @@ namespace protos {
   
   [Serializable, ProtoContract(Name = @"Msg_SendGuildMailRep")]
   public class Msg_SendGuildMailRep : IExtensible {
-    private global::Pub_GErrorCode.GErrorCode _error;
+    private global::protos.Pub_GErrorCode.GErrorCode _error;
     [ProtoMember(1, IsRequired = true, Name = @"error", DataFormat = DataFormat.TwosComplement)]
-    public global::Pub_GErrorCode.GErrorCode error {
+    public global::protos.Pub_GErrorCode.GErrorCode error {
       get { return _error; }
       set { _error = value; }
     }
@@ -573,9 +573,9 @@ namespace protos {
     /// <summary>
     /// The new title for the member given by modify_user_id.
     /// </summary>
-    private global::GuildTitle.Type _title;
+    private global::protos.GuildTitle.Type _title;
     [ProtoMember(3, IsRequired = true, Name = @"title", DataFormat = DataFormat.TwosComplement)]
-    public global::GuildTitle.Type title {
+    public global::protos.GuildTitle.Type title {
       get { return _title; }
       set { _title = value; }
     }
@@ -587,9 +587,9 @@ namespace protos {
   
   [Serializable, ProtoContract(Name = @"Msg_ModifyGuildTitleRep")]
   public class Msg_ModifyGuildTitleRep : IExtensible {
-    private global::Pub_GErrorCode.GErrorCode _error;
+    private global::protos.Pub_GErrorCode.GErrorCode _error;
     [ProtoMember(1, IsRequired = true, Name = @"error", DataFormat = DataFormat.TwosComplement)]
-    public global::Pub_GErrorCode.GErrorCode error {
+    public global::protos.Pub_GErrorCode.GErrorCode error {
       get { return _error; }
       set { _error = value; }
     }
@@ -619,10 +619,10 @@ namespace protos {
     /// all. A receiver without the same default would then read the enum's zero value. Change both
     /// defaults together or not at all.
     /// </summary>
-    private global::Pub_ChannelSDK_Type.Type _sdkType = global::Pub_ChannelSDK_Type.Type.AppStore;
+    private global::protos.Pub_ChannelSDK_Type.Type _sdkType = global::protos.Pub_ChannelSDK_Type.Type.AppStore;
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name="sdkType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(global::Pub_ChannelSDK_Type.Type.AppStore)]
-    public global::Pub_ChannelSDK_Type.Type sdkType {
+    [global::System.ComponentModel.DefaultValue(global::protos.Pub_ChannelSDK_Type.Type.AppStore)]
+    public global::protos.Pub_ChannelSDK_Type.Type sdkType {
       get { return _sdkType; }
       set { _sdkType = value; }
     }
@@ -639,10 +639,10 @@ namespace protos {
   /// </summary>
   [Serializable, ProtoContract(Name = @"Msg_RequireProductListRep")]
   public class Msg_RequireProductListRep : IExtensible {
-    private global::Pub_GErrorCode.GErrorCode _error = global::Pub_GErrorCode.GErrorCode.Unknown;
+    private global::protos.Pub_GErrorCode.GErrorCode _error = global::protos.Pub_GErrorCode.GErrorCode.Unknown;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name="error", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(global::Pub_GErrorCode.GErrorCode.Unknown)]
-    public global::Pub_GErrorCode.GErrorCode error {
+    [global::System.ComponentModel.DefaultValue(global::protos.Pub_GErrorCode.GErrorCode.Unknown)]
+    public global::protos.Pub_GErrorCode.GErrorCode error {
       get { return _error; }
       set { _error = value; }
     }

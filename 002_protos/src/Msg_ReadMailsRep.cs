@@ -9,7 +9,7 @@ namespace protos
     /// reward field. The two types cannot read each other's bytes.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_ReadMailsRep")]
-    public class Msg_ReadMailsRep : global::ProtoBuf.IExtensible
+    public partial class Msg_ReadMailsRep : global::ProtoBuf.IExtensible
     {
         public Msg_ReadMailsRep() {}
         

@@ -53,9 +53,9 @@ namespace protos
 		/// <summary>
 		/// Terran is the default, so a Terran deck carries no race field.
 		/// </summary>
-		private protos.CardRace.Race _race = protos.CardRace.Race.Terran;
+		private protos.CardRace.Race _race = protos.CardRace.Race.Race_Normal;
 		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"race", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(protos.CardRace.Race.Terran)]
+		[global::System.ComponentModel.DefaultValue(protos.CardRace.Race.Race_Normal)]
 		public protos.CardRace.Race race
 		{
 			get { return _race; }

@@ -11,9 +11,9 @@ namespace protos
 		/// <summary>
 		/// Unit is the default, so a Unit card carries no Type field on the wire.
 		/// </summary>
-		private protos.CardType.Type _Type = protos.CardType.Type.Unit;
+		private protos.CardType.Type _Type = protos.CardType.Type.CardType_Sprite;
 		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"Type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(protos.CardType.Type.Unit)]
+		[global::System.ComponentModel.DefaultValue(protos.CardType.Type.CardType_Sprite)]
 		public protos.CardType.Type Type
 		{
 			get { return _Type; }

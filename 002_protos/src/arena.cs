@@ -68,7 +68,10 @@ namespace protos {
       Master = 5,
             
       [global::ProtoBuf.ProtoEnum(Name=@"Challenger", Value=1)]
-      Challenger = 1
+      Challenger = 1,
+            
+      [global::ProtoBuf.ProtoEnum(Name=@"AT_STAR_COUNT_ZERO_ALT", Value=6)]
+      AT_STAR_COUNT_ZERO_ALT = 6
     }
   }
   
@@ -362,9 +365,9 @@ namespace protos {
       /// <summary>
       /// Item is the default and is omitted. Any other reward_type is written explicitly.
       /// </summary>
-      private protos.Pub_RewardType.Type _reward_type = protos.Pub_RewardType.Type.Item;
+      private protos.Pub_RewardType.Type _reward_type = protos.Pub_RewardType.Type.unknown;
       [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"reward_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-      [global::System.ComponentModel.DefaultValue(protos.Pub_RewardType.Type.Item)]
+      [global::System.ComponentModel.DefaultValue(protos.Pub_RewardType.Type.unknown)]
       public protos.Pub_RewardType.Type reward_type
       {
         get { return _reward_type; }

@@ -369,9 +369,9 @@ namespace protos {
       /// Pub_ResourcePointType.Type members changes the meaning of stored data. An absent field
       /// reads as Unknown, and Unknown itself is never written.
       /// </summary>
-      private Pub_ResourcePointType.Type _resource_point_type = Pub_ResourcePointType.Type.Unknown;
+      private Pub_ResourcePointType.Type _resource_point_type = Pub_ResourcePointType.Type.mining;
       [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name="resource_point_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-      [global::System.ComponentModel.DefaultValue(Pub_ResourcePointType.Type.Unknown)]
+      [global::System.ComponentModel.DefaultValue(Pub_ResourcePointType.Type.mining)]
       public Pub_ResourcePointType.Type resource_point_type
       {
         get { return _resource_point_type; }

@@ -12,34 +12,34 @@ public sealed partial class protoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
-			case protos.Pub_OpCode.OpCode.OP_None:
+			case protos.Pub_OpCode.OpCode.Login:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case protos.Pub_OpCode.OpCode.OP_ClientReady:
+			case protos.Pub_OpCode.OpCode.Matched:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case protos.Pub_OpCode.OpCode.OP_ServerReady:
+			case protos.Pub_OpCode.OpCode.LoadSceneReady:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case protos.Pub_OpCode.OpCode.OP_ClientRestart:
+			case protos.Pub_OpCode.OpCode.StartFight:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case protos.Pub_OpCode.OpCode.OP_ServerRestart:
+			case protos.Pub_OpCode.OpCode.BattleFrame:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case protos.Pub_OpCode.OpCode.OP_Resulted:
+			case protos.Pub_OpCode.OpCode.BattleCommand:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case protos.Pub_OpCode.OpCode.OP_Pause:
+			case protos.Pub_OpCode.OpCode.EndBattle:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case protos.Pub_OpCode.OpCode.OP_Resume:
+			case protos.Pub_OpCode.OpCode.BattleValidationData:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case protos.Pub_OpCode.OpCode.OP_Query:
+			case protos.Pub_OpCode.OpCode.BattleValidationDataDebug:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case protos.Pub_OpCode.OpCode.OP_NoticeEvent:
+			case protos.Pub_OpCode.OpCode.BattleMessage:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
 			default:
@@ -56,25 +56,25 @@ public sealed partial class protoSerializer : TypeModel
 		switch (raw)
 		{
 			case 1:
-				return protos.Pub_OpCode.OpCode.OP_None;
+				return protos.Pub_OpCode.OpCode.Login;
 			case 2:
-				return protos.Pub_OpCode.OpCode.OP_ClientReady;
+				return protos.Pub_OpCode.OpCode.Matched;
 			case 3:
-				return protos.Pub_OpCode.OpCode.OP_ServerReady;
+				return protos.Pub_OpCode.OpCode.LoadSceneReady;
 			case 4:
-				return protos.Pub_OpCode.OpCode.OP_ClientRestart;
+				return protos.Pub_OpCode.OpCode.StartFight;
 			case 5:
-				return protos.Pub_OpCode.OpCode.OP_ServerRestart;
+				return protos.Pub_OpCode.OpCode.BattleFrame;
 			case 6:
-				return protos.Pub_OpCode.OpCode.OP_Resulted;
+				return protos.Pub_OpCode.OpCode.BattleCommand;
 			case 7:
-				return protos.Pub_OpCode.OpCode.OP_Pause;
+				return protos.Pub_OpCode.OpCode.EndBattle;
 			case 8:
-				return protos.Pub_OpCode.OpCode.OP_Resume;
+				return protos.Pub_OpCode.OpCode.BattleValidationData;
 			case 9:
-				return protos.Pub_OpCode.OpCode.OP_Query;
+				return protos.Pub_OpCode.OpCode.BattleValidationDataDebug;
 			case 10:
-				return protos.Pub_OpCode.OpCode.OP_NoticeEvent;
+				return protos.Pub_OpCode.OpCode.BattleMessage;
 			default:
 				reader.ThrowEnumException(typeof(protos.Pub_OpCode.OpCode), raw);
 				return default(protos.Pub_OpCode.OpCode);
@@ -228,10 +228,10 @@ public sealed partial class protoSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
-			case protos.Pub_PreInstallSlotType.Type.CARD:
+			case protos.Pub_PreInstallSlotType.Type.StageUnlock:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case protos.Pub_PreInstallSlotType.Type.ROOM:
+			case protos.Pub_PreInstallSlotType.Type.CostRune:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -246,9 +246,9 @@ public sealed partial class protoSerializer : TypeModel
 		switch (raw)
 		{
 			case 1:
-				return protos.Pub_PreInstallSlotType.Type.CARD;
+				return protos.Pub_PreInstallSlotType.Type.StageUnlock;
 			case 2:
-				return protos.Pub_PreInstallSlotType.Type.ROOM;
+				return protos.Pub_PreInstallSlotType.Type.CostRune;
 			default:
 				reader.ThrowEnumException(typeof(protos.Pub_PreInstallSlotType.Type), raw);
 				return default(protos.Pub_PreInstallSlotType.Type);

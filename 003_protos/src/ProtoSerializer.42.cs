@@ -50,7 +50,7 @@ public sealed partial class protoSerializer : TypeModel
         case protos.Pub_GErrorCode.GErrorCode.NOT_FOUND_VENDOR:
             ProtoWriter.WriteInt32((int)11, dest);
             break;
-        case protos.Pub_GErrorCode.GErrorCode.INVALID_PARAM:
+        case protos.Pub_GErrorCode.GErrorCode.GERROR_NEED_LOGIN:
             ProtoWriter.WriteInt32((int)12, dest);
             break;
         case protos.Pub_GErrorCode.GErrorCode.DATABASE_EXPIRE:
@@ -274,7 +274,7 @@ public sealed partial class protoSerializer : TypeModel
                         case 6 : x = protos.Pub_GErrorCode.GErrorCode.INVALID_COWBOY; break;
                         case 10 : x = protos.Pub_GErrorCode.GErrorCode.NOT_FOUND_COWBOY; break;
                         case 11 : x = protos.Pub_GErrorCode.GErrorCode.NOT_FOUND_VENDOR; break;
-                        case 12 : x = protos.Pub_GErrorCode.GErrorCode.INVALID_PARAM; break;
+                        case 12 : x = protos.Pub_GErrorCode.GErrorCode.GERROR_NEED_LOGIN; break;
                         case 13 : x = protos.Pub_GErrorCode.GErrorCode.DATABASE_EXPIRE; break;
                         case 14 : x = protos.Pub_GErrorCode.GErrorCode.INVALID_TOKEN; break;
                         case 15 : x = protos.Pub_GErrorCode.GErrorCode.NOT_ENOUGH_USERBAG; break;

@@ -262,7 +262,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
             case global::protos.Enum_ServerStatus.ServerStatus.SERVER_STATUS_NOMAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::protos.Enum_ServerStatus.ServerStatus.SERVER_STATUS_MAINTAIN:
+            case global::protos.Enum_ServerStatus.ServerStatus.UnderMaintenance:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
@@ -278,7 +278,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
             case 0:
                 return global::protos.Enum_ServerStatus.ServerStatus.SERVER_STATUS_NOMAL;
             case 1:
-                return global::protos.Enum_ServerStatus.ServerStatus.SERVER_STATUS_MAINTAIN;
+                return global::protos.Enum_ServerStatus.ServerStatus.UnderMaintenance;
             default:
                 reader.ThrowEnumException(typeof(global::protos.Enum_ServerStatus.ServerStatus), @enum);
                 return default(global::protos.Enum_ServerStatus.ServerStatus);

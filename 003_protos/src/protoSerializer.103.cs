@@ -19,7 +19,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             case (int) global::protos.Pub_GErrorCode.GErrorCode.GERROR_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case (int) global::protos.Pub_GErrorCode.GErrorCode.GERROR_SERVER_ERROR:
+            case (int) global::protos.Pub_GErrorCode.GErrorCode.GERROR_UNKNOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case (int) global::protos.Pub_GErrorCode.GErrorCode.GERROR_UNKNOWN_ERR:
@@ -190,7 +190,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             case (int) global::protos.Pub_GErrorCode.GErrorCode.GERROR_ITEM_COUNT_NEGATIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(182, dest);
                 break;
-            case (int) global::protos.Pub_GErrorCode.GErrorCode.GERROR_ITEM_NOT_EXIST:
+            case (int) global::protos.Pub_GErrorCode.GErrorCode.GERROR_LINEUP_HAVA_OWN:
                 ProtoBuf.ProtoWriter.WriteInt32(183, dest);
                 break;
             case (int) global::protos.Pub_GErrorCode.GErrorCode.GERROR_ITEM_PROP_FORBID:
@@ -295,7 +295,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                             local = global::protos.Pub_GErrorCode.GErrorCode.GERROR_OK;
                             break;
                         case 1:
-                            local = global::protos.Pub_GErrorCode.GErrorCode.GERROR_SERVER_ERROR;
+                            local = global::protos.Pub_GErrorCode.GErrorCode.GERROR_UNKNOWN;
                             break;
                         case 2:
                             local = global::protos.Pub_GErrorCode.GErrorCode.GERROR_UNKNOWN_ERR;
@@ -466,7 +466,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                             local = global::protos.Pub_GErrorCode.GErrorCode.GERROR_ITEM_COUNT_NEGATIVE;
                             break;
                         case 183:
-                            local = global::protos.Pub_GErrorCode.GErrorCode.GERROR_ITEM_NOT_EXIST;
+                            local = global::protos.Pub_GErrorCode.GErrorCode.GERROR_LINEUP_HAVA_OWN;
                             break;
                         case 184:
                             local = global::protos.Pub_GErrorCode.GErrorCode.GERROR_ITEM_PROP_FORBID;

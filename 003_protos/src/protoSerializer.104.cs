@@ -455,7 +455,7 @@ public sealed partial class protoSerializer : TypeModel
                             errorCode = global::protos.Pub_GErrorCode.GErrorCode.IAPLUS_END_PACKAGE_EXPIRE_PERIOD;
                             break;
                         case 1000:
-                            errorCode = global::protos.Pub_GErrorCode.GErrorCode.DB_ERROR;
+                            errorCode = global::protos.Pub_GErrorCode.GErrorCode.GERROR_SERVER_ERROR;
                             break;
                         case 1001:
                             errorCode = global::protos.Pub_GErrorCode.GErrorCode.DB_PROCESS_FAIL;

@@ -65,8 +65,8 @@ public sealed partial class protoSerializer : TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case protos.Pub_BattleResult.Type.Unknown:
-                ProtoBuf.ProtoWriter.WriteInt32((int)protos.Pub_BattleResult.Type.Unknown, dest);
+            case protos.Pub_BattleResult.Type.Tie:
+                ProtoBuf.ProtoWriter.WriteInt32((int)protos.Pub_BattleResult.Type.Tie, dest);
                 break;
             case protos.Pub_BattleResult.Type.Win:
                 ProtoBuf.ProtoWriter.WriteInt32((int)protos.Pub_BattleResult.Type.Win, dest);
@@ -88,7 +88,7 @@ public sealed partial class protoSerializer : TypeModel {
         int i = source.ReadInt32();
         switch (i)
         {
-            case (int)protos.Pub_BattleResult.Type.Unknown: value = protos.Pub_BattleResult.Type.Unknown; break;
+            case (int)protos.Pub_BattleResult.Type.Tie: value = protos.Pub_BattleResult.Type.Tie; break;
             case (int)protos.Pub_BattleResult.Type.Win: value = protos.Pub_BattleResult.Type.Win; break;
             case (int)protos.Pub_BattleResult.Type.Lose: value = protos.Pub_BattleResult.Type.Lose; break;
             default: source.ThrowEnumException(typeof(protos.Pub_BattleResult.Type), i); break;

@@ -36,9 +36,9 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           // whole message instead of landing in extension data.
           int num1 = source.ReadInt32();
           if (num1 == 0)
-            value = global::protos.CardType.Type.none;
+            value = global::protos.CardType.Type.CardType_Item;
           else if (num1 == 1)
-            value = global::protos.CardType.Type.unit;
+            value = global::protos.CardType.Type.CardType_Sprite;
           else
             source.ThrowEnumException(typeof (global::protos.CardType.Type), num1);
           instance.card_type = value;
@@ -256,7 +256,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     // Only none (0) can be written. Any other value throws.
     switch (value)
     {
-      case global::protos.Pub_ChannelSDK_Type.Type.none:
+      case global::protos.Pub_ChannelSDK_Type.Type.AppStore:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
       default:
@@ -274,7 +274,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     switch (num)
     {
       case 0:
-        return global::protos.Pub_ChannelSDK_Type.Type.none;
+        return global::protos.Pub_ChannelSDK_Type.Type.AppStore;
       default:
         source.ThrowEnumException(typeof (global::protos.Pub_ChannelSDK_Type.Type), num);
         // ThrowEnumException throws, so this return only satisfies C#'s rule that every path

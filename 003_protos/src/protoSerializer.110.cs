@@ -269,13 +269,13 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       switch (instance)
       {
-        case protos.Pub_ErrorCode.ErrCode.Success:
+        case protos.Pub_ErrorCode.ErrCode.Unkown:
           pb::ProtoWriter.WriteInt32(0, dest);
           break;
-        case protos.Pub_ErrorCode.ErrCode.Fail:
+        case protos.Pub_ErrorCode.ErrCode.Success:
           pb::ProtoWriter.WriteInt32(1, dest);
           break;
-        case protos.Pub_ErrorCode.ErrCode.Invalid:
+        case protos.Pub_ErrorCode.ErrCode.LoginFailed:
           pb::ProtoWriter.WriteInt32(2, dest);
           break;
         default:
@@ -294,13 +294,13 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
       switch (enumNum)
       {
         case 0:
-          result = protos.Pub_ErrorCode.ErrCode.Success;
+          result = protos.Pub_ErrorCode.ErrCode.Unkown;
           break;
         case 1:
-          result = protos.Pub_ErrorCode.ErrCode.Fail;
+          result = protos.Pub_ErrorCode.ErrCode.Success;
           break;
         case 2:
-          result = protos.Pub_ErrorCode.ErrCode.Invalid;
+          result = protos.Pub_ErrorCode.ErrCode.LoginFailed;
           break;
         default:
           source.ThrowEnumException(typeof (protos.Pub_ErrorCode.ErrCode), enumNum);
@@ -346,18 +346,18 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
       }
       protos.Pub_StageStatus.Type enumValue = instance.cur_stage_status;
       // Init is the zero value and is omitted like the zero integers.
-      if (enumValue != protos.Pub_StageStatus.Type.Init)
+      if (enumValue != protos.Pub_StageStatus.Type.Fight)
       {
         pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         switch (enumValue)
         {
-          case protos.Pub_StageStatus.Type.Init:
+          case protos.Pub_StageStatus.Type.Fight:
             pb::ProtoWriter.WriteInt32(0, dest);
             break;
-          case protos.Pub_StageStatus.Type.Refresh:
+          case protos.Pub_StageStatus.Type.Reward:
             pb::ProtoWriter.WriteInt32(1, dest);
             break;
-          case protos.Pub_StageStatus.Type.Finish:
+          case protos.Pub_StageStatus.Type.Rewarded:
             pb::ProtoWriter.WriteInt32(2, dest);
             break;
           // A value that is none of the three named members throws rather than writing a raw
@@ -467,13 +467,13 @@ public sealed partial class protoSerializer : pb::Meta.TypeModel {
           switch (enumNum)
           {
             case 0:
-              cur_stage_status = protos.Pub_StageStatus.Type.Init;
+              cur_stage_status = protos.Pub_StageStatus.Type.Fight;
               break;
             case 1:
-              cur_stage_status = protos.Pub_StageStatus.Type.Refresh;
+              cur_stage_status = protos.Pub_StageStatus.Type.Reward;
               break;
             case 2:
-              cur_stage_status = protos.Pub_StageStatus.Type.Finish;
+              cur_stage_status = protos.Pub_StageStatus.Type.Rewarded;
               break;
             default:
               source.ThrowEnumException(typeof (protos.Pub_StageStatus.Type), enumNum);

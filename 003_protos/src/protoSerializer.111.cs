@@ -1097,4 +1097,52 @@ public sealed partial class protoSerializer : TypeModel
 
 		ProtoWriter.AppendExtensionData(a, b);
 	}
+
+	private static protos.Pub_InventoryData Read(protos.Pub_InventoryData a, ProtoBuf.ProtoReader b)
+	{
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				global::protos.Pub_InventoryData newObj = new global::protos.Pub_InventoryData();
+				ProtoReader.NoteObject(newObj, b);
+				a = newObj;
+			}
+
+			switch (num)
+			{
+				case 1:
+					{
+						global::System.Collections.Generic.List<global::protos.Pub_InventoryData.ItemData> list = a.itemList;
+						if (list == null)
+						{
+							list = new global::System.Collections.Generic.List<global::protos.Pub_InventoryData.ItemData>();
+						}
+
+						// Consecutive field-1 entries are read in one pass, each into a new item.
+						do
+						{
+							SubItemToken token = ProtoReader.StartSubItem(b);
+							global::protos.Pub_InventoryData.ItemData item = Read((global::protos.Pub_InventoryData.ItemData)null, b);
+							ProtoReader.EndSubItem(token, b);
+							list.Add(item);
+						} while (b.TryReadFieldHeader(num));
+						break;
+					}
+				default:
+					b.AppendExtensionData(a);
+					break;
+			}
+		}
+
+		if (a == null)
+		{
+			global::protos.Pub_InventoryData newObj = new global::protos.Pub_InventoryData();
+			ProtoReader.NoteObject(newObj, b);
+			a = newObj;
+		}
+
+		return a;
+	}
 }

@@ -556,14 +556,14 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)instance);
                 break;
-            case protos.Pub_StageStatus.Type.in_cd:
-                ProtoBuf.ProtoWriter.WriteInt32((int)protos.Pub_StageStatus.Type.in_cd, dest);
+            case protos.Pub_StageStatus.Type.Fight:
+                ProtoBuf.ProtoWriter.WriteInt32((int)protos.Pub_StageStatus.Type.Fight, dest);
                 break;
-            case protos.Pub_StageStatus.Type.locked:
-                ProtoBuf.ProtoWriter.WriteInt32((int)protos.Pub_StageStatus.Type.locked, dest);
+            case protos.Pub_StageStatus.Type.Reward:
+                ProtoBuf.ProtoWriter.WriteInt32((int)protos.Pub_StageStatus.Type.Reward, dest);
                 break;
-            case protos.Pub_StageStatus.Type.unlocked:
-                ProtoBuf.ProtoWriter.WriteInt32((int)protos.Pub_StageStatus.Type.unlocked, dest);
+            case protos.Pub_StageStatus.Type.Rewarded:
+                ProtoBuf.ProtoWriter.WriteInt32((int)protos.Pub_StageStatus.Type.Rewarded, dest);
                 break;
         }
 
@@ -585,13 +585,13 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 source.ThrowEnumException(typeof(protos.Pub_StageStatus.Type), fieldNumber);
                 break;
             case 0:
-                instance = protos.Pub_StageStatus.Type.in_cd;
+                instance = protos.Pub_StageStatus.Type.Fight;
                 break;
             case 1:
-                instance = protos.Pub_StageStatus.Type.locked;
+                instance = protos.Pub_StageStatus.Type.Reward;
                 break;
             case 2:
-                instance = protos.Pub_StageStatus.Type.unlocked;
+                instance = protos.Pub_StageStatus.Type.Rewarded;
                 break;
         }
 

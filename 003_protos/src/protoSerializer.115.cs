@@ -732,17 +732,17 @@ public sealed partial class protoSerializer : TypeModel
         // Field 1 as a varint gives the header byte (1 << 3) | 0 = 0x08, so PVE encodes as 0x08
         // 0x01.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (value == QuestRewardType.Type.Quest)
+        if (value == QuestRewardType.Type.Item)
         {
             ProtoWriter.WriteInt32(0, writer);
             return;
         }
-        if (value == QuestRewardType.Type.PVE)
+        if (value == QuestRewardType.Type.Unit)
         {
             ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == QuestRewardType.Type.Cond)
+        if (value == QuestRewardType.Type.Spell)
         {
             ProtoWriter.WriteInt32(2, writer);
             return;
@@ -761,15 +761,15 @@ public sealed partial class protoSerializer : TypeModel
         int number = reader.ReadInt32();
         if (number == 0)
         {
-            result = QuestRewardType.Type.Quest;
+            result = QuestRewardType.Type.Item;
         }
         else if (number == 1)
         {
-            result = QuestRewardType.Type.PVE;
+            result = QuestRewardType.Type.Unit;
         }
         else if (number == 2)
         {
-            result = QuestRewardType.Type.Cond;
+            result = QuestRewardType.Type.Spell;
         }
         else
         {
@@ -819,93 +819,93 @@ public sealed partial class protoSerializer : TypeModel
     private static void Write(QuestType.Type value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        if (value == QuestType.Type.NORMAL)
+        if (value == QuestType.Type.CompleteStage)
         {
             ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == QuestType.Type.NIGHTMARE)
+        if (value == QuestType.Type.UnlockUnitCount)
         {
             ProtoWriter.WriteInt32(2, writer);
             return;
         }
-        if (value == QuestType.Type.DAILY)
+        if (value == QuestType.Type.UnlockHeroCount)
         {
             ProtoWriter.WriteInt32(3, writer);
             return;
         }
         // The member name ACVIVITY is used as declared. Its wire number is 4.
-        if (value == QuestType.Type.ACVIVITY)
+        if (value == QuestType.Type.HeroLevelEquip)
         {
             ProtoWriter.WriteInt32(4, writer);
             return;
         }
-        if (value == QuestType.Type.COURAGE)
+        if (value == QuestType.Type.HeroLevelSoul)
         {
             ProtoWriter.WriteInt32(5, writer);
             return;
         }
-        if (value == QuestType.Type.BABEL)
+        if (value == QuestType.Type.TroopsLevelEquip)
         {
             ProtoWriter.WriteInt32(6, writer);
             return;
         }
-        if (value == QuestType.Type.KATYUSHA)
+        if (value == QuestType.Type.TroopsLevelSoul)
         {
             ProtoWriter.WriteInt32(7, writer);
             return;
         }
-        if (value == QuestType.Type.NEWYEAR)
+        if (value == QuestType.Type.HasPassedStage)
         {
             ProtoWriter.WriteInt32(8, writer);
             return;
         }
-        if (value == QuestType.Type.ALLSTAR)
+        if (value == QuestType.Type.PlayerLevel)
         {
             ProtoWriter.WriteInt32(9, writer);
             return;
         }
-        if (value == QuestType.Type.SUMMERFEI)
+        if (value == QuestType.Type.CompleteAnyStage)
         {
             ProtoWriter.WriteInt32(10, writer);
             return;
         }
-        if (value == QuestType.Type.AKTWO)
+        if (value == QuestType.Type.CompleteAnyPlanet)
         {
             ProtoWriter.WriteInt32(11, writer);
             return;
         }
-        if (value == QuestType.Type.XFESTIVAL)
+        if (value == QuestType.Type.PurchaseCrystal)
         {
             ProtoWriter.WriteInt32(12, writer);
             return;
         }
-        if (value == QuestType.Type.SAKURA)
+        if (value == QuestType.Type.Gacha)
         {
             ProtoWriter.WriteInt32(13, writer);
             return;
         }
-        if (value == QuestType.Type.MATSURI)
+        if (value == QuestType.Type.PVPCount)
         {
             ProtoWriter.WriteInt32(14, writer);
             return;
         }
-        if (value == QuestType.Type.CRISIS)
+        if (value == QuestType.Type.SpellLevelEquip)
         {
             ProtoWriter.WriteInt32(15, writer);
             return;
         }
-        if (value == QuestType.Type.MINIGAME)
+        if (value == QuestType.Type.SpellLevelSoul)
         {
             ProtoWriter.WriteInt32(16, writer);
             return;
         }
-        if (value == QuestType.Type.CHOCOLATE)
+        if (value == QuestType.Type.UnlockSpellCount)
         {
             ProtoWriter.WriteInt32(17, writer);
             return;
         }
-        if (value == QuestType.Type.MEMORIAL)
+        if (value == QuestType.Type.Expedition)
         {
             ProtoWriter.WriteInt32(18, writer);
             return;
@@ -923,75 +923,75 @@ public sealed partial class protoSerializer : TypeModel
         int number = reader.ReadInt32();
         if (number == 1)
         {
-            result = QuestType.Type.NORMAL;
+            result = QuestType.Type.CompleteStage;
         }
         else if (number == 2)
         {
-            result = QuestType.Type.NIGHTMARE;
+            result = QuestType.Type.UnlockUnitCount;
         }
         else if (number == 3)
         {
-            result = QuestType.Type.DAILY;
+            result = QuestType.Type.UnlockHeroCount;
         }
         else if (number == 4)
         {
-            result = QuestType.Type.ACVIVITY;
+            result = QuestType.Type.HeroLevelEquip;
         }
         else if (number == 5)
         {
-            result = QuestType.Type.COURAGE;
+            result = QuestType.Type.HeroLevelSoul;
         }
         else if (number == 6)
         {
-            result = QuestType.Type.BABEL;
+            result = QuestType.Type.TroopsLevelEquip;
         }
         else if (number == 7)
         {
-            result = QuestType.Type.KATYUSHA;
+            result = QuestType.Type.TroopsLevelSoul;
         }
         else if (number == 8)
         {
-            result = QuestType.Type.NEWYEAR;
+            result = QuestType.Type.HasPassedStage;
         }
         else if (number == 9)
         {
-            result = QuestType.Type.ALLSTAR;
+            result = QuestType.Type.PlayerLevel;
         }
         else if (number == 10)
         {
-            result = QuestType.Type.SUMMERFEI;
+            result = QuestType.Type.CompleteAnyStage;
         }
         else if (number == 11)
         {
-            result = QuestType.Type.AKTWO;
+            result = QuestType.Type.CompleteAnyPlanet;
         }
         else if (number == 12)
         {
-            result = QuestType.Type.XFESTIVAL;
+            result = QuestType.Type.PurchaseCrystal;
         }
         else if (number == 13)
         {
-            result = QuestType.Type.SAKURA;
+            result = QuestType.Type.Gacha;
         }
         else if (number == 14)
         {
-            result = QuestType.Type.MATSURI;
+            result = QuestType.Type.PVPCount;
         }
         else if (number == 15)
         {
-            result = QuestType.Type.CRISIS;
+            result = QuestType.Type.SpellLevelEquip;
         }
         else if (number == 16)
         {
-            result = QuestType.Type.MINIGAME;
+            result = QuestType.Type.SpellLevelSoul;
         }
         else if (number == 17)
         {
-            result = QuestType.Type.CHOCOLATE;
+            result = QuestType.Type.UnlockSpellCount;
         }
         else if (number == 18)
         {
-            result = QuestType.Type.MEMORIAL;
+            result = QuestType.Type.Expedition;
         }
         else
         {

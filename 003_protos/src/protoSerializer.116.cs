@@ -70,12 +70,12 @@ public sealed partial class protoSerializer : TypeModel
             // Reordering or renumbering the C# enum leaves the wire unchanged, but a new member
             // must be added here and in the matching Read, or it throws.
             if(num41 == protos.ScrollNoticeType.Type.Spawn) { ProtoWriter.WriteInt32(0, dest); }
-            else if(num41 == protos.ScrollNoticeType.Type.Summon) { ProtoWriter.WriteInt32(1, dest); }
-            else if(num41 == protos.ScrollNoticeType.Type.Reveal) { ProtoWriter.WriteInt32(2, dest); }
-            else if(num41 == protos.ScrollNoticeType.Type.Share) { ProtoWriter.WriteInt32(3, dest); }
-            else if(num41 == protos.ScrollNoticeType.Type.Strategize) { ProtoWriter.WriteInt32(4, dest); }
-            else if(num41 == protos.ScrollNoticeType.Type.City) { ProtoWriter.WriteInt32(5, dest); }
-            else if(num41 == protos.ScrollNoticeType.Type.SendMail) { ProtoWriter.WriteInt32(6, dest); }
+            else if(num41 == protos.ScrollNoticeType.Type.CARD_STAR) { ProtoWriter.WriteInt32(1, dest); }
+            else if(num41 == protos.ScrollNoticeType.Type.CLEAR_ARENA) { ProtoWriter.WriteInt32(2, dest); }
+            else if(num41 == protos.ScrollNoticeType.Type.CARD_STAR_UP) { ProtoWriter.WriteInt32(3, dest); }
+            else if(num41 == protos.ScrollNoticeType.Type.CARD_RANK) { ProtoWriter.WriteInt32(4, dest); }
+            else if(num41 == protos.ScrollNoticeType.Type.PLAYER_LEVEL) { ProtoWriter.WriteInt32(5, dest); }
+            else if(num41 == protos.ScrollNoticeType.Type.METALX) { ProtoWriter.WriteInt32(6, dest); }
             else if(num41 == protos.ScrollNoticeType.Type.Nuke) { ProtoWriter.WriteInt32(7, dest); }
             else { ProtoWriter.ThrowEnumException(dest, num41); }
         }
@@ -172,12 +172,12 @@ public sealed partial class protoSerializer : TypeModel
                     switch(val41)
                     {
                         case 0 : val43 = protos.ScrollNoticeType.Type.Spawn; break;
-                        case 1 : val43 = protos.ScrollNoticeType.Type.Summon; break;
-                        case 2 : val43 = protos.ScrollNoticeType.Type.Reveal; break;
-                        case 3 : val43 = protos.ScrollNoticeType.Type.Share; break;
-                        case 4 : val43 = protos.ScrollNoticeType.Type.Strategize; break;
-                        case 5 : val43 = protos.ScrollNoticeType.Type.City; break;
-                        case 6 : val43 = protos.ScrollNoticeType.Type.SendMail; break;
+                        case 1 : val43 = protos.ScrollNoticeType.Type.CARD_STAR; break;
+                        case 2 : val43 = protos.ScrollNoticeType.Type.CLEAR_ARENA; break;
+                        case 3 : val43 = protos.ScrollNoticeType.Type.CARD_STAR_UP; break;
+                        case 4 : val43 = protos.ScrollNoticeType.Type.CARD_RANK; break;
+                        case 5 : val43 = protos.ScrollNoticeType.Type.PLAYER_LEVEL; break;
+                        case 6 : val43 = protos.ScrollNoticeType.Type.METALX; break;
                         case 7 : val43 = protos.ScrollNoticeType.Type.Nuke; break;
                         default :
                             // ThrowEnumException throws for an unmapped number such as 8. The
@@ -300,12 +300,12 @@ public sealed partial class protoSerializer : TypeModel
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); // for first value
         if(obj == protos.ScrollNoticeType.Type.Spawn) { ProtoWriter.WriteInt32(0, writer); }
-        else if(obj == protos.ScrollNoticeType.Type.Summon) { ProtoWriter.WriteInt32(1, writer); }
-        else if(obj == protos.ScrollNoticeType.Type.Reveal) { ProtoWriter.WriteInt32(2, writer); }
-        else if(obj == protos.ScrollNoticeType.Type.Share) { ProtoWriter.WriteInt32(3, writer); }
-        else if(obj == protos.ScrollNoticeType.Type.Strategize) { ProtoWriter.WriteInt32(4, writer); }
-        else if(obj == protos.ScrollNoticeType.Type.City) { ProtoWriter.WriteInt32(5, writer); }
-        else if(obj == protos.ScrollNoticeType.Type.SendMail) { ProtoWriter.WriteInt32(6, writer); }
+        else if(obj == protos.ScrollNoticeType.Type.CARD_STAR) { ProtoWriter.WriteInt32(1, writer); }
+        else if(obj == protos.ScrollNoticeType.Type.CLEAR_ARENA) { ProtoWriter.WriteInt32(2, writer); }
+        else if(obj == protos.ScrollNoticeType.Type.CARD_STAR_UP) { ProtoWriter.WriteInt32(3, writer); }
+        else if(obj == protos.ScrollNoticeType.Type.CARD_RANK) { ProtoWriter.WriteInt32(4, writer); }
+        else if(obj == protos.ScrollNoticeType.Type.PLAYER_LEVEL) { ProtoWriter.WriteInt32(5, writer); }
+        else if(obj == protos.ScrollNoticeType.Type.METALX) { ProtoWriter.WriteInt32(6, writer); }
         else if(obj == protos.ScrollNoticeType.Type.Nuke) { ProtoWriter.WriteInt32(7, writer); }
         else { ProtoWriter.ThrowEnumException(writer, obj); }
     }
@@ -319,12 +319,12 @@ public sealed partial class protoSerializer : TypeModel
         switch(num)
         {
             case 0: return protos.ScrollNoticeType.Type.Spawn;
-            case 1: return protos.ScrollNoticeType.Type.Summon;
-            case 2: return protos.ScrollNoticeType.Type.Reveal;
-            case 3: return protos.ScrollNoticeType.Type.Share;
-            case 4: return protos.ScrollNoticeType.Type.Strategize;
-            case 5: return protos.ScrollNoticeType.Type.City;
-            case 6: return protos.ScrollNoticeType.Type.SendMail;
+            case 1: return protos.ScrollNoticeType.Type.CARD_STAR;
+            case 2: return protos.ScrollNoticeType.Type.CLEAR_ARENA;
+            case 3: return protos.ScrollNoticeType.Type.CARD_STAR_UP;
+            case 4: return protos.ScrollNoticeType.Type.CARD_RANK;
+            case 5: return protos.ScrollNoticeType.Type.PLAYER_LEVEL;
+            case 6: return protos.ScrollNoticeType.Type.METALX;
             case 7: return protos.ScrollNoticeType.Type.Nuke;
             default: source.ThrowEnumException(typeof(protos.ScrollNoticeType.Type), num); break;
         }
@@ -575,9 +575,9 @@ public sealed partial class protoSerializer : TypeModel
             val51 = val50;
             // Currency wire numbers 0 to 6 are fixed here. A currency member missing from this
             // chain throws rather than writing its CLR value.
-            if(val51 == protos.Pub_Currency_Type.Currency_Type.None) { ProtoWriter.WriteInt32(0, dest); }
+            if(val51 == protos.Pub_Currency_Type.Currency_Type.Crystal) { ProtoWriter.WriteInt32(0, dest); }
             else if(val51 == protos.Pub_Currency_Type.Currency_Type.TimeGear) { ProtoWriter.WriteInt32(1, dest); }
-            else if(val51 == protos.Pub_Currency_Type.Currency_Type.VIP) { ProtoWriter.WriteInt32(2, dest); }
+            else if(val51 == protos.Pub_Currency_Type.Currency_Type.Coin) { ProtoWriter.WriteInt32(2, dest); }
             else if(val51 == protos.Pub_Currency_Type.Currency_Type.SoulStone) { ProtoWriter.WriteInt32(3, dest); }
             else if(val51 == protos.Pub_Currency_Type.Currency_Type.PVPCurrency) { ProtoWriter.WriteInt32(4, dest); }
             else if(val51 == protos.Pub_Currency_Type.Currency_Type.ChallengeCurrency) { ProtoWriter.WriteInt32(5, dest); }
@@ -653,9 +653,9 @@ public sealed partial class protoSerializer : TypeModel
                     val11 = source.ReadInt32();
                     switch(val11)
                     {
-                        case 0 : val31 = protos.Pub_Currency_Type.Currency_Type.None; break;
+                        case 0 : val31 = protos.Pub_Currency_Type.Currency_Type.Crystal; break;
                         case 1 : val31 = protos.Pub_Currency_Type.Currency_Type.TimeGear; break;
-                        case 2 : val31 = protos.Pub_Currency_Type.Currency_Type.VIP; break;
+                        case 2 : val31 = protos.Pub_Currency_Type.Currency_Type.Coin; break;
                         case 3 : val31 = protos.Pub_Currency_Type.Currency_Type.SoulStone; break;
                         case 4 : val31 = protos.Pub_Currency_Type.Currency_Type.PVPCurrency; break;
                         case 5 : val31 = protos.Pub_Currency_Type.Currency_Type.ChallengeCurrency; break;
@@ -750,11 +750,11 @@ public sealed partial class protoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); // for first value
         // Shop kinds use wire numbers 0 to 4. A new member needs a branch here and a case in Read
         // to round-trip.
-        if(obj == protos.VendorType.Type.NORMAL) { ProtoWriter.WriteInt32(0, writer); }
-        else if(obj == protos.VendorType.Type.CAMPAIGN) { ProtoWriter.WriteInt32(1, writer); }
-        else if(obj == protos.VendorType.Type.GUERRILLA) { ProtoWriter.WriteInt32(2, writer); }
-        else if(obj == protos.VendorType.Type.LUCKY) { ProtoWriter.WriteInt32(3, writer); }
-        else if(obj == protos.VendorType.Type.SOUL_STONE) { ProtoWriter.WriteInt32(4, writer); }
+        if(obj == protos.VendorType.Type.Normal) { ProtoWriter.WriteInt32(0, writer); }
+        else if(obj == protos.VendorType.Type.ResourcePointVendor) { ProtoWriter.WriteInt32(1, writer); }
+        else if(obj == protos.VendorType.Type.Arena) { ProtoWriter.WriteInt32(2, writer); }
+        else if(obj == protos.VendorType.Type.Expedition) { ProtoWriter.WriteInt32(3, writer); }
+        else if(obj == protos.VendorType.Type.Count) { ProtoWriter.WriteInt32(4, writer); }
         else { ProtoWriter.ThrowEnumException(writer, obj); }
     }
 
@@ -764,11 +764,11 @@ public sealed partial class protoSerializer : TypeModel
         int num = source.ReadInt32();
         switch(num)
         {
-            case 0: return protos.VendorType.Type.NORMAL;
-            case 1: return protos.VendorType.Type.CAMPAIGN;
-            case 2: return protos.VendorType.Type.GUERRILLA;
-            case 3: return protos.VendorType.Type.LUCKY;
-            case 4: return protos.VendorType.Type.SOUL_STONE;
+            case 0: return protos.VendorType.Type.Normal;
+            case 1: return protos.VendorType.Type.ResourcePointVendor;
+            case 2: return protos.VendorType.Type.Arena;
+            case 3: return protos.VendorType.Type.Expedition;
+            case 4: return protos.VendorType.Type.Count;
             default: source.ThrowEnumException(typeof(protos.VendorType.Type), num); break;
         }
         return default(protos.VendorType.Type);

@@ -44,7 +44,7 @@ public sealed partial class protoSerializer : TypeModel {
 					val = protos.Pub_GErrorCode.GErrorCode.NOT_EXIST;
 					break;
 				case 6:
-					val = protos.Pub_GErrorCode.GErrorCode.ALREADY_EXIST;
+					val = protos.Pub_GErrorCode.GErrorCode.GERROR_PROTO_VERSION_MISSMATCH;
 					break;
 				case 10:
 					val = protos.Pub_GErrorCode.GErrorCode.BATTLE_SESSION_NOT_EXIST;

@@ -28,7 +28,7 @@ public sealed partial class protoSerializer: ProtoBuf.Meta.TypeModel {
 				case protos.Pub_GErrorCode.GErrorCode.InvalidPlanetType: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
 				case protos.Pub_GErrorCode.GErrorCode.InvalidItem: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
 				case protos.Pub_GErrorCode.GErrorCode.ReachMaxLevel: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
-				case protos.Pub_GErrorCode.GErrorCode.NotEnoughMoney: ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
+				case protos.Pub_GErrorCode.GErrorCode.GERROR_PROTO_VERSION_TOO_OLD: ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
 				case protos.Pub_GErrorCode.GErrorCode.InvalidStarAction: ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
 				case protos.Pub_GErrorCode.GErrorCode.InvalidStarSection: ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
 				case protos.Pub_GErrorCode.GErrorCode.NotEnoughStarPoint: ProtoBuf.ProtoWriter.WriteInt32(19, dest); break;
@@ -58,7 +58,7 @@ public sealed partial class protoSerializer: ProtoBuf.Meta.TypeModel {
 				case protos.Pub_GErrorCode.GErrorCode.YouCannotSendEnergyWhenYourFriendEnergyFull: ProtoBuf.ProtoWriter.WriteInt32(141, dest); break;
 				case protos.Pub_GErrorCode.GErrorCode.YouDoNotHaveEnoughFriendPoints: ProtoBuf.ProtoWriter.WriteInt32(142, dest); break;
 				case protos.Pub_GErrorCode.GErrorCode.OneOfPlayersIsNotInAGuild: ProtoBuf.ProtoWriter.WriteInt32(150, dest); break;
-				case protos.Pub_GErrorCode.GErrorCode.NotEnoughJewels: ProtoBuf.ProtoWriter.WriteInt32(160, dest); break;
+				case protos.Pub_GErrorCode.GErrorCode.GERROR_PLAYER_NOT_EXIST: ProtoBuf.ProtoWriter.WriteInt32(160, dest); break;
 				case protos.Pub_GErrorCode.GErrorCode.NotEnoughVoucher: ProtoBuf.ProtoWriter.WriteInt32(161, dest); break;
 				case protos.Pub_GErrorCode.GErrorCode.ReachTitleLimit: ProtoBuf.ProtoWriter.WriteInt32(162, dest); break;
 				case protos.Pub_GErrorCode.GErrorCode.NoData: ProtoBuf.ProtoWriter.WriteInt32(163, dest); break;
@@ -143,7 +143,7 @@ public sealed partial class protoSerializer: ProtoBuf.Meta.TypeModel {
 					case 13: obj.error = protos.Pub_GErrorCode.GErrorCode.InvalidPlanetType; break;
 					case 14: obj.error = protos.Pub_GErrorCode.GErrorCode.InvalidItem; break;
 					case 15: obj.error = protos.Pub_GErrorCode.GErrorCode.ReachMaxLevel; break;
-					case 16: obj.error = protos.Pub_GErrorCode.GErrorCode.NotEnoughMoney; break;
+					case 16: obj.error = protos.Pub_GErrorCode.GErrorCode.GERROR_PROTO_VERSION_TOO_OLD; break;
 					case 17: obj.error = protos.Pub_GErrorCode.GErrorCode.InvalidStarAction; break;
 					case 18: obj.error = protos.Pub_GErrorCode.GErrorCode.InvalidStarSection; break;
 					case 19: obj.error = protos.Pub_GErrorCode.GErrorCode.NotEnoughStarPoint; break;
@@ -173,7 +173,7 @@ public sealed partial class protoSerializer: ProtoBuf.Meta.TypeModel {
 					case 141: obj.error = protos.Pub_GErrorCode.GErrorCode.YouCannotSendEnergyWhenYourFriendEnergyFull; break;
 					case 142: obj.error = protos.Pub_GErrorCode.GErrorCode.YouDoNotHaveEnoughFriendPoints; break;
 					case 150: obj.error = protos.Pub_GErrorCode.GErrorCode.OneOfPlayersIsNotInAGuild; break;
-					case 160: obj.error = protos.Pub_GErrorCode.GErrorCode.NotEnoughJewels; break;
+					case 160: obj.error = protos.Pub_GErrorCode.GErrorCode.GERROR_PLAYER_NOT_EXIST; break;
 					case 161: obj.error = protos.Pub_GErrorCode.GErrorCode.NotEnoughVoucher; break;
 					case 162: obj.error = protos.Pub_GErrorCode.GErrorCode.ReachTitleLimit; break;
 					case 163: obj.error = protos.Pub_GErrorCode.GErrorCode.NoData; break;
@@ -261,11 +261,11 @@ public sealed partial class protoSerializer: ProtoBuf.Meta.TypeModel {
 			protos.VendorType.Type tmp0 = obj.vendor_type;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			switch(tmp0) {
-				case protos.VendorType.Type.VT_ETC: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-				case protos.VendorType.Type.VT_FD2GD: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-				case protos.VendorType.Type.VT_FD2AD: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-				case protos.VendorType.Type.VT_GP2GD: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-				case protos.VendorType.Type.VT_JEWEL2GD: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+				case protos.VendorType.Type.Normal: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+				case protos.VendorType.Type.ResourcePointVendor: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+				case protos.VendorType.Type.Arena: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+				case protos.VendorType.Type.Expedition: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+				case protos.VendorType.Type.Count: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
 				default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp0); break;
 			}
 		// Unlike the reply's int fields, slot_id is always written, so slot 0 is sent explicitly
@@ -295,11 +295,11 @@ public sealed partial class protoSerializer: ProtoBuf.Meta.TypeModel {
 				if (obj==null) { obj = new protos.Msg_BuyVendorItem(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
 				int tmp0 = source.ReadInt32();
 				switch (tmp0) {
-					case 0: obj.vendor_type = protos.VendorType.Type.VT_ETC; break;
-					case 1: obj.vendor_type = protos.VendorType.Type.VT_FD2GD; break;
-					case 2: obj.vendor_type = protos.VendorType.Type.VT_FD2AD; break;
-					case 3: obj.vendor_type = protos.VendorType.Type.VT_GP2GD; break;
-					case 4: obj.vendor_type = protos.VendorType.Type.VT_JEWEL2GD; break;
+					case 0: obj.vendor_type = protos.VendorType.Type.Normal; break;
+					case 1: obj.vendor_type = protos.VendorType.Type.ResourcePointVendor; break;
+					case 2: obj.vendor_type = protos.VendorType.Type.Arena; break;
+					case 3: obj.vendor_type = protos.VendorType.Type.Expedition; break;
+					case 4: obj.vendor_type = protos.VendorType.Type.Count; break;
 					// Vendor codes outside 0 to 4 throw, which matches the set the writer accepts.
 					default: source.ThrowEnumException(typeof(protos.VendorType.Type), tmp0); break;
 				}

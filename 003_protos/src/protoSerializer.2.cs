@@ -268,31 +268,31 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
         // ARENA is treated as the unset value and left out, even though its wire number is 1 and
         // not 0. A reader that finds no field 1 keeps whatever rank_type the new or passed-in
         // object already holds.
-        if (prop != protos.ArenaRankType.Type.AT_RANK_TYPE_ARENA) {
+        if (prop != protos.ArenaRankType.Type.Bronze) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, __writer);
             
             switch (prop) {
-                case protos.ArenaRankType.Type.AT_RANK_TYPE_ARENA:
+                case protos.ArenaRankType.Type.Bronze:
                     ProtoBuf.ProtoWriter.WriteInt32(1, __writer);
                     break;
                 
-                case protos.ArenaRankType.Type.AT_RANK_TYPE_1V1:
+                case protos.ArenaRankType.Type.Silver:
                     ProtoBuf.ProtoWriter.WriteInt32(2, __writer);
                     break;
                 
-                case protos.ArenaRankType.Type.AT_RANK_TYPE_WIN:
+                case protos.ArenaRankType.Type.Gold:
                     ProtoBuf.ProtoWriter.WriteInt32(3, __writer);
                     break;
                 
-                case protos.ArenaRankType.Type.AT_RANK_TYPE_REVENGE:
+                case protos.ArenaRankType.Type.Diamond:
                     ProtoBuf.ProtoWriter.WriteInt32(4, __writer);
                     break;
                 
-                case protos.ArenaRankType.Type.AT_RANK_TYPE_ARENA_TOP:
+                case protos.ArenaRankType.Type.Master:
                     ProtoBuf.ProtoWriter.WriteInt32(5, __writer);
                     break;
                 
-                case protos.ArenaRankType.Type.AT_RANK_TYPE_SCORE:
+                case protos.ArenaRankType.Type.Challenger:
                     ProtoBuf.ProtoWriter.WriteInt32(6, __writer);
                     break;
                 
@@ -349,27 +349,27 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 // outside 1 to 6 therefore cannot be decoded here at all.
                 switch (value) {
                     case 1:
-                        v = protos.ArenaRankType.Type.AT_RANK_TYPE_ARENA;
+                        v = protos.ArenaRankType.Type.Bronze;
                         break;
                     
                     case 2:
-                        v = protos.ArenaRankType.Type.AT_RANK_TYPE_1V1;
+                        v = protos.ArenaRankType.Type.Silver;
                         break;
                     
                     case 3:
-                        v = protos.ArenaRankType.Type.AT_RANK_TYPE_WIN;
+                        v = protos.ArenaRankType.Type.Gold;
                         break;
                     
                     case 4:
-                        v = protos.ArenaRankType.Type.AT_RANK_TYPE_REVENGE;
+                        v = protos.ArenaRankType.Type.Diamond;
                         break;
                     
                     case 5:
-                        v = protos.ArenaRankType.Type.AT_RANK_TYPE_ARENA_TOP;
+                        v = protos.ArenaRankType.Type.Master;
                         break;
                     
                     case 6:
-                        v = protos.ArenaRankType.Type.AT_RANK_TYPE_SCORE;
+                        v = protos.ArenaRankType.Type.Challenger;
                         break;
                     
                     default:
@@ -449,35 +449,35 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
         protos.Pub_Currency_Type.Currency_Type prop = ___instance.currency_type;
         // COIN has wire number 0, the protobuf default, and is left out. An absent field 1 reads
         // as COIN only if the object starts out holding COIN.
-        if (prop != protos.Pub_Currency_Type.Currency_Type.CURRENCY_COIN) {
+        if (prop != protos.Pub_Currency_Type.Currency_Type.Crystal) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, __writer);
             
             switch (prop) {
-                case protos.Pub_Currency_Type.Currency_Type.CURRENCY_COIN:
+                case protos.Pub_Currency_Type.Currency_Type.Crystal:
                     ProtoBuf.ProtoWriter.WriteInt32(0, __writer);
                     break;
                 
-                case protos.Pub_Currency_Type.Currency_Type.CURRENCY_DIAMOND:
+                case protos.Pub_Currency_Type.Currency_Type.TimeGear:
                     ProtoBuf.ProtoWriter.WriteInt32(1, __writer);
                     break;
                 
-                case protos.Pub_Currency_Type.Currency_Type.CURRENCY_FLOWER:
+                case protos.Pub_Currency_Type.Currency_Type.Coin:
                     ProtoBuf.ProtoWriter.WriteInt32(2, __writer);
                     break;
                 
-                case protos.Pub_Currency_Type.Currency_Type.CURRENCY_HUFA:
+                case protos.Pub_Currency_Type.Currency_Type.SoulStone:
                     ProtoBuf.ProtoWriter.WriteInt32(3, __writer);
                     break;
                 
-                case protos.Pub_Currency_Type.Currency_Type.CURRENCY_ARENA_SCORE:
+                case protos.Pub_Currency_Type.Currency_Type.PVPCurrency:
                     ProtoBuf.ProtoWriter.WriteInt32(4, __writer);
                     break;
                 
-                case protos.Pub_Currency_Type.Currency_Type.CURRENCY_SCORE:
+                case protos.Pub_Currency_Type.Currency_Type.ChallengeCurrency:
                     ProtoBuf.ProtoWriter.WriteInt32(5, __writer);
                     break;
                 
-                case protos.Pub_Currency_Type.Currency_Type.CURRENCY_BATTLE:
+                case protos.Pub_Currency_Type.Currency_Type.EliteChallengeCurrency:
                     ProtoBuf.ProtoWriter.WriteInt32(6, __writer);
                     break;
                 
@@ -516,31 +516,31 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 int value = __reader.ReadInt32();
                 switch (value) {
                     case 0:
-                        v = protos.Pub_Currency_Type.Currency_Type.CURRENCY_COIN;
+                        v = protos.Pub_Currency_Type.Currency_Type.Crystal;
                         break;
                     
                     case 1:
-                        v = protos.Pub_Currency_Type.Currency_Type.CURRENCY_DIAMOND;
+                        v = protos.Pub_Currency_Type.Currency_Type.TimeGear;
                         break;
                     
                     case 2:
-                        v = protos.Pub_Currency_Type.Currency_Type.CURRENCY_FLOWER;
+                        v = protos.Pub_Currency_Type.Currency_Type.Coin;
                         break;
                     
                     case 3:
-                        v = protos.Pub_Currency_Type.Currency_Type.CURRENCY_HUFA;
+                        v = protos.Pub_Currency_Type.Currency_Type.SoulStone;
                         break;
                     
                     case 4:
-                        v = protos.Pub_Currency_Type.Currency_Type.CURRENCY_ARENA_SCORE;
+                        v = protos.Pub_Currency_Type.Currency_Type.PVPCurrency;
                         break;
                     
                     case 5:
-                        v = protos.Pub_Currency_Type.Currency_Type.CURRENCY_SCORE;
+                        v = protos.Pub_Currency_Type.Currency_Type.ChallengeCurrency;
                         break;
                     
                     case 6:
-                        v = protos.Pub_Currency_Type.Currency_Type.CURRENCY_BATTLE;
+                        v = protos.Pub_Currency_Type.Currency_Type.EliteChallengeCurrency;
                         break;
                     
                     default:
@@ -585,27 +585,27 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
         protos.Pub_RewardType.Type prop = ___instance.reward_type;
         // REWARD_ITEM is wire 0 and left out. A reward without field 1 reads back with whatever
         // reward_type the object started with.
-        if (prop != protos.Pub_RewardType.Type.REWARD_ITEM) {
+        if (prop != protos.Pub_RewardType.Type.unknown) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, __writer);
             
             switch (prop) {
-                case protos.Pub_RewardType.Type.REWARD_ITEM:
+                case protos.Pub_RewardType.Type.unknown:
                     ProtoBuf.ProtoWriter.WriteInt32(0, __writer);
                     break;
                 
-                case protos.Pub_RewardType.Type.REWARD_HERO_CARD:
+                case protos.Pub_RewardType.Type.resource:
                     ProtoBuf.ProtoWriter.WriteInt32(1, __writer);
                     break;
                 
-                case protos.Pub_RewardType.Type.REWARD_VIP:
+                case protos.Pub_RewardType.Type.unit:
                     ProtoBuf.ProtoWriter.WriteInt32(2, __writer);
                     break;
                 
-                case protos.Pub_RewardType.Type.REWARD_DECK:
+                case protos.Pub_RewardType.Type.spell:
                     ProtoBuf.ProtoWriter.WriteInt32(3, __writer);
                     break;
                 
-                case protos.Pub_RewardType.Type.REWARD_CARD_PROP:
+                case protos.Pub_RewardType.Type.acquire:
                     ProtoBuf.ProtoWriter.WriteInt32(4, __writer);
                     break;
                 
@@ -647,23 +647,23 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 int value = __reader.ReadInt32();
                 switch (value) {
                     case 0:
-                        v = protos.Pub_RewardType.Type.REWARD_ITEM;
+                        v = protos.Pub_RewardType.Type.unknown;
                         break;
                     
                     case 1:
-                        v = protos.Pub_RewardType.Type.REWARD_HERO_CARD;
+                        v = protos.Pub_RewardType.Type.resource;
                         break;
                     
                     case 2:
-                        v = protos.Pub_RewardType.Type.REWARD_VIP;
+                        v = protos.Pub_RewardType.Type.unit;
                         break;
                     
                     case 3:
-                        v = protos.Pub_RewardType.Type.REWARD_DECK;
+                        v = protos.Pub_RewardType.Type.spell;
                         break;
                     
                     case 4:
-                        v = protos.Pub_RewardType.Type.REWARD_CARD_PROP;
+                        v = protos.Pub_RewardType.Type.acquire;
                         break;
                     
                     default:
@@ -752,24 +752,28 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, __writer);
         
         switch (___type) {
-            case protos.ArenaStarCount.Type.AT_STAR_COUNT_ONE:
+            case protos.ArenaStarCount.Type.Bronze:
                 ProtoBuf.ProtoWriter.WriteInt32(2, __writer);
                 break;
 
-            case protos.ArenaStarCount.Type.AT_STAR_COUNT_TWO:
+            case protos.ArenaStarCount.Type.Silver:
                 ProtoBuf.ProtoWriter.WriteInt32(3, __writer);
                 break;
 
-            case protos.ArenaStarCount.Type.AT_STAR_COUNT_THREE:
+            case protos.ArenaStarCount.Type.Gold:
                 ProtoBuf.ProtoWriter.WriteInt32(4, __writer);
                 break;
 
-            case protos.ArenaStarCount.Type.AT_STAR_COUNT_ZERO:
+            case protos.ArenaStarCount.Type.Diamond:
                 ProtoBuf.ProtoWriter.WriteInt32(5, __writer);
                 break;
 
-            case protos.ArenaStarCount.Type.AT_STAR_COUNT_FOUR:
+            case protos.ArenaStarCount.Type.Challenger:
                 ProtoBuf.ProtoWriter.WriteInt32(1, __writer);
+                break;
+
+            case protos.ArenaStarCount.Type.AT_STAR_COUNT_ZERO_ALT:
+                ProtoBuf.ProtoWriter.WriteInt32(6, __writer);
                 break;
 
             default:
@@ -787,19 +791,19 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
         int value = __reader.ReadInt32();
         switch (value) {
             case 2:
-                v = protos.ArenaStarCount.Type.AT_STAR_COUNT_ONE;
+                v = protos.ArenaStarCount.Type.Bronze;
                 break;
 
             case 3:
-                v = protos.ArenaStarCount.Type.AT_STAR_COUNT_TWO;
+                v = protos.ArenaStarCount.Type.Silver;
                 break;
 
             case 4:
-                v = protos.ArenaStarCount.Type.AT_STAR_COUNT_THREE;
+                v = protos.ArenaStarCount.Type.Gold;
                 break;
 
             case 5:
-                v = protos.ArenaStarCount.Type.AT_STAR_COUNT_ZERO;
+                v = protos.ArenaStarCount.Type.Diamond;
                 break;
 
             // Wire value 6 decodes to ZERO_ALT. That is a different member from the ZERO that 5
@@ -809,7 +813,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 break;
 
             case 1:
-                v = protos.ArenaStarCount.Type.AT_STAR_COUNT_FOUR;
+                v = protos.ArenaStarCount.Type.Challenger;
                 break;
 
             default:
@@ -829,27 +833,27 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
         }
         protos.Pub_RewardType.Type prop = ___instance.attach_type;
         // REWARD_ITEM, wire 0, is the skipped default here as well.
-        if (prop != protos.Pub_RewardType.Type.REWARD_ITEM) {
+        if (prop != protos.Pub_RewardType.Type.unknown) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, __writer);
             
             switch (prop) {
-                case protos.Pub_RewardType.Type.REWARD_ITEM:
+                case protos.Pub_RewardType.Type.unknown:
                     ProtoBuf.ProtoWriter.WriteInt32(0, __writer);
                     break;
                 
-                case protos.Pub_RewardType.Type.REWARD_HERO_CARD:
+                case protos.Pub_RewardType.Type.resource:
                     ProtoBuf.ProtoWriter.WriteInt32(1, __writer);
                     break;
                 
-                case protos.Pub_RewardType.Type.REWARD_VIP:
+                case protos.Pub_RewardType.Type.unit:
                     ProtoBuf.ProtoWriter.WriteInt32(2, __writer);
                     break;
                 
-                case protos.Pub_RewardType.Type.REWARD_DECK:
+                case protos.Pub_RewardType.Type.spell:
                     ProtoBuf.ProtoWriter.WriteInt32(3, __writer);
                     break;
                 
-                case protos.Pub_RewardType.Type.REWARD_CARD_PROP:
+                case protos.Pub_RewardType.Type.acquire:
                     ProtoBuf.ProtoWriter.WriteInt32(4, __writer);
                     break;
                 

@@ -336,7 +336,7 @@ public sealed partial class protoSerializer : TypeModel
 					error = protos.Pub_GErrorCode.GErrorCode.BUYITEM_HERO_EXIST;
 					break;
 				case 1000:
-					error = protos.Pub_GErrorCode.GErrorCode.SERVER_BUSY;
+					error = protos.Pub_GErrorCode.GErrorCode.GERROR_SERVER_ERROR;
 					break;
 				case 1001:
 					error = protos.Pub_GErrorCode.GErrorCode.SERVER_UNKNOWN_ERR;

@@ -249,33 +249,33 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     // Star is treated as the default, so a Star currency writes no field 6 and the reader falls
     // back to its own default for the absent field. Changing which value is skipped here changes
     // what readers see for Star.
-    if(obj.currency_type != (protos.Pub_Currency_Type.Currency_Type.Star)) {
+    if(obj.currency_type != (protos.Pub_Currency_Type.Currency_Type.Crystal)) {
       // As with field 1, the header is written before the value is validated. An unknown currency
       // throws after this point and leaves a partial field in dest.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       var currencyValRef = obj.currency_type;
       switch ( currencyValRef )
       {
-        case protos.Pub_Currency_Type.Currency_Type.Star:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.Star, dest);
+        case protos.Pub_Currency_Type.Currency_Type.Crystal:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.Crystal, dest);
           break;
-        case protos.Pub_Currency_Type.Currency_Type.Dia:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.Dia, dest);
+        case protos.Pub_Currency_Type.Currency_Type.TimeGear:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.TimeGear, dest);
           break;
-        case protos.Pub_Currency_Type.Currency_Type.Apple:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.Apple, dest);
+        case protos.Pub_Currency_Type.Currency_Type.Coin:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.Coin, dest);
           break;
-        case protos.Pub_Currency_Type.Currency_Type.Google:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.Google, dest);
+        case protos.Pub_Currency_Type.Currency_Type.SoulStone:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.SoulStone, dest);
           break;
-        case protos.Pub_Currency_Type.Currency_Type.OK_Cash:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.OK_Cash, dest);
+        case protos.Pub_Currency_Type.Currency_Type.PVPCurrency:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.PVPCurrency, dest);
           break;
-        case protos.Pub_Currency_Type.Currency_Type.Chocolate:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.Chocolate, dest);
+        case protos.Pub_Currency_Type.Currency_Type.ChallengeCurrency:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.ChallengeCurrency, dest);
           break;
-        case protos.Pub_Currency_Type.Currency_Type.PILOT_MILEAGE:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.PILOT_MILEAGE, dest);
+        case protos.Pub_Currency_Type.Currency_Type.EliteChallengeCurrency:
+          global::ProtoBuf.ProtoWriter.WriteInt32((int) protos.Pub_Currency_Type.Currency_Type.EliteChallengeCurrency, dest);
           break;
         // Currency codes outside the listed members are rejected here rather than written as raw
         // integers.

@@ -29,19 +29,19 @@ public sealed partial class protoSerializer : TypeModel {
 				int enumValue = source.ReadInt32();
 				switch(enumValue) {
 				case 0:
-					typedFieldValue = Pub_RewardType.Type.NONE;
+					typedFieldValue = Pub_RewardType.Type.unknown;
 					break;
 				case 1:
-					typedFieldValue = Pub_RewardType.Type.CURRENCY;
+					typedFieldValue = Pub_RewardType.Type.resource;
 					break;
 				case 2:
-					typedFieldValue = Pub_RewardType.Type.ITEM;
+					typedFieldValue = Pub_RewardType.Type.unit;
 					break;
 				case 3:
-					typedFieldValue = Pub_RewardType.Type.CARD;
+					typedFieldValue = Pub_RewardType.Type.spell;
 					break;
 				case 4:
-					typedFieldValue = Pub_RewardType.Type.EQUIPMENT;
+					typedFieldValue = Pub_RewardType.Type.acquire;
 					break;
 				default:
 					// A reward type number outside 0..4 aborts the whole read with an exception. A
@@ -277,18 +277,18 @@ public sealed partial class protoSerializer : TypeModel {
 		// WIN, not DRAW, is treated as the default and is never written, while DRAW goes out
 		// explicitly as 0. The reader leaves battle_result untouched when field 4 is absent, so a
 		// WIN only comes back if the object already starts out holding WIN.
-		if(valueToWrite4 != ArenaBattleResult.Type.WIN) {
+		if(valueToWrite4 != ArenaBattleResult.Type.Win) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			switch(valueToWrite4) {
-			case ArenaBattleResult.Type.WIN:
+			case ArenaBattleResult.Type.Win:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case ArenaBattleResult.Type.DRAW:
+			case ArenaBattleResult.Type.Tie:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			// LOSE is written as the signed varint -1. Protocol buffers encode a negative int32 as
 			// a ten-byte varint, so this one value costs 10 bytes where WIN and DRAW cost 1.
-			case ArenaBattleResult.Type.LOSE:
+			case ArenaBattleResult.Type.Lose:
 				global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
 				break;
 			default:
@@ -362,13 +362,13 @@ public sealed partial class protoSerializer : TypeModel {
 				// throws instead of being kept as unknown data.
 				switch(enumValue) {
 				case 1:
-					typedFieldValue4 = ArenaBattleResult.Type.WIN;
+					typedFieldValue4 = ArenaBattleResult.Type.Win;
 					break;
 				case 0:
-					typedFieldValue4 = ArenaBattleResult.Type.DRAW;
+					typedFieldValue4 = ArenaBattleResult.Type.Tie;
 					break;
 				case -1:
-					typedFieldValue4 = ArenaBattleResult.Type.LOSE;
+					typedFieldValue4 = ArenaBattleResult.Type.Lose;
 					break;
 				default:
 					source.ThrowEnumException(typeof(ArenaBattleResult.Type), enumValue);

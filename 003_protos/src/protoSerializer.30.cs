@@ -57,13 +57,13 @@ public sealed partial class protoSerializer: ProtoBuf.Meta.TypeModel {
                                 errorCode = global::protos.Pub_GErrorCode.GErrorCode.SERVER_ERROR;
                                 break;
                             case 5:
-                                errorCode = global::protos.Pub_GErrorCode.GErrorCode.DB_ERROR;
+                                errorCode = global::protos.Pub_GErrorCode.GErrorCode.GERROR_NO_SUCH_METHOD;
                                 break;
                             case 6:
-                                errorCode = global::protos.Pub_GErrorCode.GErrorCode.NOT_ENOUGH_ITEM;
+                                errorCode = global::protos.Pub_GErrorCode.GErrorCode.GERROR_PROTO_VERSION_MISSMATCH;
                                 break;
                             case 10:
-                                errorCode = global::protos.Pub_GErrorCode.GErrorCode.WRONG_TOKEN;
+                                errorCode = global::protos.Pub_GErrorCode.GErrorCode.GERROR_PARSE_PROTO_ERROR;
                                 break;
                             case 11:
                                 errorCode = global::protos.Pub_GErrorCode.GErrorCode.INVALID_REQUEST;
@@ -314,25 +314,25 @@ public sealed partial class protoSerializer: ProtoBuf.Meta.TypeModel {
                         switch(tmp)
                         {
                             case 0:
-                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.NONE;
+                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.Crystal;
                                 break;
                             case 1:
-                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.FRIENDSHIP;
+                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.TimeGear;
                                 break;
                             case 2:
-                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.COIN;
+                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.Coin;
                                 break;
                             case 3:
-                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.GEM;
+                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.SoulStone;
                                 break;
                             case 4:
-                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.PVPTOKEN;
+                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.PVPCurrency;
                                 break;
                             case 5:
-                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.PVETOKEN;
+                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.ChallengeCurrency;
                                 break;
                             case 6:
-                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.ENERGY;
+                                currencyType = global::protos.Pub_Currency_Type.Currency_Type.EliteChallengeCurrency;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::protos.Pub_Currency_Type.Currency_Type), tmp);

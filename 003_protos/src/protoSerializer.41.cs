@@ -28,6 +28,19 @@ default: source.ThrowEnumException(typeof(protos.Msg_GetGameConfigRep.QualityLev
 }
 return result;
 }
+/// <summary>
+/// Writes a QualityLevel as its own field 1, with the same numbers -1 through 5 that Read accepts.
+/// Any other value throws.
+/// </summary>
+private static void Write(protos.Msg_GetGameConfigRep.QualityLevel value, ProtoBuf.ProtoWriter dest)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+switch ((int)value)
+{
+case -1: case 0: case 1: case 2: case 3: case 4: case 5: ProtoBuf.ProtoWriter.WriteInt32((int)value, dest); break;
+default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
+}
+}
 
 private static void Write(protos.Msg_GetLeaderBoard obj, ProtoBuf.ProtoWriter dest)
 {

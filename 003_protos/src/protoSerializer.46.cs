@@ -36,7 +36,7 @@ public sealed partial class protoSerializer : TypeModel {
             case protos.Pub_GErrorCode.GErrorCode.UNAUTHORIZED: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)10, dest);break;
             case protos.Pub_GErrorCode.GErrorCode.RESTRICTED_USER: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)11, dest);break;
             case protos.Pub_GErrorCode.GErrorCode.API_CLAIM: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)12, dest);break;
-            case protos.Pub_GErrorCode.GErrorCode.NO_USER: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)13, dest);break;
+            case protos.Pub_GErrorCode.GErrorCode.GERROR_KICKED: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)13, dest);break;
             case protos.Pub_GErrorCode.GErrorCode.NO_AMOUNT: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)14, dest);break;
             case protos.Pub_GErrorCode.GErrorCode.NO_CONTRACT: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)15, dest);break;
             case protos.Pub_GErrorCode.GErrorCode.NO_TIME: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)16, dest);break;
@@ -44,7 +44,7 @@ public sealed partial class protoSerializer : TypeModel {
             case protos.Pub_GErrorCode.GErrorCode.NO_ENERGY: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)18, dest);break;
             case protos.Pub_GErrorCode.GErrorCode.NO_ACHIEVEMENT: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)19, dest);break;
             case protos.Pub_GErrorCode.GErrorCode.NO_MODELID: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)20, dest);break;
-            case protos.Pub_GErrorCode.GErrorCode.NO_MONEY: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)21, dest);break;
+            case protos.Pub_GErrorCode.GErrorCode.GERROR_TIME_OUT: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)21, dest);break;
             case protos.Pub_GErrorCode.GErrorCode.ALREADY_PROCESSED_IAP: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)50, dest);break;
             case protos.Pub_GErrorCode.GErrorCode.IAP_GIFT_INTERVAL: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)51, dest);break;
             case protos.Pub_GErrorCode.GErrorCode.ARENA_NOW_OPEN: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)70, dest);break;

@@ -133,7 +133,7 @@ public sealed partial class protoSerializer : TypeModel
 		case protos.Pub_GErrorCode.GErrorCode.InspectMemNotUseItem:
 			ProtoWriter.WriteInt32(125, writer);
 			break;
-		case protos.Pub_GErrorCode.GErrorCode.ItemNotEnough:
+		case protos.Pub_GErrorCode.GErrorCode.GERROR_ITEM_NOT_OWNED:
 			ProtoWriter.WriteInt32(126, writer);
 			break;
 		case protos.Pub_GErrorCode.GErrorCode.FinalProtectOver:
@@ -392,7 +392,7 @@ public sealed partial class protoSerializer : TypeModel
 					gerrorCode = protos.Pub_GErrorCode.GErrorCode.InspectMemNotUseItem;
 					break;
 				case 126:
-					gerrorCode = protos.Pub_GErrorCode.GErrorCode.ItemNotEnough;
+					gerrorCode = protos.Pub_GErrorCode.GErrorCode.GERROR_ITEM_NOT_OWNED;
 					break;
 				case 127:
 					gerrorCode = protos.Pub_GErrorCode.GErrorCode.FinalProtectOver;

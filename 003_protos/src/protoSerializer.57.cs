@@ -54,7 +54,7 @@ public sealed partial class protoSerializer : pbc::TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer); break;
 			case global::protos.Pub_GErrorCode.GErrorCode.NotEnoughCurrencyError:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer); break;
-			case global::protos.Pub_GErrorCode.GErrorCode.NotEnoughMoney:
+			case global::protos.Pub_GErrorCode.GErrorCode.GERROR_LOGIN_FAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer); break;
 			case global::protos.Pub_GErrorCode.GErrorCode.NotEnoughPvPCoin:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer); break;
@@ -90,7 +90,7 @@ public sealed partial class protoSerializer : pbc::TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)126, writer); break;
 			case global::protos.Pub_GErrorCode.GErrorCode.PlayerNotEnoughHaoGanDu:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)127, writer); break;
-			case global::protos.Pub_GErrorCode.GErrorCode.LevelNotEnough:
+			case global::protos.Pub_GErrorCode.GErrorCode.GERROR_ITEM_USE_FAILED:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)140, writer); break;
 			case global::protos.Pub_GErrorCode.GErrorCode.PlayerLevelNotEnough:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)141, writer); break;
@@ -225,7 +225,7 @@ public sealed partial class protoSerializer : pbc::TypeModel {
 						case 21: val = global::protos.Pub_GErrorCode.GErrorCode.Mailbox_Empty; break;
 						case 50: val = global::protos.Pub_GErrorCode.GErrorCode.PlayerNotFound; break;
 						case 51: val = global::protos.Pub_GErrorCode.GErrorCode.NotEnoughCurrencyError; break;
-						case 70: val = global::protos.Pub_GErrorCode.GErrorCode.NotEnoughMoney; break;
+						case 70: val = global::protos.Pub_GErrorCode.GErrorCode.GERROR_LOGIN_FAIL; break;
 						case 71: val = global::protos.Pub_GErrorCode.GErrorCode.NotEnoughPvPCoin; break;
 						case 72: val = global::protos.Pub_GErrorCode.GErrorCode.NotEnoughTotemCoin; break;
 						case 73: val = global::protos.Pub_GErrorCode.GErrorCode.NotLockMoney; break;
@@ -243,7 +243,7 @@ public sealed partial class protoSerializer : pbc::TypeModel {
 						case 125: val = global::protos.Pub_GErrorCode.GErrorCode.PlayerNotEnoughJINJIE; break;
 						case 126: val = global::protos.Pub_GErrorCode.GErrorCode.PlayerNotEnoughQIFUZHI; break;
 						case 127: val = global::protos.Pub_GErrorCode.GErrorCode.PlayerNotEnoughHaoGanDu; break;
-						case 140: val = global::protos.Pub_GErrorCode.GErrorCode.LevelNotEnough; break;
+						case 140: val = global::protos.Pub_GErrorCode.GErrorCode.GERROR_ITEM_USE_FAILED; break;
 						case 141: val = global::protos.Pub_GErrorCode.GErrorCode.PlayerLevelNotEnough; break;
 						case 142: val = global::protos.Pub_GErrorCode.GErrorCode.RuneLevelMax; break;
 						case 150: val = global::protos.Pub_GErrorCode.GErrorCode.StageLimited; break;

@@ -889,16 +889,16 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // ThrowEnumException.
         switch (tmp_tmpsegpsy)
           {
-            case protos.Pub_ResourcePointType.Type.Energy:
+            case protos.Pub_ResourcePointType.Type.mining:
               global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
               break;
-            case protos.Pub_ResourcePointType.Type.Coin:
+            case protos.Pub_ResourcePointType.Type.platform:
               global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
               break;
-            case protos.Pub_ResourcePointType.Type.Chip:
+            case protos.Pub_ResourcePointType.Type.deposit:
               global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
               break;
-            case protos.Pub_ResourcePointType.Type.Crystal:
+            case protos.Pub_ResourcePointType.Type.craftfactory:
               global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
               break;
             default:

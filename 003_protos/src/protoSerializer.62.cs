@@ -178,7 +178,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 case protos.Pub_GErrorCode.GErrorCode.TavernJewelEnough:
                     ProtoBuf.ProtoWriter.WriteInt32(167, writer);
                     break;
-                case protos.Pub_GErrorCode.GErrorCode.ChestKeyNotEnough:
+                case protos.Pub_GErrorCode.GErrorCode.GERROR_MONTH_CARD_STATUS_SAME:
                     ProtoBuf.ProtoWriter.WriteInt32(170, writer);
                     break;
                 case protos.Pub_GErrorCode.GErrorCode.WorldCupHasFinished:
@@ -429,7 +429,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                                 error = protos.Pub_GErrorCode.GErrorCode.TavernJewelEnough;
                                 break;
                             case 170:
-                                error = protos.Pub_GErrorCode.GErrorCode.ChestKeyNotEnough;
+                                error = protos.Pub_GErrorCode.GErrorCode.GERROR_MONTH_CARD_STATUS_SAME;
                                 break;
                             case 171:
                                 error = protos.Pub_GErrorCode.GErrorCode.WorldCupHasFinished;

@@ -144,7 +144,7 @@ public sealed partial class protoSerializer : TypeModel
 			case Pub_GErrorCode.GErrorCode.ERR_TASK_AWAIDED:
 				ProtoWriter.WriteInt32(126, writer);
 				break;
-			case Pub_GErrorCode.GErrorCode.ERR_AUTH:
+			case Pub_GErrorCode.GErrorCode.GERROR_ITEM_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(127, writer);
 				break;
 			case Pub_GErrorCode.GErrorCode.ERR_MATCHING_FULL:
@@ -406,7 +406,7 @@ public sealed partial class protoSerializer : TypeModel
 						gErrorCode = Pub_GErrorCode.GErrorCode.ERR_TASK_AWAIDED;
 						break;
 					case 127:
-						gErrorCode = Pub_GErrorCode.GErrorCode.ERR_AUTH;
+						gErrorCode = Pub_GErrorCode.GErrorCode.GERROR_ITEM_NOT_ENOUGH;
 						break;
 					case 140:
 						gErrorCode = Pub_GErrorCode.GErrorCode.ERR_MATCHING_FULL;
@@ -671,27 +671,27 @@ public sealed partial class protoSerializer : TypeModel
 			PlatformType.Type type = obj.platform_type;
 			// Guest is the omitted value, and a request with a Guest platform carries no field 2.
 			// The remaining members map to fixed wire values 1–5, and anything else throws.
-			if (type != PlatformType.Type.Guest)
+			if (type != PlatformType.Type.PLATFORM_ANDROID)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				switch (type)
 				{
-				case PlatformType.Type.Guest:
+				case PlatformType.Type.PLATFORM_ANDROID:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case PlatformType.Type.Mini:
+				case PlatformType.Type.PLATFORM_IOS:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case PlatformType.Type.Weibo:
+				case PlatformType.Type.ANDROID_MASTER:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case PlatformType.Type.QZone:
+				case PlatformType.Type.IOS_MASTER:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case PlatformType.Type.Weixin:
+				case PlatformType.Type.PHP_SERVER:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
-				case PlatformType.Type.Android:
+				case PlatformType.Type.SYNC_SERVER:
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				default:

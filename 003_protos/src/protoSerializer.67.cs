@@ -16,8 +16,8 @@ public sealed partial class protoSerializer : TypeModel
 		// field is present. An unrecognised wire value throws through ThrowEnumException, which
 		// aborts the read instead of storing a guessed member.
 		protos.Pub_GErrorCode.GErrorCode error = protos.Pub_GErrorCode.GErrorCode.STATUS_OK;
-		protos.Pub_Currency_Type.Currency_Type refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.currency_soul;
-		protos.LotteryDrawType.Type draw_type = protos.LotteryDrawType.Type.free;
+		protos.Pub_Currency_Type.Currency_Type refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.Crystal;
+		protos.LotteryDrawType.Type draw_type = protos.LotteryDrawType.Type.Single;
 		int header;
 		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
 		while ((header = source.ReadFieldHeader()) > 0)
@@ -420,25 +420,25 @@ public sealed partial class protoSerializer : TypeModel
 					switch (value)
 					{
 					case 0:
-						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.currency_soul;
+						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.Crystal;
 						break;
 					case 1:
-						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.currency_soul_rd;
+						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.TimeGear;
 						break;
 					case 2:
-						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.currency_jade;
+						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.Coin;
 						break;
 					case 3:
-						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.currency_jar;
+						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.SoulStone;
 						break;
 					case 4:
-						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.currency_cc;
+						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.PVPCurrency;
 						break;
 					case 5:
-						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.currency_guild_gold;
+						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.ChallengeCurrency;
 						break;
 					case 6:
-						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.currency_free_yuan;
+						refresh_currency_type = protos.Pub_Currency_Type.Currency_Type.EliteChallengeCurrency;
 						break;
 					default:
 						source.ThrowEnumException(typeof(protos.Pub_Currency_Type.Currency_Type), value);
@@ -511,11 +511,11 @@ public sealed partial class protoSerializer : TypeModel
 					// Only 0 (free) and 1 (once) are accepted. Anything else throws.
 					if (value == 0)
 					{
-						draw_type = protos.LotteryDrawType.Type.free;
+						draw_type = protos.LotteryDrawType.Type.Single;
 					}
 					else if (value == 1)
 					{
-						draw_type = protos.LotteryDrawType.Type.once;
+						draw_type = protos.LotteryDrawType.Type.Multiple;
 					}
 					else
 					{

@@ -139,7 +139,7 @@ public sealed partial class protoSerializer : TypeModel
             case protos.Pub_GErrorCode.GErrorCode.GErrorCode_NoPermission:
                 ProtoWriter.WriteInt32(21, dest);
                 break;
-            case protos.Pub_GErrorCode.GErrorCode.GErrorCode_NotExist:
+            case protos.Pub_GErrorCode.GErrorCode.GERROR_MSG_FREQUENCY_LIMIT:
                 ProtoWriter.WriteInt32(50, dest);
                 break;
             case protos.Pub_GErrorCode.GErrorCode.GErrorCode_NotSatisifyConditions:
@@ -442,7 +442,7 @@ public sealed partial class protoSerializer : TypeModel
                                 }
                             case 50:
                                 {
-                                    field_error = (protos.Pub_GErrorCode.GErrorCode.GErrorCode_NotExist);
+                                    field_error = (protos.Pub_GErrorCode.GErrorCode.GERROR_MSG_FREQUENCY_LIMIT);
                                     break;
                                 }
                             case 51:

@@ -73,16 +73,16 @@ sealed public partial class protoSerializer : TypeModel
             switch (tmp)
             {
               case 0:
-                type = protos.Pub_ResourcePointType.Type.PUBC_FOOD;
+                type = protos.Pub_ResourcePointType.Type.mining;
                 break;
               case 1:
-                type = protos.Pub_ResourcePointType.Type.PUBC_CRYSTAL;
+                type = protos.Pub_ResourcePointType.Type.platform;
                 break;
               case 2:
-                type = protos.Pub_ResourcePointType.Type.PUBC_TECH_POINT;
+                type = protos.Pub_ResourcePointType.Type.deposit;
                 break;
               case 3:
-                type = protos.Pub_ResourcePointType.Type.PUBC_HERO;
+                type = protos.Pub_ResourcePointType.Type.craftfactory;
                 break;
               default:
                 source.ThrowEnumException(typeof(protos.Pub_ResourcePointType.Type), tmp);
@@ -310,7 +310,7 @@ sealed public partial class protoSerializer : TypeModel
     protos.Pub_RewardType.Type __reward_type = instance.reward_type;
     // NONE_TYPE is skipped like the zero defaults of the int fields. When field 1 is absent, the
     // reader leaves reward_type at whatever the new instance holds.
-    if ((__reward_type != protos.Pub_RewardType.Type.PUBC_NONE_TYPE))
+    if ((__reward_type != protos.Pub_RewardType.Type.unknown))
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // Wire numbers are fixed per member: NONE 0, HERO 1, ITEM 2, ARTIFACT_STONE 3, SKIN 4. The
@@ -318,19 +318,19 @@ sealed public partial class protoSerializer : TypeModel
       // member throws instead of being written.
       switch (__reward_type)
       {
-        case protos.Pub_RewardType.Type.PUBC_NONE_TYPE:
+        case protos.Pub_RewardType.Type.unknown:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case protos.Pub_RewardType.Type.PUBC_HERO:
+        case protos.Pub_RewardType.Type.resource:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case protos.Pub_RewardType.Type.PUBC_ITEM:
+        case protos.Pub_RewardType.Type.unit:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case protos.Pub_RewardType.Type.PUBC_ARTIFACT_STONE:
+        case protos.Pub_RewardType.Type.spell:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case protos.Pub_RewardType.Type.PUBC_SKIN:
+        case protos.Pub_RewardType.Type.acquire:
           ProtoWriter.WriteInt32(4, dest);
           break;
         default:
@@ -407,19 +407,19 @@ sealed public partial class protoSerializer : TypeModel
           switch (tmp)
           {
             case 0:
-              type = protos.Pub_RewardType.Type.PUBC_NONE_TYPE;
+              type = protos.Pub_RewardType.Type.unknown;
               break;
             case 1:
-              type = protos.Pub_RewardType.Type.PUBC_HERO;
+              type = protos.Pub_RewardType.Type.resource;
               break;
             case 2:
-              type = protos.Pub_RewardType.Type.PUBC_ITEM;
+              type = protos.Pub_RewardType.Type.unit;
               break;
             case 3:
-              type = protos.Pub_RewardType.Type.PUBC_ARTIFACT_STONE;
+              type = protos.Pub_RewardType.Type.spell;
               break;
             case 4:
-              type = protos.Pub_RewardType.Type.PUBC_SKIN;
+              type = protos.Pub_RewardType.Type.acquire;
               break;
             default:
               source.ThrowEnumException(typeof(protos.Pub_RewardType.Type), tmp);

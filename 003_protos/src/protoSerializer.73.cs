@@ -112,7 +112,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 				case protos.Pub_GErrorCode.GErrorCode.StaminaRiched:
 				ProtoBuf.ProtoWriter.WriteInt32(77,b);
 				break;
-				case protos.Pub_GErrorCode.GErrorCode.LackItem:
+				case protos.Pub_GErrorCode.GErrorCode.GERROR_LOGIN_THIRD_PARTY_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(78,b);
 				break;
 				case protos.Pub_GErrorCode.GErrorCode.LackMoney:
@@ -306,7 +306,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 					case 75:d=protos.Pub_GErrorCode.GErrorCode.FightTimeNotAllow;break;
 					case 76:d=protos.Pub_GErrorCode.GErrorCode.FindNoTeamMate;break;
 					case 77:d=protos.Pub_GErrorCode.GErrorCode.StaminaRiched;break;
-					case 78:d=protos.Pub_GErrorCode.GErrorCode.LackItem;break;
+					case 78:d=protos.Pub_GErrorCode.GErrorCode.GERROR_LOGIN_THIRD_PARTY_FAIL;break;
 					case 79:d=protos.Pub_GErrorCode.GErrorCode.LackMoney;break;
 					case 120:d=protos.Pub_GErrorCode.GErrorCode.NoSuchStage;break;
 					case 121:d=protos.Pub_GErrorCode.GErrorCode.StageStatusError;break;

@@ -30,7 +30,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 				case global::protos.Pub_GErrorCode.GErrorCode.ERR_Failed:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case global::protos.Pub_GErrorCode.GErrorCode.ERR_System_Error:
+				case global::protos.Pub_GErrorCode.GErrorCode.GERROR_PROTO_FORMAT_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
 				case global::protos.Pub_GErrorCode.GErrorCode.ERR_System_Busy:
@@ -273,7 +273,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 						case 1:
 							val = global::protos.Pub_GErrorCode.GErrorCode.ERR_Failed;break;
 						case 2:
-							val = global::protos.Pub_GErrorCode.GErrorCode.ERR_System_Error;break;
+							val = global::protos.Pub_GErrorCode.GErrorCode.GERROR_PROTO_FORMAT_ERROR;break;
 						case 3:
 							val = global::protos.Pub_GErrorCode.GErrorCode.ERR_System_Busy;break;
 						case 4:

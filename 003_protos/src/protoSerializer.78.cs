@@ -1414,7 +1414,7 @@ public sealed partial class protoSerializer : TypeModel
         // Each member is mapped explicitly to a wire number, independent of the enum's underlying
         // values. YUN_LIN is sent as 0 and is never skipped as a default: bytes 10 00. A member
         // added here also needs its number added in Read.
-        bool flag2 = vendor_type == protos.VendorType.Type.YUN_LIN;
+        bool flag2 = vendor_type == protos.VendorType.Type.Normal;
         if (flag2)
         {
             ProtoWriter.WriteInt32(0, b);
@@ -1422,7 +1422,7 @@ public sealed partial class protoSerializer : TypeModel
         else
         {
             // ZHI_FU_BAO travels as 1: bytes 10 01.
-            bool flag3 = vendor_type == protos.VendorType.Type.ZHI_FU_BAO;
+            bool flag3 = vendor_type == protos.VendorType.Type.ResourcePointVendor;
             if (flag3)
             {
                 ProtoWriter.WriteInt32(1, b);
@@ -1430,7 +1430,7 @@ public sealed partial class protoSerializer : TypeModel
             else
             {
                 // QQ travels as 2: bytes 10 02.
-                bool flag4 = vendor_type == protos.VendorType.Type.QQ;
+                bool flag4 = vendor_type == protos.VendorType.Type.Arena;
                 if (flag4)
                 {
                     ProtoWriter.WriteInt32(2, b);
@@ -1438,7 +1438,7 @@ public sealed partial class protoSerializer : TypeModel
                 else
                 {
                     // WX travels as 3: bytes 10 03.
-                    bool flag5 = vendor_type == protos.VendorType.Type.WX;
+                    bool flag5 = vendor_type == protos.VendorType.Type.Expedition;
                     if (flag5)
                     {
                         ProtoWriter.WriteInt32(3, b);
@@ -1447,7 +1447,7 @@ public sealed partial class protoSerializer : TypeModel
                     {
                         // WEI_BO travels as 4: bytes 10 04. This is the highest number in the
                         // mapping.
-                        bool flag6 = vendor_type == protos.VendorType.Type.WEI_BO;
+                        bool flag6 = vendor_type == protos.VendorType.Type.Count;
                         if (flag6)
                         {
                             ProtoWriter.WriteInt32(4, b);
@@ -1522,35 +1522,35 @@ public sealed partial class protoSerializer : TypeModel
                     bool flag6 = int32 == 0;
                     if (flag6)
                     {
-                        vendor_type = protos.VendorType.Type.YUN_LIN;
+                        vendor_type = protos.VendorType.Type.Normal;
                     }
                     else
                     {
                         bool flag7 = int32 == 1;
                         if (flag7)
                         {
-                            vendor_type = protos.VendorType.Type.ZHI_FU_BAO;
+                            vendor_type = protos.VendorType.Type.ResourcePointVendor;
                         }
                         else
                         {
                             bool flag8 = int32 == 2;
                             if (flag8)
                             {
-                                vendor_type = protos.VendorType.Type.QQ;
+                                vendor_type = protos.VendorType.Type.Arena;
                             }
                             else
                             {
                                 bool flag9 = int32 == 3;
                                 if (flag9)
                                 {
-                                    vendor_type = protos.VendorType.Type.WX;
+                                    vendor_type = protos.VendorType.Type.Expedition;
                                 }
                                 else
                                 {
                                     bool flag10 = int32 == 4;
                                     if (flag10)
                                     {
-                                        vendor_type = protos.VendorType.Type.WEI_BO;
+                                        vendor_type = protos.VendorType.Type.Count;
                                     }
                                     else
                                     {

@@ -281,14 +281,14 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         }
         protos.Pub_ChannelSDK_Type.Type val2 = typedInstance.sdkType;
         // None is the default and is not written.
-        if (val2 != protos.Pub_ChannelSDK_Type.Type.None)
+        if (val2 != protos.Pub_ChannelSDK_Type.Type.AppStore)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // None is the only member with a wire number, so any other value throws here after the
             // header has been written.
             switch(val2)
             {
-                case protos.Pub_ChannelSDK_Type.Type.None: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                case protos.Pub_ChannelSDK_Type.Type.AppStore: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val2); break;
             }
         }
@@ -322,7 +322,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                     // channel type not listed here cannot be decoded.
                     switch(val3)
                     {
-                        case 0: { val2 = protos.Pub_ChannelSDK_Type.Type.None; break; }
+                        case 0: { val2 = protos.Pub_ChannelSDK_Type.Type.AppStore; break; }
                         default: reader.ThrowEnumException(typeof(protos.Pub_ChannelSDK_Type.Type), val3); break;
                     }
                     // val2 lives outside the loop, so a repeated field 2 leaves the last value

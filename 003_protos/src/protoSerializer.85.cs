@@ -103,7 +103,7 @@ public sealed partial class protoSerializer : TypeModel
                 case global::protos.Pub_GErrorCode.GErrorCode.CantUseItem:
                     ProtoWriter.WriteInt32(72, b);
                     break;
-                case global::protos.Pub_GErrorCode.GErrorCode.NoSuchItem:
+                case global::protos.Pub_GErrorCode.GErrorCode.GERROR_ACCOUNTID_USED:
                     ProtoWriter.WriteInt32(73, b);
                     break;
                 case global::protos.Pub_GErrorCode.GErrorCode.GiftListREAD:
@@ -388,7 +388,7 @@ public sealed partial class protoSerializer : TypeModel
                         error = global::protos.Pub_GErrorCode.GErrorCode.CantUseItem;
                         break;
                     case 73:
-                        error = global::protos.Pub_GErrorCode.GErrorCode.NoSuchItem;
+                        error = global::protos.Pub_GErrorCode.GErrorCode.GERROR_ACCOUNTID_USED;
                         break;
                     case 74:
                         error = global::protos.Pub_GErrorCode.GErrorCode.GiftListREAD;

@@ -68,13 +68,13 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 		case global::protos.Pub_GErrorCode.GErrorCode.FOBIDDEN:
 			global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 			break;
-		case global::protos.Pub_GErrorCode.GErrorCode.DATA_ALREADY_EXIST:
+		case global::protos.Pub_GErrorCode.GErrorCode.GERROR_SERVER_IS_MAINTENANCE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 			break;
 		case global::protos.Pub_GErrorCode.GErrorCode.REPEAT_LOGIN:
 			global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 			break;
-		case global::protos.Pub_GErrorCode.GErrorCode.INVALID_TOKEN:
+		case global::protos.Pub_GErrorCode.GErrorCode.GERROR_CLIENT_VERSION_TOO_OLD:
 			global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 			break;
 		case global::protos.Pub_GErrorCode.GErrorCode.UPGRADE_NEED:
@@ -311,13 +311,13 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 					error = global::protos.Pub_GErrorCode.GErrorCode.FOBIDDEN;
 					break;
 				case 17:
-					error = global::protos.Pub_GErrorCode.GErrorCode.DATA_ALREADY_EXIST;
+					error = global::protos.Pub_GErrorCode.GErrorCode.GERROR_SERVER_IS_MAINTENANCE;
 					break;
 				case 18:
 					error = global::protos.Pub_GErrorCode.GErrorCode.REPEAT_LOGIN;
 					break;
 				case 19:
-					error = global::protos.Pub_GErrorCode.GErrorCode.INVALID_TOKEN;
+					error = global::protos.Pub_GErrorCode.GErrorCode.GERROR_CLIENT_VERSION_TOO_OLD;
 					break;
 				case 20:
 					error = global::protos.Pub_GErrorCode.GErrorCode.UPGRADE_NEED;

@@ -239,9 +239,9 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // numbers for a round trip.
         switch (accessType)
         {
-            case protos.GuildAccess.Type.None:
-            case protos.GuildAccess.Type.NEED_TOKEN:
-            case protos.GuildAccess.Type.FORBIDDEN:
+            case protos.GuildAccess.Type.Public:
+            case protos.GuildAccess.Type.InvateOnly:
+            case protos.GuildAccess.Type.ApplyOnly:
                 ProtoBuf.ProtoWriter.WriteInt32((int)accessType, writer);
                 break;
             default:
@@ -306,9 +306,9 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 // undefined access type.
                 switch (value)
                 {
-                    case 0: accessType = protos.GuildAccess.Type.None; break;
-                    case 1: accessType = protos.GuildAccess.Type.NEED_TOKEN; break;
-                    case 2: accessType = protos.GuildAccess.Type.FORBIDDEN; break;
+                    case 0: accessType = protos.GuildAccess.Type.Public; break;
+                    case 1: accessType = protos.GuildAccess.Type.InvateOnly; break;
+                    case 2: accessType = protos.GuildAccess.Type.ApplyOnly; break;
                     default:
                         reader.ThrowEnumException(typeof(protos.GuildAccess.Type), value);
                         break;

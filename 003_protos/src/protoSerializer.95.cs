@@ -49,7 +49,7 @@ break;
 case global::protos.Pub_GErrorCode.GErrorCode.FriendRequestMax:
 ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 break;
-case global::protos.Pub_GErrorCode.GErrorCode.CardNotFound:
+case global::protos.Pub_GErrorCode.GErrorCode.GERROR_UNREASONABLE_PROTO:
 ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 break;
 case global::protos.Pub_GErrorCode.GErrorCode.NoEnoughEquipSlot:

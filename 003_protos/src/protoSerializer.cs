@@ -154,23 +154,23 @@ int timePassed = obj.time_passed;
 			// Only non-WIN results reach the wire. A log with a win carries no field 3, so Read
 			// leaves battle_result as the new object holds it. Changing which value is skipped
 			// changes what a missing field 3 means to every reader.
-			if (obj.battle_result != protos.ArenaBattleResult.Type.WIN) {
+			if (obj.battle_result != protos.ArenaBattleResult.Type.Win) {
 protos.ArenaBattleResult.Type battleResult = obj.battle_result;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			switch (battleResult)
 			{
-				case protos.ArenaBattleResult.Type.WIN:
+				case protos.ArenaBattleResult.Type.Win:
 				// Wire numbers do not follow the enum's order: WIN is 1, DRAW is 0 and LOSE is -1.
 				// A negative Int32 is sign-extended to 64 bits as a varint, so LOSE costs ten
 				// bytes.
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 				break;
 
-				case protos.ArenaBattleResult.Type.DRAW:
+				case protos.ArenaBattleResult.Type.Tie:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
 				break;
 
-				case protos.ArenaBattleResult.Type.LOSE:
+				case protos.ArenaBattleResult.Type.Lose:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) -1, writer);
 				break;
 
@@ -260,15 +260,15 @@ int timestamp = obj.timestamp;
 					switch (resultValue)
 					{
 						case 1:
-						obj.battle_result = protos.ArenaBattleResult.Type.WIN;
+						obj.battle_result = protos.ArenaBattleResult.Type.Win;
 						break;
 
 						case 0:
-						obj.battle_result = protos.ArenaBattleResult.Type.DRAW;
+						obj.battle_result = protos.ArenaBattleResult.Type.Tie;
 						break;
 
 						case -1:
-						obj.battle_result = protos.ArenaBattleResult.Type.LOSE;
+						obj.battle_result = protos.ArenaBattleResult.Type.Lose;
 						break;
 
 						default:
@@ -351,15 +351,15 @@ int timestamp = obj.timestamp;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-				case protos.ArenaBattleResult.Type.WIN:
+				case protos.ArenaBattleResult.Type.Win:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 				break;
 
-				case protos.ArenaBattleResult.Type.DRAW:
+				case protos.ArenaBattleResult.Type.Tie:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
 				break;
 
-				case protos.ArenaBattleResult.Type.LOSE:
+				case protos.ArenaBattleResult.Type.Lose:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) -1, writer);
 				break;
 
@@ -376,15 +376,15 @@ int timestamp = obj.timestamp;
 			switch (raw)
 			{
 				case 1:
-				result = protos.ArenaBattleResult.Type.WIN;
+				result = protos.ArenaBattleResult.Type.Win;
 				break;
 
 				case 0:
-				result = protos.ArenaBattleResult.Type.DRAW;
+				result = protos.ArenaBattleResult.Type.Tie;
 				break;
 
 				case -1:
-				result = protos.ArenaBattleResult.Type.LOSE;
+				result = protos.ArenaBattleResult.Type.Lose;
 				break;
 
 				default:
@@ -569,27 +569,27 @@ float deckPower = obj.deck_power;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (rankType)
 			{
-				case protos.ArenaRankType.Type.BRONZE:
+				case protos.ArenaRankType.Type.Bronze:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 				break;
 
-				case protos.ArenaRankType.Type.SILVER:
+				case protos.ArenaRankType.Type.Silver:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 				break;
 
-				case protos.ArenaRankType.Type.GOLD:
+				case protos.ArenaRankType.Type.Gold:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
 				break;
 
-				case protos.ArenaRankType.Type.DUST:
+				case protos.ArenaRankType.Type.Diamond:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
 				break;
 
-				case protos.ArenaRankType.Type.STAR:
+				case protos.ArenaRankType.Type.Master:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
 				break;
 
-				case protos.ArenaRankType.Type.KING:
+				case protos.ArenaRankType.Type.Challenger:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
 				break;
 
@@ -639,27 +639,27 @@ int starOrRank = obj.star_or_rank;
 					switch (value)
 					{
 						case 1:
-						rankType = protos.ArenaRankType.Type.BRONZE;
+						rankType = protos.ArenaRankType.Type.Bronze;
 						break;
 
 						case 2:
-						rankType = protos.ArenaRankType.Type.SILVER;
+						rankType = protos.ArenaRankType.Type.Silver;
 						break;
 
 						case 3:
-						rankType = protos.ArenaRankType.Type.GOLD;
+						rankType = protos.ArenaRankType.Type.Gold;
 						break;
 
 						case 4:
-						rankType = protos.ArenaRankType.Type.DUST;
+						rankType = protos.ArenaRankType.Type.Diamond;
 						break;
 
 						case 5:
-						rankType = protos.ArenaRankType.Type.STAR;
+						rankType = protos.ArenaRankType.Type.Master;
 						break;
 
 						case 6:
-						rankType = protos.ArenaRankType.Type.KING;
+						rankType = protos.ArenaRankType.Type.Challenger;
 						break;
 
 						default:
@@ -729,27 +729,27 @@ int starOrRank = obj.star_or_rank;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-				case protos.ArenaRankType.Type.BRONZE:
+				case protos.ArenaRankType.Type.Bronze:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 				break;
 
-				case protos.ArenaRankType.Type.SILVER:
+				case protos.ArenaRankType.Type.Silver:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 				break;
 
-				case protos.ArenaRankType.Type.GOLD:
+				case protos.ArenaRankType.Type.Gold:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
 				break;
 
-				case protos.ArenaRankType.Type.DUST:
+				case protos.ArenaRankType.Type.Diamond:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
 				break;
 
-				case protos.ArenaRankType.Type.STAR:
+				case protos.ArenaRankType.Type.Master:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
 				break;
 
-				case protos.ArenaRankType.Type.KING:
+				case protos.ArenaRankType.Type.Challenger:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, writer);
 				break;
 
@@ -766,27 +766,27 @@ int starOrRank = obj.star_or_rank;
 			switch (raw)
 			{
 				case 1:
-				result = protos.ArenaRankType.Type.BRONZE;
+				result = protos.ArenaRankType.Type.Bronze;
 				break;
 
 				case 2:
-				result = protos.ArenaRankType.Type.SILVER;
+				result = protos.ArenaRankType.Type.Silver;
 				break;
 
 				case 3:
-				result = protos.ArenaRankType.Type.GOLD;
+				result = protos.ArenaRankType.Type.Gold;
 				break;
 
 				case 4:
-				result = protos.ArenaRankType.Type.DUST;
+				result = protos.ArenaRankType.Type.Diamond;
 				break;
 
 				case 5:
-				result = protos.ArenaRankType.Type.STAR;
+				result = protos.ArenaRankType.Type.Master;
 				break;
 
 				case 6:
-				result = protos.ArenaRankType.Type.KING;
+				result = protos.ArenaRankType.Type.Challenger;
 				break;
 
 				default:

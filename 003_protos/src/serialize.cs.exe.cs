@@ -37,10 +37,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp3);
                 break;
-            case global::protos.LotteryDrawType.Type.ELottery_Low:
+            case global::protos.LotteryDrawType.Type.Single:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::protos.LotteryDrawType.Type.ELottery_High:
+            case global::protos.LotteryDrawType.Type.Multiple:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
         }
@@ -96,10 +96,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                             source.ThrowEnumException(typeof(global::protos.LotteryDrawType.Type), tmp2);
                             break;
                         case (int)0:
-                            tmp = global::protos.LotteryDrawType.Type.ELottery_Low;
+                            tmp = global::protos.LotteryDrawType.Type.Single;
                             break;
                         case (int)1:
-                            tmp = global::protos.LotteryDrawType.Type.ELottery_High;
+                            tmp = global::protos.LotteryDrawType.Type.Multiple;
                             break;
                     }
                     instance.draw_type = (global::protos.LotteryDrawType.Type)tmp;
@@ -146,7 +146,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             case global::protos.Pub_GErrorCode.GErrorCode.ERR_INTERNAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case global::protos.Pub_GErrorCode.GErrorCode.ERR_PARAM:
+            case global::protos.Pub_GErrorCode.GErrorCode.GERROR_SERVICE_NOT_AVAILABLE:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
             case global::protos.Pub_GErrorCode.GErrorCode.ERR_DB_INTERNAL:
@@ -326,7 +326,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             case global::protos.Pub_GErrorCode.GErrorCode.ERR_USER_LV_MAX:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)187, dest);
                 break;
-            case global::protos.Pub_GErrorCode.GErrorCode.ERR_CURRENCY_NOT_ENOUGH:
+            case global::protos.Pub_GErrorCode.GErrorCode.GERROR_FUND_NO_BUY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)188, dest);
                 break;
             case global::protos.Pub_GErrorCode.GErrorCode.ERR_TIMEZONE_NOT_OPEN:
@@ -385,7 +385,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // GOLD is the zero value and is left off the wire. So are a zero refresh_currency, a zero
         // lottery_id and ELottery_Low below. A reader that finds no field 6 has to take GOLD, or a
         // written reply will not read back the same.
-        if(tmp6 != global::protos.Pub_Currency_Type.Currency_Type.CURRENCY_GOLD)
+        if(tmp6 != global::protos.Pub_Currency_Type.Currency_Type.Crystal)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             switch(tmp6)
@@ -393,25 +393,25 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp6);
                     break;
-                case global::protos.Pub_Currency_Type.Currency_Type.CURRENCY_GOLD:
+                case global::protos.Pub_Currency_Type.Currency_Type.Crystal:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::protos.Pub_Currency_Type.Currency_Type.CURRENCY_RMB:
+                case global::protos.Pub_Currency_Type.Currency_Type.TimeGear:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::protos.Pub_Currency_Type.Currency_Type.CURRENCY_TICKET:
+                case global::protos.Pub_Currency_Type.Currency_Type.Coin:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::protos.Pub_Currency_Type.Currency_Type.CURRENCY_MATERIAL:
+                case global::protos.Pub_Currency_Type.Currency_Type.SoulStone:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case global::protos.Pub_Currency_Type.Currency_Type.CURRENCY_ARENA:
+                case global::protos.Pub_Currency_Type.Currency_Type.PVPCurrency:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case global::protos.Pub_Currency_Type.Currency_Type.CURRENCY_WISH:
+                case global::protos.Pub_Currency_Type.Currency_Type.ChallengeCurrency:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case global::protos.Pub_Currency_Type.Currency_Type.CURRENCY_SOUL:
+                case global::protos.Pub_Currency_Type.Currency_Type.EliteChallengeCurrency:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                     break;
             }
@@ -446,7 +446,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         global::protos.LotteryDrawType.Type tmp10 = instance.draw_type;
         // ELottery_Low is the zero value and is not sent, so an absent field 10 means
         // ELottery_Low.
-        if(tmp10 != global::protos.LotteryDrawType.Type.ELottery_Low)
+        if(tmp10 != global::protos.LotteryDrawType.Type.Single)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             switch(tmp10)
@@ -454,10 +454,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp10);
                     break;
-                case global::protos.LotteryDrawType.Type.ELottery_Low:
+                case global::protos.LotteryDrawType.Type.Single:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::protos.LotteryDrawType.Type.ELottery_High:
+                case global::protos.LotteryDrawType.Type.Multiple:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
             }

@@ -250,25 +250,25 @@ using pb = global::ProtoBuf;
       if (currencyType != default(global::protos.Pub_Currency_Type.Currency_Type)) {
         pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
         switch (currencyType) {
-          case global::protos.Pub_Currency_Type.Currency_Type.RMB:
+          case global::protos.Pub_Currency_Type.Currency_Type.Crystal:
             pb::ProtoWriter.WriteInt32((int) 0, writer);
             break;
-          case global::protos.Pub_Currency_Type.Currency_Type.MONEY:
+          case global::protos.Pub_Currency_Type.Currency_Type.TimeGear:
             pb::ProtoWriter.WriteInt32((int) 1, writer);
             break;
-          case global::protos.Pub_Currency_Type.Currency_Type.DIAMOND:
+          case global::protos.Pub_Currency_Type.Currency_Type.Coin:
             pb::ProtoWriter.WriteInt32((int) 2, writer);
             break;
-          case global::protos.Pub_Currency_Type.Currency_Type.EXP:
+          case global::protos.Pub_Currency_Type.Currency_Type.SoulStone:
             pb::ProtoWriter.WriteInt32((int) 3, writer);
             break;
-          case global::protos.Pub_Currency_Type.Currency_Type.VIP_EXP:
+          case global::protos.Pub_Currency_Type.Currency_Type.PVPCurrency:
             pb::ProtoWriter.WriteInt32((int) 4, writer);
             break;
-          case global::protos.Pub_Currency_Type.Currency_Type.SCORE:
+          case global::protos.Pub_Currency_Type.Currency_Type.ChallengeCurrency:
             pb::ProtoWriter.WriteInt32((int) 5, writer);
             break;
-          case global::protos.Pub_Currency_Type.Currency_Type.ACTION_POINT:
+          case global::protos.Pub_Currency_Type.Currency_Type.EliteChallengeCurrency:
             pb::ProtoWriter.WriteInt32((int) 6, writer);
             break;
           // An unmapped value throws after the field 4 header has already gone out.
@@ -555,25 +555,25 @@ using pb = global::ProtoBuf;
           int value = reader.ReadInt32();
           switch (value) {
             case 0:
-              currencyType = global::protos.Pub_Currency_Type.Currency_Type.RMB;
+              currencyType = global::protos.Pub_Currency_Type.Currency_Type.Crystal;
               break;
             case 1:
-              currencyType = global::protos.Pub_Currency_Type.Currency_Type.MONEY;
+              currencyType = global::protos.Pub_Currency_Type.Currency_Type.TimeGear;
               break;
             case 2:
-              currencyType = global::protos.Pub_Currency_Type.Currency_Type.DIAMOND;
+              currencyType = global::protos.Pub_Currency_Type.Currency_Type.Coin;
               break;
             case 3:
-              currencyType = global::protos.Pub_Currency_Type.Currency_Type.EXP;
+              currencyType = global::protos.Pub_Currency_Type.Currency_Type.SoulStone;
               break;
             case 4:
-              currencyType = global::protos.Pub_Currency_Type.Currency_Type.VIP_EXP;
+              currencyType = global::protos.Pub_Currency_Type.Currency_Type.PVPCurrency;
               break;
             case 5:
-              currencyType = global::protos.Pub_Currency_Type.Currency_Type.SCORE;
+              currencyType = global::protos.Pub_Currency_Type.Currency_Type.ChallengeCurrency;
               break;
             case 6:
-              currencyType = global::protos.Pub_Currency_Type.Currency_Type.ACTION_POINT;
+              currencyType = global::protos.Pub_Currency_Type.Currency_Type.EliteChallengeCurrency;
               break;
             default:
               reader.ThrowEnumException(typeof(global::protos.Pub_Currency_Type.Currency_Type), value);

@@ -2,7 +2,6 @@
 namespace protos
 {
 
-    [global::ProtoBuf.ProtoContract()]
     public partial class Msg_ReadMailsRep : global::ProtoBuf.IExtensible
     {
     }
@@ -10,6 +9,18 @@ namespace protos
     [global::ProtoBuf.ProtoContract()]
     public partial class Msg_RefreshLottery : global::ProtoBuf.IExtensible
     {
+        private string _accessToken = "";
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"accessToken", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string accessToken
+        {
+            get { return _accessToken; }
+            set { _accessToken = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }
 

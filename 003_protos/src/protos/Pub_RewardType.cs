@@ -18,7 +18,9 @@ namespace protos
             
       spell = 3,
             
-      acquire = 4
+      acquire = 4,
+            
+      STAR_COIN = 5
     }
     
     private global::ProtoBuf.IExtension extensionObject;

@@ -106,16 +106,16 @@
             global::protos.Enum_Chat_Channel.Chat_Channel chat_ChatChannel_Test;
             switch(chat_ChatChannel_Test = (obj.channel))
             {
-                case global::protos.Enum_Chat_Channel.Chat_Channel.World: 
+                case global::protos.Enum_Chat_Channel.Chat_Channel.CHAT_CHANNEL_WORLD: 
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::protos.Enum_Chat_Channel.Chat_Channel.Private: 
+                case global::protos.Enum_Chat_Channel.Chat_Channel.CHAT_CHANNEL_GANG: 
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::protos.Enum_Chat_Channel.Chat_Channel.System: 
+                case global::protos.Enum_Chat_Channel.Chat_Channel.CHAT_CHANNEL_PRIVATE: 
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::protos.Enum_Chat_Channel.Chat_Channel.Room: 
+                case global::protos.Enum_Chat_Channel.Chat_Channel.CHAT_CHANNEL_TEXCH: 
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 default: 
@@ -157,16 +157,16 @@
                         switch(channel_value)
                         {
                             case 0: 
-                                chat_ChatChannel_Read = global::protos.Enum_Chat_Channel.Chat_Channel.World;
+                                chat_ChatChannel_Read = global::protos.Enum_Chat_Channel.Chat_Channel.CHAT_CHANNEL_WORLD;
                                 break;
                             case 1: 
-                                chat_ChatChannel_Read = global::protos.Enum_Chat_Channel.Chat_Channel.Private;
+                                chat_ChatChannel_Read = global::protos.Enum_Chat_Channel.Chat_Channel.CHAT_CHANNEL_GANG;
                                 break;
                             case 2: 
-                                chat_ChatChannel_Read = global::protos.Enum_Chat_Channel.Chat_Channel.System;
+                                chat_ChatChannel_Read = global::protos.Enum_Chat_Channel.Chat_Channel.CHAT_CHANNEL_PRIVATE;
                                 break;
                             case 3: 
-                                chat_ChatChannel_Read = global::protos.Enum_Chat_Channel.Chat_Channel.Room;
+                                chat_ChatChannel_Read = global::protos.Enum_Chat_Channel.Chat_Channel.CHAT_CHANNEL_TEXCH;
                                 break;
                             default: 
                                 // A wire value outside 0 to 3 throws and aborts the whole message.
@@ -493,18 +493,18 @@
             global::protos.Pub_StageStatus.Type cur_stage_status_get = obj.cur_stage_status;
             // Not_Occupy is treated as the default and omitted. When field 5 is absent, the reader
             // leaves cur_stage_status as it was on the object.
-            if (cur_stage_status_get != global::protos.Pub_StageStatus.Type.Not_Occupy)
+            if (cur_stage_status_get != global::protos.Pub_StageStatus.Type.Fight)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 switch(cur_stage_status_get)
                 {
-                    case global::protos.Pub_StageStatus.Type.Not_Occupy: 
+                    case global::protos.Pub_StageStatus.Type.Fight: 
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::protos.Pub_StageStatus.Type.Free: 
+                    case global::protos.Pub_StageStatus.Type.Reward: 
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::protos.Pub_StageStatus.Type.Battling: 
+                    case global::protos.Pub_StageStatus.Type.Rewarded: 
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     default: 
@@ -573,13 +573,13 @@
                         switch(cur_stage_status_value)
                         {
                             case 0: 
-                                pub_StageStatus_Type_Read = global::protos.Pub_StageStatus.Type.Not_Occupy;
+                                pub_StageStatus_Type_Read = global::protos.Pub_StageStatus.Type.Fight;
                                 break;
                             case 1: 
-                                pub_StageStatus_Type_Read = global::protos.Pub_StageStatus.Type.Free;
+                                pub_StageStatus_Type_Read = global::protos.Pub_StageStatus.Type.Reward;
                                 break;
                             case 2: 
-                                pub_StageStatus_Type_Read = global::protos.Pub_StageStatus.Type.Battling;
+                                pub_StageStatus_Type_Read = global::protos.Pub_StageStatus.Type.Rewarded;
                                 break;
                             default: 
                                 // An unknown stage status on the wire throws and fails the whole

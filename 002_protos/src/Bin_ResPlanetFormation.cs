@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel;
+namespace protos
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Bin_ResPlanetFormation")]
+	public class Bin_ResPlanetFormation : global::ProtoBuf.IExtensible
+	{
+		public Bin_ResPlanetFormation() {}
+		
+		private global::protos.Pub_ResPlanetFormation _data = null;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"data", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public global::protos.Pub_ResPlanetFormation data
+		{
+			get { return _data; }
+			set { _data = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

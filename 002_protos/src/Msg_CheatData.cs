@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+namespace protos
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_CheatData")]
+	public class Msg_CheatData : global::ProtoBuf.IExtensible
+	{
+		public Msg_CheatData() {}
+		
+		private string _accessToken = "";
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"accessToken", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string accessToken
+		{
+			get { return _accessToken; }
+			set { _accessToken = value; }
+		}
+		private string _cheatMsg = "";
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"cheatMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string cheatMsg
+		{
+			get { return _cheatMsg; }
+			set { _cheatMsg = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

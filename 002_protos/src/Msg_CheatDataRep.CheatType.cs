@@ -1,0 +1,19 @@
+using System;
+using ProtoBuf;
+
+namespace protos
+{
+    /// <summary>
+    /// The nested enum; the message's fields are in the other part of this class.
+    /// </summary>
+    public partial class Msg_CheatDataRep
+    {
+        /// <summary>
+        /// No member is named anywhere; the serializer accepts the numbers 0 to 18.
+        /// </summary>
+        [global::ProtoBuf.ProtoContract(Name=@"CheatType")]
+        public enum CheatType
+        {
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+namespace protos
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_CheatDataRep")]
+	public partial class Msg_CheatDataRep : global::ProtoBuf.IExtensible
+	{
+		public Msg_CheatDataRep() {}
+		
+		private global::protos.Pub_GErrorCode.GErrorCode _error = default(global::protos.Pub_GErrorCode.GErrorCode);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(global::protos.Pub_GErrorCode.GErrorCode))]
+		public global::protos.Pub_GErrorCode.GErrorCode error
+		{
+			get { return _error; }
+			set { _error = value; }
+		}
+		private global::protos.Msg_CheatDataRep.CheatType _cheatType = default(global::protos.Msg_CheatDataRep.CheatType);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"cheatType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(global::protos.Msg_CheatDataRep.CheatType))]
+		public global::protos.Msg_CheatDataRep.CheatType cheatType
+		{
+			get { return _cheatType; }
+			set { _cheatType = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+namespace protos
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_CraftItemRep")]
+	public class Msg_CraftItemRep : global::ProtoBuf.IExtensible
+	{
+		public Msg_CraftItemRep() {}
+		
+		private global::protos.Pub_GErrorCode.GErrorCode _error = default(global::protos.Pub_GErrorCode.GErrorCode);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(global::protos.Pub_GErrorCode.GErrorCode))]
+		public global::protos.Pub_GErrorCode.GErrorCode error
+		{
+			get { return _error; }
+			set { _error = value; }
+		}
+		private global::protos.Pub_InventoryData _inventory = null;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"inventory", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public global::protos.Pub_InventoryData inventory
+		{
+			get { return _inventory; }
+			set { _inventory = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

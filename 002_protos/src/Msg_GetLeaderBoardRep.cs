@@ -1,0 +1,29 @@
+using System;
+using System.ComponentModel;
+namespace protos
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_GetLeaderBoardRep")]
+	public class Msg_GetLeaderBoardRep : global::ProtoBuf.IExtensible
+	{
+		public Msg_GetLeaderBoardRep() {}
+		
+		private global::protos.Pub_GErrorCode.GErrorCode _error = default(global::protos.Pub_GErrorCode.GErrorCode);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(global::protos.Pub_GErrorCode.GErrorCode))]
+		public global::protos.Pub_GErrorCode.GErrorCode error
+		{
+			get { return _error; }
+			set { _error = value; }
+		}
+		private readonly global::System.Collections.Generic.List<global::protos.LeaderBoardPanelInfo> _panel_infos = new global::System.Collections.Generic.List<global::protos.LeaderBoardPanelInfo>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"panel_infos", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::protos.LeaderBoardPanelInfo> panel_infos
+		{
+			get { return _panel_infos; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+namespace protos
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_LoadResPlanetFormationRep")]
+	public class Msg_LoadResPlanetFormationRep : global::ProtoBuf.IExtensible
+	{
+		public Msg_LoadResPlanetFormationRep() {}
+		
+		private global::protos.Pub_GErrorCode.GErrorCode _error = default(global::protos.Pub_GErrorCode.GErrorCode);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(global::protos.Pub_GErrorCode.GErrorCode))]
+		public global::protos.Pub_GErrorCode.GErrorCode error
+		{
+			get { return _error; }
+			set { _error = value; }
+		}
+		private global::protos.Pub_ResPlanetFormation _formation = null;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"formation", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public global::protos.Pub_ResPlanetFormation formation
+		{
+			get { return _formation; }
+			set { _formation = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

@@ -1,0 +1,39 @@
+using System;
+using System.ComponentModel;
+namespace protos
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_RushBattle")]
+	public class Msg_RushBattle : global::ProtoBuf.IExtensible
+	{
+		public Msg_RushBattle() {}
+		
+		private string _accessToken = "";
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"accessToken", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string accessToken
+		{
+			get { return _accessToken; }
+			set { _accessToken = value; }
+		}
+		private int _stage_id = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"stage_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int stage_id
+		{
+			get { return _stage_id; }
+			set { _stage_id = value; }
+		}
+		private global::protos.Enum_Rush_Type.Rush_Type _rush_type = default(global::protos.Enum_Rush_Type.Rush_Type);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rush_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(global::protos.Enum_Rush_Type.Rush_Type))]
+		public global::protos.Enum_Rush_Type.Rush_Type rush_type
+		{
+			get { return _rush_type; }
+			set { _rush_type = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

@@ -1,0 +1,47 @@
+using System;
+using System.ComponentModel;
+namespace protos
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_SellItemRep")]
+	public class Msg_SellItemRep : global::ProtoBuf.IExtensible
+	{
+		public Msg_SellItemRep() {}
+		
+		private global::protos.Pub_GErrorCode.GErrorCode _error = default(global::protos.Pub_GErrorCode.GErrorCode);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(global::protos.Pub_GErrorCode.GErrorCode))]
+		public global::protos.Pub_GErrorCode.GErrorCode error
+		{
+			get { return _error; }
+			set { _error = value; }
+		}
+		private global::protos.Pub_InventoryData _inventory = null;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"inventory", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public global::protos.Pub_InventoryData inventory
+		{
+			get { return _inventory; }
+			set { _inventory = value; }
+		}
+		private int _crystal = default(int);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"crystal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int crystal
+		{
+			get { return _crystal; }
+			set { _crystal = value; }
+		}
+		private int _add_crystal = default(int);
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"add_crystal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int add_crystal
+		{
+			get { return _add_crystal; }
+			set { _add_crystal = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

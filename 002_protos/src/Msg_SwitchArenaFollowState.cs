@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+namespace protos
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_SwitchArenaFollowState")]
+	public class Msg_SwitchArenaFollowState : global::ProtoBuf.IExtensible
+	{
+		public Msg_SwitchArenaFollowState() {}
+		
+		private string _accessToken = "";
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"accessToken", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string accessToken
+		{
+			get { return _accessToken; }
+			set { _accessToken = value; }
+		}
+		private int _userID = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"userID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int userID
+		{
+			get { return _userID; }
+			set { _userID = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

@@ -281,7 +281,7 @@ public class DlgNewsTicker : MonoBehaviour
                 // rank takes a fixed name key instead of GetArenaName.
                 protos.ArenaRankType.Type arenaRankType = (protos.ArenaRankType.Type)(Convert.ToInt32(notice.parameters[0]));
                 int arenaRankLevel = Convert.ToInt32(notice.parameters[1]);
-                string arenaRankLevelStr = (arenaRankType == protos.ArenaRankType.Type.INFINITY_ARENA_RANK) ? 
+                string arenaRankLevelStr = (arenaRankType == protos.ArenaRankType.Type.Challenger) ? 
                     LanguageManager.Instance.GetTextValue(Tables.ArenaUtil.m_allArenaNameKeys[5]) : 
                     Tables.ArenaUtil.GetArenaName(arenaRankType, arenaRankLevel, 0);
 

@@ -324,14 +324,14 @@ public class DlgPlanetStarReward : MonoBehaviour, IBlankClickHandler, IWindowHan
             // Reward types other than ITEM, COIN and STAR_COIN are ignored.
             switch (it.type)
             {
-                case Pub_RewardType.Type.ITEM:
+                case Pub_RewardType.Type.unit:
                     if (null != m_slot)
                     {
                         m_slot.AddElementItem(it.id, it.count);
                         itemCount++;
                     }
                     break;
-                case Pub_RewardType.Type.COIN:
+                case Pub_RewardType.Type.resource:
                     if (null != m_rewardSlot)
                     {
                         m_rewardSlot.AddCurrencyElement(Pub_Currency_Type.Currency_Type.Coin, it.count);

@@ -1,9 +1,5 @@
 using UnityEngine;
-using CodeStage.AntiCheat.ObscuredTypes;
 using Skill;
-using Game;
-using Game.Skill;
-using mInput;
 
 namespace Skill.DataInitializer
 {

@@ -98,7 +98,7 @@ namespace Skill.DataInitializer
         public CCrystalMassInvincibleParam crystalMassInvincible = new CCrystalMassInvincibleParam();
 
         /// <summary>医疗品（固定数量）：无敌参数</summary>
-        public CCrystalMassInvincibleParam crystalMassInvincibleFixedCount = new CCrystalMassInvincibleParam();
+        public CCrystalMassInvincibleParam crystalMassInvincibleFixedCount = new CCrystalMassInvincibleParam() { useCritForAffectCount = false };
 
         #endregion
 

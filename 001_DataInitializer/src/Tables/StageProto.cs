@@ -1,0 +1,10 @@
+namespace Tables
+{
+    /// <summary>
+    /// A row of the stage table, keyed by stage id.
+    /// </summary>
+    public class StageProto
+    {
+        public string name_key;
+    }
+}

@@ -1,0 +1,35 @@
+// Stands in for the Unity engine's UnityEngine.Object: only the members the client scripts and their host use.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public class Object
+    {
+        public string name { get; set; }
+
+        /// <summary>
+        /// Copies a GameObject (or the GameObject of a component) with its components and children. Fields of
+        /// the copied components that point into the copied hierarchy point at the copies, as in Unity.
+        /// </summary>
+        public static T Instantiate<T>(T original) where T : Object
+        {
+            var copies = new Dictionary<Object, Object>();
+            GameObject source = original as GameObject ?? ((Component)(Object)original).gameObject;
+            GameObject.Copy(source, null, copies).name = source.name + "(Clone)";
+            foreach (Object copy in copies.Values)
+            {
+                for (Type type = copy.GetType(); type != typeof(Object); type = type.BaseType)
+                {
+                    foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    {
+                        if (field.GetValue(copy) is Object target && copies.TryGetValue(target, out Object mapped))
+                            field.SetValue(copy, mapped);
+                    }
+                }
+            }
+            return (T)copies[original];
+        }
+    }
+}

@@ -1,13 +1,12 @@
 using System;
-using System.IO;
 using System.Reflection;
 using GameNetwork;
 using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// The news ticker (DlgNewsTicker) hosted as Unity would host it, against the stand-in game server, started here
-/// on the address of the client's settings with the sample notices: the scene's objects are built, the player
+/// The news ticker (DlgNewsTicker) hosted as Unity would host it, against the stand-in game server, started
+/// beforehand on the address of the client's settings (see the README): the scene's objects are built, the player
 /// logs in, Start is called and then Update once a frame at 60 frames a second, and what the Texts show is printed
 /// as they roll; then the R key, the visibility event, and a run with the option off.
 /// </summary>
@@ -19,8 +18,8 @@ public static class NewsTickerExample
     {
         Console.WriteLine("== News ticker (DlgNewsTicker) ==");
 
-        GameServer server = new GameServer(new Uri(HttpClientManager.GetInstance().m_serverUrl).Port, Path.Combine(AppContext.BaseDirectory, "notices.json"));
-        server.Start();
+        int replies = 0;
+        CustomEventSystem.AddHandler<EventSyncScrollNoticeReplied>((sender, evt) => replies++);
 
         // What login does: the access token and the player's info (Aria, level 30).
         Singleton<RuntimeData>.GetInstance().SetValue(RuntimeData.KeyIndex.AccessToken, "token-aria");
@@ -52,7 +51,7 @@ public static class NewsTickerExample
 
         Console.WriteLine("-- option off: a new ticker, Start, R released, 130 s of frames --");
         PlayerPrefs.SetInt("options.news_ticker_enabled", 0);
-        int received = server.received.Count;
+        int repliesBefore = replies;
         DlgNewsTicker off = BuildTicker();
         Call(off, "Start");
         Show(off);
@@ -61,7 +60,7 @@ public static class NewsTickerExample
         Input.keyUp = KeyCode.None;
         Frames(off, 130.0f, false);
         Show(off);
-        Console.WriteLine("requests the server received: {0}", server.received.Count - received);
+        Console.WriteLine("replies from the server with the option off: {0}", replies - repliesBefore);
     }
 
     /// <summary>

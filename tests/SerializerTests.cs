@@ -121,6 +121,23 @@ public class SerializerTests
     }
 
     [Fact]
+    public void EveryMemberOfEveryEnumKeyComesBack()
+    {
+        // The two members the reward popup alone uses carry numbers no table of the protocol lists.
+        object[] clientOnly = { protos.Pub_RewardType.Type.STAR_COIN, protos.Pub_Currency_Type.Currency_Type.Star_Coin };
+        var diffs = new List<string>();
+        foreach (Type t in KeyedTypes.Where(t => t.IsEnum))
+            foreach (object member in Enum.GetValues(t))
+            {
+                if (clientOnly.Contains(member))
+                    Assert.Throws<ProtoException>(() => Bytes(member));
+                else if (!member.Equals(Back(Bytes(member), t)))
+                    diffs.Add($"{t.FullName}.{member}");
+            }
+        Assert.True(diffs.Count == 0, string.Join("\n", diffs));
+    }
+
+    [Fact]
     public void AnEnumNumberOutsideTheListIsRefusedOnReadAndOnWrite()
     {
         foreach (Type t in KeyedTypes.Where(t => t.IsEnum))

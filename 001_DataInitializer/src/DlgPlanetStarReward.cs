@@ -321,7 +321,7 @@ public class DlgPlanetStarReward : MonoBehaviour, IBlankClickHandler, IWindowHan
         int itemCount = 0;
         foreach (var it in Args.value.rewardList)
         {
-            // Reward types other than ITEM, COIN and STAR_COIN are ignored.
+            // Reward types other than unit (items), resource (coins) and STAR_COIN are ignored.
             switch (it.type)
             {
                 case Pub_RewardType.Type.unit:

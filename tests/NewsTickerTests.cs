@@ -14,14 +14,29 @@ public class NewsTickerTests
     private const float FRAME = 1.0f / 60.0f;
 
     // The player is user 7 at level 30. In the order the ticker shows them: the player's own notice, then the
-    // larger level gap (20), then the same gap (2) older first; the unknown kind (Nuke) is not shown.
+    // larger level gap (20), then the same gap (2 and then 0) older first; the unknown kind (Nuke) is not shown.
     private const string NOTICES = @"[
   { ""userID"": 4, ""name"": ""NearOld"", ""level"": 28, ""type"": ""PLAYER_LEVEL"", ""timestamp"": 100, ""parameters"": [ ""28"" ] },
   { ""userID"": 5, ""name"": ""NearNew"", ""level"": 32, ""type"": ""METALX"", ""timestamp"": 200, ""parameters"": [ ""101"" ] },
   { ""userID"": 3, ""name"": ""Far"", ""level"": 10, ""type"": ""CARD_STAR"", ""timestamp"": 300, ""parameters"": [ ""4"", ""1"", ""5"" ] },
   { ""userID"": 7, ""name"": ""Me"", ""level"": 30, ""type"": ""CLEAR_ARENA"", ""timestamp"": 400, ""parameters"": [ ""3"", ""2"" ] },
-  { ""userID"": 6, ""name"": ""Odd"", ""level"": 30, ""type"": ""Nuke"", ""timestamp"": 500, ""parameters"": [ ""1"" ] }
+  { ""userID"": 6, ""name"": ""Odd"", ""level"": 30, ""type"": ""Nuke"", ""timestamp"": 500, ""parameters"": [ ""1"" ] },
+  { ""userID"": 8, ""name"": ""Up"", ""level"": 30, ""type"": ""CARD_STAR_UP"", ""timestamp"": 600, ""parameters"": [ ""1"", ""3"", ""5"" ] },
+  { ""userID"": 9, ""name"": ""Ranker"", ""level"": 30, ""type"": ""CARD_RANK"", ""timestamp"": 700, ""parameters"": [ ""1"", ""2"", ""4"" ] },
+  { ""userID"": 10, ""name"": ""Champ"", ""level"": 30, ""type"": ""CLEAR_ARENA"", ""timestamp"": 800, ""parameters"": [ ""6"", ""9"" ] }
 ]";
+
+    private static readonly string[] SHOWN =
+    {
+        "<color=cyan>Me</color> reached <color=cyan>Gold Arena 2</color> in the arena!",
+        "<color=cyan>Far</color> obtained the <color=#ffb300>Legendary</color> card <color=#ffb300>Storm Dragon</color>!",
+        "<color=cyan>NearOld</color> reached player level <color=cyan>28</color>!",
+        "<color=cyan>NearNew</color> set the best replay of <color=cyan>Crystal Canyon</color>!",
+        "<color=cyan>Up</color> raised <color=#4fc3f7>Flame Mage</color> to <color=cyan>5</color> stars!",
+        "<color=cyan>Ranker</color> raised <color=#ffffff>Sky Archer</color> to rank <color=cyan>4</color>!",
+        // The Challenger rank shows its fixed name, without the level.
+        "<color=cyan>Champ</color> reached <color=cyan>Infinity Arena</color> in the arena!",
+    };
 
     private static readonly GameServer s_server = StartServer();
 
@@ -53,29 +68,10 @@ public class NewsTickerTests
         Assert.True(ticker.m_rootObject.activeSelf);
         Assert.Equal(0.0f, ticker.m_texts[0].transform.localPosition.x);
 
-        List<string> shown = new List<string> { ticker.m_texts[0].text };
-        string[] previous = ticker.m_texts.Select(text => text.text).ToArray();
-        for (int frame = 0; frame < 60 * 60 && ticker.m_rootObject.activeSelf; frame++)
-        {
-            Frame(ticker);
-            for (int i = 0; i < ticker.m_texts.Length; i++)
-            {
-                if (ticker.m_texts[i].gameObject.activeSelf && ticker.m_texts[i].text != previous[i])
-                    shown.Add(ticker.m_texts[i].text);
-                previous[i] = ticker.m_texts[i].text;
-            }
-        }
-
-        Assert.Equal(new[]
-        {
-            "<color=cyan>Me</color> reached <color=cyan>Gold Arena 2</color> in the arena!",
-            "<color=cyan>Far</color> obtained the <color=#ffb300>Legendary</color> card <color=#ffb300>Storm Dragon</color>!",
-            "<color=cyan>NearOld</color> reached player level <color=cyan>28</color>!",
-            "<color=cyan>NearNew</color> set the best replay of <color=cyan>Crystal Canyon</color>!",
-        }, shown);
+        Assert.Equal(SHOWN, new[] { ticker.m_texts[0].text }.Concat(Roll(ticker)));
         Assert.False(ticker.m_rootObject.activeSelf);
         Assert.All(ticker.m_texts, text => Assert.False(text.gameObject.activeSelf));
-        Assert.Equal(200, PlayerPrefs.GetInt("news_ticker.timestamp", 0));
+        Assert.Equal(800, PlayerPrefs.GetInt("news_ticker.timestamp", 0));
         Assert.Equal(sent + 1, s_server.received.Count);
     }
 
@@ -102,6 +98,26 @@ public class NewsTickerTests
         Input.keyUp = KeyCode.None;
         Assert.Equal(0, s_server.received.Last().timestamp);
         Assert.Equal(sent + 3, s_server.received.Count);
+    }
+
+    [Fact]
+    public void HiddenTheTickerDropsRepliesAndShownAgainItRollsOnWithItsQueue()
+    {
+        DlgNewsTicker ticker = Prepare("token-7", 1);
+        Call(ticker, "Start");
+        int sent = s_server.received.Count;
+
+        CustomEventSystem.Dispatch(null, new EventNewsTickerSetVisible { visible = false });
+        Assert.False(ticker.m_rootObject.activeSelf);
+        Input.keyUp = KeyCode.R;
+        Frame(ticker);
+        Input.keyUp = KeyCode.None;
+        Assert.Equal(sent + 1, s_server.received.Count);
+        Assert.False(ticker.m_rootObject.activeSelf);
+
+        CustomEventSystem.Dispatch(null, new EventNewsTickerSetVisible { visible = true });
+        Assert.True(ticker.m_rootObject.activeSelf);
+        Assert.Equal(SHOWN.Skip(1), Roll(ticker));
     }
 
     [Theory]
@@ -154,6 +170,26 @@ public class NewsTickerTests
             ticker.m_texts[i] = text.GetComponent<Text>();
         }
         return ticker;
+    }
+
+    /// <summary>
+    /// Runs frames until the root hides (at most a minute of play) and gives each text as it appears.
+    /// </summary>
+    private static List<string> Roll(DlgNewsTicker ticker)
+    {
+        List<string> shown = new List<string>();
+        string[] previous = ticker.m_texts.Select(text => text.text).ToArray();
+        for (int frame = 0; frame < 60 * 60 && ticker.m_rootObject.activeSelf; frame++)
+        {
+            Frame(ticker);
+            for (int i = 0; i < ticker.m_texts.Length; i++)
+            {
+                if (ticker.m_texts[i].gameObject.activeSelf && ticker.m_texts[i].text != previous[i])
+                    shown.Add(ticker.m_texts[i].text);
+                previous[i] = ticker.m_texts[i].text;
+            }
+        }
+        return shown;
     }
 
     private static void Frame(DlgNewsTicker ticker)

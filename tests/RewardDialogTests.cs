@@ -56,6 +56,29 @@ public class RewardDialogTests
         Assert.Equal(new[] { "Item 30004 x4", "Item 30005 x1" }, Shown(m_slot));
         Assert.Empty(Shown(m_rewardSlot));
         Assert.False(m_rewardSlot.gameObject.activeSelf);
+
+        // A common reward shows the texts of its own keys.
+        reward = new Pub_CommonReward.Reward();
+        reward.currencys.Add(new Pub_Currency { type = Pub_Currency_Type.Currency_Type.Star_Coin, count = 5 });
+        CustomEventSystem.Dispatch(null, new EventCommonReward { reward = reward, titelKey = "UI.Rules.Arena.Title", btnKey = "UI.Mission.Confirm", descKey = "UI.Rules.Expedition.Title" });
+
+        Assert.Equal(new[] { "Star_Coin x5" }, Shown(m_rewardSlot));
+        Assert.Empty(Shown(m_slot));
+        Assert.Equal(("Arena Rules", "Confirm", "Expedition Rules"), (m_title.text, m_textButton.text, m_textDesc.text));
+    }
+
+    [Fact]
+    public void StarRewardShowsResourceAsCoinAndStarCoinAsStarCoinAndIgnoresOtherTypes()
+    {
+        var show = new EventStarRewardShow { title = "Three Stars", showButton = true };
+        show.rewardList.Add(new EventStarRewardShow.Reward { type = Pub_RewardType.Type.resource, count = 7 });
+        show.rewardList.Add(new EventStarRewardShow.Reward { type = Pub_RewardType.Type.STAR_COIN, count = 3 });
+        show.rewardList.Add(new EventStarRewardShow.Reward { type = Pub_RewardType.Type.spell, id = 30001, count = 9 });
+        CustomEventSystem.Dispatch(null, show);
+
+        Assert.Equal(new[] { "Coin x7", "Star_Coin x3" }, Shown(m_rewardSlot));
+        Assert.Empty(Shown(m_slot));
+        Assert.Equal("Three Stars", m_title.text);
     }
 
     [Fact]
@@ -105,6 +128,8 @@ public class RewardDialogTests
 
         CustomEventSystem.Dispatch(null, new EventStarRewardShow { showButton = true, action = () => runs.Add(m_window.activeSelf) });
         CustomEventSystem.Dispatch(null, new EventIAPReciption { listProductInfo = new List<string> { "pack" }, currency_add = new Pub_Currency { type = Pub_Currency_Type.Currency_Type.Star_Coin, count = 60 } });
+        Assert.Equal(new[] { "Star_Coin x60" }, Shown(m_rewardSlot));
+        Assert.Equal("Purchase Success", m_title.text);
         m_dialog.OnBtnClicked();
         Assert.Single(runs);
         Assert.False(m_window.activeSelf);

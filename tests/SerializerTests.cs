@@ -90,11 +90,10 @@ public class SerializerTests
     {
         var diffs = new List<string>();
         Assert.Equal(421, KeyedTypes.Count());
-        // An enum that names no member (Pub_Lottery_Type.Lottery_Type) lists no number to carry:
-        // only the refusal below applies to it.
-        foreach (Type t in KeyedTypes.Where(t => !t.IsEnum || Enum.GetValues(t).Length > 0))
+        // The enum keys are EveryMemberOfEveryEnumKeyComesBack's.
+        foreach (Type t in KeyedTypes.Where(t => !t.IsEnum))
         {
-            object value = Fill(t, t.IsEnum ? Activator.CreateInstance(t) : null, 0);
+            object value = Fill(t, null, 0);
             try
             {
                 Compare(value, Back(Bytes(value), t), t.FullName, diffs);
@@ -103,6 +102,22 @@ public class SerializerTests
             catch (Exception e) { diffs.Add($"{t.FullName}: {e.GetType().Name} {e.Message}"); }
         }
         Assert.True(diffs.Count == 0, string.Join("\n", diffs));
+    }
+
+    [Fact]
+    public void TheTickersRequestAndReplyHaveTheBytesTheirProtoMembersGive()
+    {
+        var request = new protos.Msg_SyncScrollNotice { accessToken = "t7", timestamp = 300 };
+        // 1 accessToken (string "t7"), 2 timestamp (varint 300).
+        Assert.Equal(new byte[] { 0x0A, 2, (byte)'t', (byte)'7', 0x10, 0xAC, 0x02 }, Bytes(request));
+
+        var notice = new protos.ScrollNotice { userID = 7, name = "Me", level = 30, type = protos.ScrollNoticeType.Type.CLEAR_ARENA, timestamp = 400 };
+        notice.parameters.AddRange(new[] { "3", "2" });
+        var reply = new protos.Msg_SyncScrollNoticeRep();
+        reply.scroll_notices.Add(notice);
+        // 1 error (varint 0), 2 scroll_notices (a message of 19 bytes): 1 userID, 2 name, 3 level, 4 type,
+        // 5 timestamp (varint 400), 6 parameters (a string each).
+        Assert.Equal(new byte[] { 0x08, 0, 0x12, 19, 0x08, 7, 0x12, 2, (byte)'M', (byte)'e', 0x18, 30, 0x20, 2, 0x28, 0x90, 0x03, 0x32, 1, (byte)'3', 0x32, 1, (byte)'2' }, Bytes(reply));
     }
 
     [Fact]

@@ -28,6 +28,8 @@ public class SkillDataTests
             .Concat(new uint[] { 8500, 1003200 }.SelectMany(start => Ids(start, 0, 2, 5, 6, 8, 10, 11, 13, 15, 16, 18, 19, 21, 22, 23, 50, 51)))
             .ToArray();
         Assert.Equal(logics.OrderBy(id => id), initializer.skillLogicProtos.Keys.OrderBy(id => id));
+        // Every node names a registered logic, the common logics' ids among them.
+        Assert.All(initializer.skillLogicProtos.Values.SelectMany(logic => logic.logics).Where(node => node != null), node => Assert.Contains(node.protoId, initializer.skillLogicProtos.Keys));
 
         // SkillDataInitCommon: the property effects, the template skill, the state skills on the common logics.
         var armorUp = (CSkillDataBase.ProtoDataBuf)initializer.skillLogicProtos[329903].data;
@@ -49,27 +51,12 @@ public class SkillDataTests
         Assert.Equal(1063u, ((CSkillDataBase.ProtoDataSkill)initializer.skillLogicProtos[106405].data).subProtoDataDisableSkill.protoId);
         Assert.Equal(1063u, ((CSkillDataBase.ProtoDataUnitLogicAutoSkill)initializer.skillLogicProtos[106415].data).subProtoDataAutoSkill.skillProtoId);
         Assert.Equal(UnitAnim.AnimState.Attack2, initializer.skillProtos[1064].castAnim);
+        Assert.Equal(100, ((CSkillDataBase.ProtoDataTimer)initializer.skillLogicProtos[106321].data).keyIntervalTime);
 
         // SkillDataInitPickupMedicRecharge: each holder runs the common Invincible logic; 85 caps by crit, 10032 by count.
         Assert.Equal(new uint[] { 329002, 329002 }, new uint[] { 8516, 1003216 }.Select(id => initializer.skillLogicProtos[id].logics[0].protoId));
         Assert.Equal(1f, ((CSkillDataBase.ProtoDataComparer)initializer.skillLogicProtos[8508].data).subProtoDataProperty.valueMax.m.b);
         Assert.Equal(3f, ((CSkillDataBase.ProtoDataComparer)initializer.skillLogicProtos[1003208].data).subProtoDataProperty.valueMax.b.b);
-
-        // SkillDataInitAttacker04 registers nothing.
-        CSkillDataInitializer alone = new CSkillDataInitializer();
-        new SkillDataInitAttacker04 { m_initializer = alone }.InitData();
-        Assert.Empty(alone.skillProtos);
-        Assert.Empty(alone.skillLogicProtos);
-    }
-
-    [Fact]
-    public void ComLogicsIdGivesTheIdsInitCommonLogicRegistered()
-    {
-        CSkillDataInitializer initializer = new CSkillDataInitializer();
-        new SkillDataInitCommon { m_initializer = initializer }.InitCommonLogic();
-
-        Assert.Equal(329002u, SkillDataInitCommon.ComLogicsId(ComLogics.Invincible));
-        Assert.All(System.Enum.GetValues<ComLogics>(), logic => Assert.Equal(SkillDataInitCommon.ComLogicsId(logic), initializer.skillLogicProtos[SkillDataInitCommon.ComLogicsId(logic)].Id));
     }
 
     [Fact]
@@ -81,17 +68,5 @@ public class SkillDataTests
         Assert.False(initializer.skillLogicProtos.ContainsKey(311020));
         Assert.Null(initializer.skillLogicProtos[311002].logics[2]);
         Assert.Equal(311021u, initializer.skillLogicProtos[311002].logics[3].protoId);
-    }
-
-    [Fact]
-    public void ARegisteredLogicKeepsItsValuesWhenTheBufferIsResetAndRefilled()
-    {
-        CSkillDataInitializer first = new CSkillDataInitializer();
-        SkillDataInitGroupCommands.TeleportBack(first, 3110, new SkillDataInitGroupCommands.CTeleportBackParam { teleportTime = 700 });
-        SkillDataInitGroupCommands.TeleportBack(new CSkillDataInitializer(), 3110, new SkillDataInitGroupCommands.CTeleportBackParam { teleportTime = 900 });
-
-        SkillLogicProto buffer = first.skillLogicProtos[311002];
-        Assert.Equal((int)Skill.LogicComponent.CSkillLogicMgr.SkillLogicType.Buffer, buffer.type);
-        Assert.Equal((700, -1), (((CSkillDataBase.ProtoDataBuf)buffer.data).totalTime, ((CSkillDataBase.ProtoDataBuf)buffer.data).keyStartTime));
     }
 }

@@ -74,7 +74,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 	}
 
 
-/// Lottery_Type names no member, so no number is listed: writing any value, or reading any
+    /// <summary>
+    /// Lottery_Type names no member, so no number is listed: writing any value, or reading any
     /// number, throws.
     /// </summary>
     static void Write(protos.Pub_Lottery_Type.Lottery_Type value, ProtoBuf.ProtoWriter dest)
@@ -126,7 +127,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 	}
 
 
-/// Written as its own field 1 with the numbers of Msg_ExtractMail.mail_type (protoSerializer.37.cs): 1 and 2.
+    /// <summary>
+    /// Written as its own field 1 with the numbers of Msg_ExtractMail.mail_type (protoSerializer.37.cs): 1 and 2.
     /// </summary>
     static void Write(protos.Pub_MailType.Type value, ProtoBuf.ProtoWriter dest)
     {

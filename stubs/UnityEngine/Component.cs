@@ -11,11 +11,6 @@ namespace UnityEngine
             get { return gameObject.transform; }
         }
 
-        public T GetComponent<T>()
-        {
-            return gameObject.GetComponent<T>();
-        }
-
         internal virtual Component Copy()
         {
             return (Component)MemberwiseClone();

@@ -1,4 +1,4 @@
-// Stands in for the Unity engine's UnityEngine.Object: only the members the client scripts and their host use.
+// Stands in for the Unity engine's UnityEngine.Object: only the members the client scripts and their host call.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -10,14 +10,13 @@ namespace UnityEngine
         public string name { get; set; }
 
         /// <summary>
-        /// Copies a GameObject (or the GameObject of a component) with its components and children. Fields of
-        /// the copied components that point into the copied hierarchy point at the copies, as in Unity.
+        /// Copies a GameObject with its components and children. Fields of the copied components that point
+        /// into the copied hierarchy point at the copies, as in Unity.
         /// </summary>
-        public static T Instantiate<T>(T original) where T : Object
+        public static GameObject Instantiate(GameObject original)
         {
             var copies = new Dictionary<Object, Object>();
-            GameObject source = original as GameObject ?? ((Component)(Object)original).gameObject;
-            GameObject.Copy(source, null, copies).name = source.name + "(Clone)";
+            GameObject.Copy(original, null, copies).name = original.name + "(Clone)";
             foreach (Object copy in copies.Values)
             {
                 for (Type type = copy.GetType(); type != typeof(Object); type = type.BaseType)
@@ -29,7 +28,7 @@ namespace UnityEngine
                     }
                 }
             }
-            return (T)copies[original];
+            return (GameObject)copies[original];
         }
     }
 }

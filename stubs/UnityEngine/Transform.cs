@@ -8,7 +8,7 @@ namespace UnityEngine
     {
         internal List<Transform> m_children = new List<Transform>();
 
-        public Transform parent { get; private set; }
+        private Transform parent;
 
         public int childCount
         {

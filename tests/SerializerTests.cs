@@ -90,7 +90,7 @@ public class SerializerTests
     {
         var diffs = new List<string>();
         Assert.Equal(421, KeyedTypes.Count());
-        // The enum keys are EveryMemberOfEveryEnumKeyComesBack's.
+        // The enum keys are left to EveryMemberOfEveryEnumKeyComesBack.
         foreach (Type t in KeyedTypes.Where(t => !t.IsEnum))
         {
             object value = Fill(t, null, 0);

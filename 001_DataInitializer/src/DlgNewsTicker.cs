@@ -119,11 +119,17 @@ public class DlgNewsTicker : MonoBehaviour
             else if (it.gameObject.transform.localPosition.x + width < m_maskWidth * 0.167f)
             {
                 // Reached while the right edge is left of 0.167 × mask width (100.2 for a 600-wide
-                // mask). The first free Text takes the next notice. With no free Text, or an empty
-                // queue, nothing spawns.
+                // mask). The first free Text takes the next notice once no active Text is still
+                // right of that line. With no free Text, or an empty queue, nothing spawns.
+                bool busy = false;
                 foreach (var it2 in m_texts)
                 {
-                    if(it2.gameObject.activeSelf == false)
+                    if (it2.gameObject.activeSelf && it2.gameObject.transform.localPosition.x + it2.gameObject.GetComponent<RectTransform>().rect.width >= m_maskWidth * 0.167f)
+                        busy = true;
+                }
+                foreach (var it2 in m_texts)
+                {
+                    if(!busy && it2.gameObject.activeSelf == false)
                     {
                         PickNews(it2);
                         break;

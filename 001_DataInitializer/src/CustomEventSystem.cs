@@ -2,7 +2,7 @@ using System;
 
 /// <summary>
 /// Game-wide events by type: AddHandler registers a handler for events of type T, and Dispatch hands an event of
-/// type T to every handler registered for it, in the order they were added. Handlers are never removed.
+/// type T to every handler registered for it, in the order they were added. RemoveHandler takes one back.
 /// </summary>
 public static class CustomEventSystem
 {
@@ -14,6 +14,11 @@ public static class CustomEventSystem
     public static void AddHandler<T>(EventHandler<TEventArgs<T>> handler)
     {
         Handlers<T>.all += handler;
+    }
+
+    public static void RemoveHandler<T>(EventHandler<TEventArgs<T>> handler)
+    {
+        Handlers<T>.all -= handler;
     }
 
     public static void Dispatch<T>(object sender, T value)

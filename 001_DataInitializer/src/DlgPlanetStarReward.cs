@@ -48,6 +48,16 @@ public class DlgPlanetStarReward : MonoBehaviour, IBlankClickHandler, IWindowHan
 
     }
 
+    void OnDestroy()
+    {
+        CustomEventSystem.RemoveHandler<EventStarRewardShow>(OnRewardShow);
+        CustomEventSystem.RemoveHandler<EventMission>(OnMissionComplete);
+        CustomEventSystem.RemoveHandler<EventExpeditionReward>(OnEventExpeditionReward);
+        CustomEventSystem.RemoveHandler<EventDownloadReward>(OnDownloadReward);
+        CustomEventSystem.RemoveHandler<EventIAPReciption>(OnIAPReciption);
+        CustomEventSystem.RemoveHandler<EventCommonReward>(OnEventCommonReward);
+    }
+
     /// <summary>
     /// Handlers are registered here rather than in Start. Until PreLoad runs, the dialog reacts to
     /// no event.

@@ -58,7 +58,11 @@ public class DlgRules : MonoBehaviour
         m_title.text = LanguageManager.Instance.GetTextValue(titleKeys[(int)evt.value.type]);
         
 
-        // DetachChildren unparents the earlier rows without destroying them.
+        // The earlier rows are destroyed, and DetachChildren unparents them so they leave the layout at once.
+        foreach (Transform child in m_rulesObject.transform)
+        {
+            GameObject.Destroy(child.gameObject);
+        }
         m_rulesObject.transform.DetachChildren();
         foreach (var it in rulesKeys[(int)evt.value.type])
         {

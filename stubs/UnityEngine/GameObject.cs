@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -51,6 +52,19 @@ namespace UnityEngine
                 transform = t;
             m_components.Add(component);
             return component;
+        }
+
+        /// <summary>
+        /// Destroys the children first; the object leaves its parent and each component gets the OnDestroy
+        /// message, called by reflection as the engine does.
+        /// </summary>
+        internal void Destroy()
+        {
+            foreach (Transform child in transform)
+                child.gameObject.Destroy();
+            transform.SetParent(null);
+            foreach (Component component in m_components)
+                component.GetType().GetMethod("OnDestroy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(component, null);
         }
 
         /// <summary>

@@ -30,5 +30,13 @@ namespace UnityEngine
             }
             return (GameObject)copies[original];
         }
+
+        /// <summary>
+        /// Destroys a GameObject with its children at once (Unity waits for the end of the frame).
+        /// </summary>
+        public static void Destroy(Object obj)
+        {
+            ((GameObject)obj).Destroy();
+        }
     }
 }

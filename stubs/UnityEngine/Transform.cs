@@ -1,10 +1,11 @@
 // Stands in for the Unity engine's Transform and RectTransform. There is no world space here: SetParent keeps
 // the local values.
+using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class Transform : Component
+    public class Transform : Component, IEnumerable
     {
         internal List<Transform> m_children = new List<Transform>();
 
@@ -33,6 +34,14 @@ namespace UnityEngine
             this.parent = parent;
             if (parent != null)
                 parent.m_children.Add(this);
+        }
+
+        /// <summary>
+        /// The children as they are now, so that a loop over them may destroy them.
+        /// </summary>
+        public IEnumerator GetEnumerator()
+        {
+            return m_children.ToArray().GetEnumerator();
         }
 
         public void SetAsLastSibling()

@@ -263,6 +263,7 @@ namespace Skill.Comparer
         Default = 1 << 17,
         ResultOperator_LessEqual = 1 << 18,
         ResultOperator_GreateEqual = 1 << 19,
+        ResultOperator_Less = 1 << 20,
     }
 
     public class CCommonCompareImpl

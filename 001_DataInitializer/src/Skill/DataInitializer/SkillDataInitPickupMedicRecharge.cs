@@ -483,14 +483,14 @@ namespace Skill.DataInitializer
             s_protoDataValue.WriteToData(logic);
             initializer.AddSkillLogicProto(logic);
 
-            // Count limit: the counter kept in the root buffer (BufferValue1) must be less than or
-            // equal to the maximum before the area search runs; NormalBreak stops this branch when
+            // Count limit: the counter kept in the root buffer (BufferValue1) must be less than
+            // the maximum before the area search runs; NormalBreak stops this branch when
             // it fails.
             logic = new SkillLogicProto(startProtoId + 8);
             s_protoDataComparer.Reset(Comparer.Type.Property);
             s_protoDataComparer.flag = (uint)Comparer.Flag.MultiValue | (uint)CSkillLogicComparer.Flag.NormalBreak;
             s_protoDataComparer.subProtoDataProperty.compareFlag =
-                (uint)(Comparer.Compare.Default | Comparer.Compare.ResultOperator_LessEqual);
+                (uint)(Comparer.Compare.Default | Comparer.Compare.ResultOperator_Less);
             s_protoDataComparer.subProtoDataProperty.prop.skillRef = SkillRefPropMap.BufferValue1;
             // With crit enabled, the maximum is read from the caster's Crit property (multiplier
             // 1) instead of the fixed affectCount, so the number of allies covered follows the

@@ -51,6 +51,11 @@ public class DlgRules : MonoBehaviour
 
     }
 
+    void OnDestroy()
+    {
+        CustomEventSystem.RemoveHandler<EventShowRules>(OnEventShowRules);
+    }
+
     public void OnEventShowRules(object sender, TEventArgs<EventShowRules> evt)
     {
         m_root.SetActive(true);

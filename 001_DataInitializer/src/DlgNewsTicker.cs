@@ -51,6 +51,12 @@ public class DlgNewsTicker : MonoBehaviour
         }
     }
 
+    void OnDestroy()
+    {
+        CustomEventSystem.RemoveHandler<EventSyncScrollNoticeReplied>(OnEventSyncScrollNoticeReplied);
+        CustomEventSystem.RemoveHandler<EventNewsTickerSetVisible>(OnEventNewsTickerSetVisible);
+    }
+
     void Update()
     {
         // The R key passes 0 instead of the stored timestamp of the last shown notice.

@@ -20,6 +20,9 @@ public class UIRewardSlot : MonoBehaviour
 
     public void Clear()
     {
+        // The elements are destroyed, and DetachChildren unparents them so they leave the layout at once.
+        foreach (Transform child in transform)
+            Destroy(child.gameObject);
         transform.DetachChildren();
     }
 

@@ -173,7 +173,8 @@ public class NewsTickerTests
     }
 
     /// <summary>
-    /// Runs frames until the root hides (at most a minute of play) and gives each text as it appears.
+    /// Runs frames until the root hides (at most a minute of play) and gives each text as it appears. The Texts on
+    /// screen never overlap: each stands at least a Text's width (500) right of the one before it.
     /// </summary>
     private static List<string> Roll(DlgNewsTicker ticker)
     {
@@ -182,6 +183,8 @@ public class NewsTickerTests
         for (int frame = 0; frame < 60 * 60 && ticker.m_rootObject.activeSelf; frame++)
         {
             Frame(ticker);
+            float[] xs = ticker.m_texts.Where(text => text.gameObject.activeSelf).Select(text => text.transform.localPosition.x).OrderBy(x => x).ToArray();
+            Assert.All(xs.Skip(1).Zip(xs, (right, left) => right - left), gap => Assert.True(gap >= 500.0f));
             for (int i = 0; i < ticker.m_texts.Length; i++)
             {
                 if (ticker.m_texts[i].gameObject.activeSelf && ticker.m_texts[i].text != previous[i])

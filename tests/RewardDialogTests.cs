@@ -65,6 +65,12 @@ public class RewardDialogTests
         Assert.Equal(new[] { "Star_Coin x5" }, Shown(m_rewardSlot));
         Assert.Empty(Shown(m_slot));
         Assert.Equal(("Arena Rules", "Confirm", "Expedition Rules"), (m_title.text, m_textButton.text, m_textDesc.text));
+
+        // Destroyed (the scene changes), the popup takes no more events.
+        m_window.SetActive(false);
+        GameObject.Destroy(m_window);
+        CustomEventSystem.Dispatch(null, new EventExpeditionReward { reward = reward });
+        Assert.False(m_window.activeSelf);
     }
 
     [Fact]

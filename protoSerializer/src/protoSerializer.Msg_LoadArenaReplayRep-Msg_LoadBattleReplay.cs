@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 partial class protoSerializer : TypeModel
 {
 	/// <summary>
-	/// Reply to Msg_LoadArenaReplay (protoSerializer.53.cs). error is required and always written;
+	/// Reply to Msg_LoadArenaReplay (protoSerializer.Msg_LoadArenaLeadersRep-Msg_LoadArenaReplay.cs). error is required and always written;
 	/// arena_replay is skipped when null.
 	/// </summary>
 	private static void Write(protos.Msg_LoadArenaReplayRep obj, ProtoWriter writer)

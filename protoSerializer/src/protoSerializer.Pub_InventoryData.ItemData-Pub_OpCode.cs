@@ -128,7 +128,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
 
     /// <summary>
-    /// Written as its own field 1 with the numbers of Msg_ExtractMail.mail_type (protoSerializer.37.cs): 1 and 2.
+    /// Written as its own field 1 with the numbers of Msg_ExtractMail.mail_type (protoSerializer.Msg_EnergySyncRep-Msg_ExtractMail.cs): 1 and 2.
     /// </summary>
     static void Write(protos.Pub_MailType.Type value, ProtoBuf.ProtoWriter dest)
     {

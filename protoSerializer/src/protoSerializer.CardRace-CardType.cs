@@ -19,7 +19,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
 
     /// <summary>
-    /// Written as its own field 1 with the four races of Pub_CardDeckDetail.race (protoSerializer.107.cs); any other value throws.
+    /// Written as its own field 1 with the four races of Pub_CardDeckDetail.race (protoSerializer.ProtoBuf1-Pub_CardIdentity.cs); any other value throws.
     /// </summary>
     static void Write(protos.CardRace.Race value, ProtoBuf.ProtoWriter dest)
     {
@@ -77,7 +77,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
 
     /// <summary>
-    /// Written as its own field 1 with the two card types of Pub_CardDetail.Type (protoSerializer.107.cs); any other value throws.
+    /// Written as its own field 1 with the two card types of Pub_CardDetail.Type (protoSerializer.ProtoBuf1-Pub_CardIdentity.cs); any other value throws.
     /// </summary>
     static void Write(protos.CardType.Type value, ProtoBuf.ProtoWriter dest)
     {

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 
 /// <summary>
 /// The client-to-game-server messages (keys 68 to 77) and the lobby match request (78), written
-/// like their GS2C_ counterparts in protoSerializer.11.cs.
+/// like their GS2C_ counterparts in protoSerializer.GS2C_BattleMessage-GuildMember.cs.
 /// </summary>
 public sealed partial class protoSerializer : TypeModel
 {

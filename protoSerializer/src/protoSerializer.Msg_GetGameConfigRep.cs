@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 public sealed partial class protoSerializer : TypeModel
 {
     /// <summary>
-    /// Reply to Msg_GetGameConfig (protoSerializer.39.cs). Enums are checked against the numbers
+    /// Reply to Msg_GetGameConfig (protoSerializer.Msg_GetChatRep-Msg_GetGameConfig.cs). Enums are checked against the numbers
     /// they may carry, as the request's language is: an unlisted number throws.
     /// </summary>
     private static void Write(protos.Msg_GetGameConfigRep obj, ProtoWriter writer)
@@ -187,7 +187,7 @@ public sealed partial class protoSerializer : TypeModel
                     continue;
                 }
                 case 9:
-                    // The same numbers as the QualityLevel key's own Read (protoSerializer.41.cs).
+                    // The same numbers as the QualityLevel key's own Read (protoSerializer.Msg_GetGameConfigRep.QualityLevel-Msg_GetVendorList.cs).
                     obj.quality_level = Read(obj.quality_level, reader);
                     continue;
                 default:

@@ -2,7 +2,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(protos.ArenaReplay ___instance, ProtoBuf.ProtoWriter __writer) {
         // Only the exact type is accepted. Members declared on a subclass would not be written, so
         // a subclass is rejected with an exception instead of being cut down silently.
-        if ((object)___instance.GetType() != (object)typeof(protos.ArenaReplay)) {
+        if (___instance.GetType() != typeof(protos.ArenaReplay)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaReplay), ___instance.GetType());
         }
         // Null and "" are both skipped, so an empty name does not round-trip as "". It reads back
@@ -261,7 +261,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     /// part in field order.
     /// </summary>
     private static void Write(protos.ArenaReward ___instance, ProtoBuf.ProtoWriter __writer) {
-        if ((object)___instance.GetType() != (object)typeof(protos.ArenaReward)) {
+        if (___instance.GetType() != typeof(protos.ArenaReward)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaReward), ___instance.GetType());
         }
         protos.ArenaRankType.Type prop = ___instance.rank_type;
@@ -443,7 +443,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(protos.ArenaReward.Currency ___instance, ProtoBuf.ProtoWriter __writer) {
-        if ((object)___instance.GetType() != (object)typeof(protos.ArenaReward.Currency)) {
+        if (___instance.GetType() != typeof(protos.ArenaReward.Currency)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaReward.Currency), ___instance.GetType());
         }
         protos.Pub_Currency_Type.Currency_Type prop = ___instance.currency_type;
@@ -579,7 +579,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(protos.ArenaReward.ItemCardReward ___instance, ProtoBuf.ProtoWriter __writer) {
-        if ((object)___instance.GetType() != (object)typeof(protos.ArenaReward.ItemCardReward)) {
+        if (___instance.GetType() != typeof(protos.ArenaReward.ItemCardReward)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaReward.ItemCardReward), ___instance.GetType());
         }
         protos.Pub_RewardType.Type prop = ___instance.reward_type;
@@ -714,7 +714,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     /// Its Type enum is written by the separate method below.
     /// </summary>
     private static void Write(protos.ArenaStarCount ___instance, ProtoBuf.ProtoWriter __writer) {
-        if ((object)___instance.GetType() != (object)typeof(protos.ArenaStarCount)) {
+        if (___instance.GetType() != typeof(protos.ArenaStarCount)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaStarCount), ___instance.GetType());
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(___instance, __writer);
@@ -828,7 +828,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     /// out at its default.
     /// </summary>
     private static void Write(protos.AttachedItem ___instance, ProtoBuf.ProtoWriter __writer) {
-        if ((object)___instance.GetType() != (object)typeof(protos.AttachedItem)) {
+        if (___instance.GetType() != typeof(protos.AttachedItem)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.AttachedItem), ___instance.GetType());
         }
         protos.Pub_RewardType.Type prop = ___instance.attach_type;

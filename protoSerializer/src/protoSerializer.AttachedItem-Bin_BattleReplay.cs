@@ -100,7 +100,7 @@ public sealed partial class protoSerializer : TypeModel {
 	private static void Write(BattlePlayer instance, global::ProtoBuf.ProtoWriter dest) {
 		// Only the exact type is accepted. A subclass instance throws rather than being written
 		// without its extra members.
-		if(((object)instance).GetType() != typeof(BattlePlayer)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BattlePlayer), ((object)instance).GetType());
+		if(instance.GetType() != typeof(BattlePlayer)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BattlePlayer), instance.GetType());
 		int valueToWrite = instance.userID;
 		if(valueToWrite != 0) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -257,7 +257,7 @@ public sealed partial class protoSerializer : TypeModel {
 	/// Writes an arena battle log. Defaults are skipped, with WIN as the battle result default.
 	/// </summary>
 	private static void Write(Bin_ArenaBattleLog instance, global::ProtoBuf.ProtoWriter dest) {
-		if(((object)instance).GetType() != typeof(Bin_ArenaBattleLog)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bin_ArenaBattleLog), ((object)instance).GetType());
+		if(instance.GetType() != typeof(Bin_ArenaBattleLog)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bin_ArenaBattleLog), instance.GetType());
 		int valueToWrite = instance.attacker;
 		if(valueToWrite != 0) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -417,7 +417,7 @@ public sealed partial class protoSerializer : TypeModel {
 	/// omitted.
 	/// </summary>
 	private static void Write(Bin_ArenaReplay instance, global::ProtoBuf.ProtoWriter dest) {
-		if(((object)instance).GetType() != typeof(Bin_ArenaReplay)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bin_ArenaReplay), ((object)instance).GetType());
+		if(instance.GetType() != typeof(Bin_ArenaReplay)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bin_ArenaReplay), instance.GetType());
 		Pub_CardDeckDetail valueToWrite = instance.attacker_detail;
 		if(valueToWrite != null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -574,7 +574,7 @@ public sealed partial class protoSerializer : TypeModel {
 	/// Writes currencies as field 1 and items as field 2, keeping list order.
 	/// </summary>
 	private static void Write(Bin_Attachment instance, global::ProtoBuf.ProtoWriter dest) {
-		if(((object)instance).GetType() != typeof(Bin_Attachment)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bin_Attachment), ((object)instance).GetType());
+		if(instance.GetType() != typeof(Bin_Attachment)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bin_Attachment), instance.GetType());
 		List<Pub_Currency> valueToWrite = instance.attached_currencys;
 		List<Pub_Currency> list23;
 		if(valueToWrite != null) {
@@ -667,7 +667,7 @@ public sealed partial class protoSerializer : TypeModel {
 		return instance;
 	}
 	private static void Write(Bin_BattleLootItem instance, global::ProtoBuf.ProtoWriter dest) {
-		if(((object)instance).GetType() != typeof(Bin_BattleLootItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bin_BattleLootItem), ((object)instance).GetType());
+		if(instance.GetType() != typeof(Bin_BattleLootItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bin_BattleLootItem), instance.GetType());
 		int valueToWrite = instance.item_id;
 		// Unlike the other records, item_id and count are written even when they are 0. Both
 		// fields are therefore always present on the wire.
@@ -725,7 +725,7 @@ public sealed partial class protoSerializer : TypeModel {
 	/// is non-zero.
 	/// </summary>
 	private static void Write(Bin_BattleReplay instance, global::ProtoBuf.ProtoWriter dest) {
-		if(((object)instance).GetType() != typeof(Bin_BattleReplay)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bin_BattleReplay), ((object)instance).GetType());
+		if(instance.GetType() != typeof(Bin_BattleReplay)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bin_BattleReplay), instance.GetType());
 		Pub_ResPlanetFormation valueToWrite = instance.enemyFormation;
 		if(valueToWrite != null) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);

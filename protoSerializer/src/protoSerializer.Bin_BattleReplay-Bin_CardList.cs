@@ -14,7 +14,7 @@ public sealed partial class protoSerializer
   {
     // Only the exact type is accepted. A subclass could carry members this writer does not emit,
     // so it is rejected rather than silently truncated.
-    if ((object) a.GetType() != (object) typeof (protos.Bin_BattleStat))
+    if (a.GetType() != typeof (protos.Bin_BattleStat))
       TypeModel.ThrowUnexpectedSubtype(typeof (protos.Bin_BattleStat), a.GetType());
     int time = a.time;
     // Zero is the default and is omitted, so an absent field 1 and a time of 0 encode the same
@@ -34,7 +34,7 @@ public sealed partial class protoSerializer
       ProtoWriter.WriteFieldHeader(2, WireType.String, b);
       // The token brackets the nested write so the writer can record the sub-message length. Every
       // StartSubItem must be paired with the EndSubItem on the same token.
-      SubItemToken subItemToken = ProtoWriter.StartSubItem((object) linker, b);
+      SubItemToken subItemToken = ProtoWriter.StartSubItem(linker, b);
       protoSerializer.Write(linker, b);
       ProtoWriter.EndSubItem(subItemToken, b);
     }
@@ -42,7 +42,7 @@ public sealed partial class protoSerializer
     if (guard != null)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-      SubItemToken subItemToken = ProtoWriter.StartSubItem((object) guard, b);
+      SubItemToken subItemToken = ProtoWriter.StartSubItem(guard, b);
       protoSerializer.Write(guard, b);
       ProtoWriter.EndSubItem(subItemToken, b);
     }
@@ -54,7 +54,7 @@ public sealed partial class protoSerializer
       foreach (protos.Bin_BattleStat.UseCardSequence writer in useCardSequence)
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) writer, b);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(writer, b);
         protoSerializer.Write(writer, b);
         ProtoWriter.EndSubItem(subItemToken, b);
       }
@@ -85,7 +85,7 @@ public sealed partial class protoSerializer
     }
     // Re-emits fields that Read did not recognise and stored, so a read-then-write round trip
     // keeps them. This comes after the known fields.
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   /// <summary>
@@ -106,7 +106,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat instance = new protos.Bin_BattleStat();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           a.time = b.ReadInt32();
@@ -115,7 +115,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat instance = new protos.Bin_BattleStat();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           SubItemToken token1 = ProtoReader.StartSubItem(b);
@@ -136,7 +136,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat instance = new protos.Bin_BattleStat();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           SubItemToken token2 = ProtoReader.StartSubItem(b);
@@ -154,7 +154,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat instance = new protos.Bin_BattleStat();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<protos.Bin_BattleStat.UseCardSequence> useCardSequenceList1 = a.use_card_sequence;
@@ -178,7 +178,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat instance = new protos.Bin_BattleStat();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           a.kill_enemy_count = b.ReadInt32();
@@ -187,7 +187,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat instance = new protos.Bin_BattleStat();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           a.kill_boss_count = b.ReadInt32();
@@ -196,7 +196,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat instance = new protos.Bin_BattleStat();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           a.troops_death_count = b.ReadInt32();
@@ -205,7 +205,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat instance = new protos.Bin_BattleStat();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           a.protected_death_count = b.ReadInt32();
@@ -214,12 +214,12 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat instance = new protos.Bin_BattleStat();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           // An unrecognised field is kept as extension data instead of being dropped, so Write can
           // emit it again.
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
           continue;
       }
     }
@@ -227,7 +227,7 @@ public sealed partial class protoSerializer
     if (a == null)
     {
       protos.Bin_BattleStat instance = new protos.Bin_BattleStat();
-      ProtoReader.NoteObject((object) instance, b);
+      ProtoReader.NoteObject(instance, b);
       a = instance;
     }
     return a;
@@ -238,7 +238,7 @@ public sealed partial class protoSerializer
   /// </summary>
   private static void Write(protos.Bin_BattleStat.Guard a, ProtoWriter b)
   {
-    if ((object) a.GetType() != (object) typeof (protos.Bin_BattleStat.Guard))
+    if (a.GetType() != typeof (protos.Bin_BattleStat.Guard))
       TypeModel.ThrowUnexpectedSubtype(typeof (protos.Bin_BattleStat.Guard), a.GetType());
     int protoId = a.proto_id;
     if (protoId != 0)
@@ -252,7 +252,7 @@ public sealed partial class protoSerializer
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(deathCount, b);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   /// <summary>
@@ -270,7 +270,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat.Guard instance = new protos.Bin_BattleStat.Guard();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           a.proto_id = b.ReadInt32();
@@ -279,7 +279,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat.Guard instance = new protos.Bin_BattleStat.Guard();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           a.death_count = b.ReadInt32();
@@ -288,17 +288,17 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat.Guard instance = new protos.Bin_BattleStat.Guard();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
           continue;
       }
     }
     if (a == null)
     {
       protos.Bin_BattleStat.Guard instance = new protos.Bin_BattleStat.Guard();
-      ProtoReader.NoteObject((object) instance, b);
+      ProtoReader.NoteObject(instance, b);
       a = instance;
     }
     return a;
@@ -310,7 +310,7 @@ public sealed partial class protoSerializer
   /// </summary>
   private static void Write(protos.Bin_BattleStat.Linker a, ProtoWriter b)
   {
-    if ((object) a.GetType() != (object) typeof (protos.Bin_BattleStat.Linker))
+    if (a.GetType() != typeof (protos.Bin_BattleStat.Linker))
       TypeModel.ThrowUnexpectedSubtype(typeof (protos.Bin_BattleStat.Linker), a.GetType());
     int protoId = a.proto_id;
     if (protoId != 0)
@@ -343,7 +343,7 @@ public sealed partial class protoSerializer
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
       ProtoWriter.WriteInt32(hpRemain, b);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   /// <summary>
@@ -360,7 +360,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat.Linker instance = new protos.Bin_BattleStat.Linker();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           a.proto_id = b.ReadInt32();
@@ -369,7 +369,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat.Linker instance = new protos.Bin_BattleStat.Linker();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           a.death_count = b.ReadInt32();
@@ -378,7 +378,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat.Linker instance = new protos.Bin_BattleStat.Linker();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<int> useSkillTime = a.use_skill_time;
@@ -411,7 +411,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat.Linker instance = new protos.Bin_BattleStat.Linker();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           // The read value replaces the current one; when field 4 is absent, hp_remain keeps
@@ -422,17 +422,17 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat.Linker instance = new protos.Bin_BattleStat.Linker();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
           continue;
       }
     }
     if (a == null)
     {
       protos.Bin_BattleStat.Linker instance = new protos.Bin_BattleStat.Linker();
-      ProtoReader.NoteObject((object) instance, b);
+      ProtoReader.NoteObject(instance, b);
       a = instance;
     }
     return a;
@@ -444,13 +444,13 @@ public sealed partial class protoSerializer
   /// </summary>
   private static void Write(protos.Bin_BattleStat.UseCardSequence a, ProtoWriter b)
   {
-    if ((object) a.GetType() != (object) typeof (protos.Bin_BattleStat.UseCardSequence))
+    if (a.GetType() != typeof (protos.Bin_BattleStat.UseCardSequence))
       TypeModel.ThrowUnexpectedSubtype(typeof (protos.Bin_BattleStat.UseCardSequence), a.GetType());
     protos.Pub_CardIdentity card = a.card;
     if (card != null)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-      SubItemToken subItemToken = ProtoWriter.StartSubItem((object) card, b);
+      SubItemToken subItemToken = ProtoWriter.StartSubItem(card, b);
       protoSerializer.Write(card, b);
       ProtoWriter.EndSubItem(subItemToken, b);
     }
@@ -460,7 +460,7 @@ public sealed partial class protoSerializer
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(time, b);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   /// <summary>
@@ -479,7 +479,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat.UseCardSequence instance = new protos.Bin_BattleStat.UseCardSequence();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           SubItemToken token = ProtoReader.StartSubItem(b);
@@ -498,7 +498,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat.UseCardSequence instance = new protos.Bin_BattleStat.UseCardSequence();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           a.time = b.ReadInt32();
@@ -507,17 +507,17 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleStat.UseCardSequence instance = new protos.Bin_BattleStat.UseCardSequence();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
           continue;
       }
     }
     if (a == null)
     {
       protos.Bin_BattleStat.UseCardSequence instance = new protos.Bin_BattleStat.UseCardSequence();
-      ProtoReader.NoteObject((object) instance, b);
+      ProtoReader.NoteObject(instance, b);
       a = instance;
     }
     return a;
@@ -529,17 +529,17 @@ public sealed partial class protoSerializer
   /// </summary>
   private static void Write(protos.Bin_CardDeckDetailWrapper a, ProtoWriter b)
   {
-    if ((object) a.GetType() != (object) typeof (protos.Bin_CardDeckDetailWrapper))
+    if (a.GetType() != typeof (protos.Bin_CardDeckDetailWrapper))
       TypeModel.ThrowUnexpectedSubtype(typeof (protos.Bin_CardDeckDetailWrapper), a.GetType());
     protos.Pub_CardDeckDetail cardDeckDetail = a.card_deck_detail;
     if (cardDeckDetail != null)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-      SubItemToken subItemToken = ProtoWriter.StartSubItem((object) cardDeckDetail, b);
+      SubItemToken subItemToken = ProtoWriter.StartSubItem(cardDeckDetail, b);
       protoSerializer.Write(cardDeckDetail, b);
       ProtoWriter.EndSubItem(subItemToken, b);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   /// <summary>
@@ -558,7 +558,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_CardDeckDetailWrapper instance = new protos.Bin_CardDeckDetailWrapper();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           SubItemToken token = ProtoReader.StartSubItem(b);
@@ -576,17 +576,17 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_CardDeckDetailWrapper instance = new protos.Bin_CardDeckDetailWrapper();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
           continue;
       }
     }
     if (a == null)
     {
       protos.Bin_CardDeckDetailWrapper instance = new protos.Bin_CardDeckDetailWrapper();
-      ProtoReader.NoteObject((object) instance, b);
+      ProtoReader.NoteObject(instance, b);
       a = instance;
     }
     return a;
@@ -597,17 +597,17 @@ public sealed partial class protoSerializer
   /// </summary>
   private static void Write(protos.Bin_CardIdentityWrapper a, ProtoWriter b)
   {
-    if ((object) a.GetType() != (object) typeof (protos.Bin_CardIdentityWrapper))
+    if (a.GetType() != typeof (protos.Bin_CardIdentityWrapper))
       TypeModel.ThrowUnexpectedSubtype(typeof (protos.Bin_CardIdentityWrapper), a.GetType());
     protos.Pub_CardIdentity identity = a.identity;
     if (identity != null)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-      SubItemToken subItemToken = ProtoWriter.StartSubItem((object) identity, b);
+      SubItemToken subItemToken = ProtoWriter.StartSubItem(identity, b);
       protoSerializer.Write(identity, b);
       ProtoWriter.EndSubItem(subItemToken, b);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   /// <summary>
@@ -624,7 +624,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_CardIdentityWrapper instance = new protos.Bin_CardIdentityWrapper();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           SubItemToken token = ProtoReader.StartSubItem(b);
@@ -642,17 +642,17 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_CardIdentityWrapper instance = new protos.Bin_CardIdentityWrapper();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
           continue;
       }
     }
     if (a == null)
     {
       protos.Bin_CardIdentityWrapper instance = new protos.Bin_CardIdentityWrapper();
-      ProtoReader.NoteObject((object) instance, b);
+      ProtoReader.NoteObject(instance, b);
       a = instance;
     }
     return a;
@@ -663,17 +663,17 @@ public sealed partial class protoSerializer
   /// </summary>
   private static void Write(protos.Bin_CardInforWrapper a, ProtoWriter b)
   {
-    if ((object) a.GetType() != (object) typeof (protos.Bin_CardInforWrapper))
+    if (a.GetType() != typeof (protos.Bin_CardInforWrapper))
       TypeModel.ThrowUnexpectedSubtype(typeof (protos.Bin_CardInforWrapper), a.GetType());
     protos.Pub_CardList cards = a.cards;
     if (cards != null)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-      SubItemToken subItemToken = ProtoWriter.StartSubItem((object) cards, b);
+      SubItemToken subItemToken = ProtoWriter.StartSubItem(cards, b);
       protoSerializer.Write(cards, b);
       ProtoWriter.EndSubItem(subItemToken, b);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   /// <summary>
@@ -690,7 +690,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_CardInforWrapper instance = new protos.Bin_CardInforWrapper();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           SubItemToken token = ProtoReader.StartSubItem(b);
@@ -708,17 +708,17 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_CardInforWrapper instance = new protos.Bin_CardInforWrapper();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
           continue;
       }
     }
     if (a == null)
     {
       protos.Bin_CardInforWrapper instance = new protos.Bin_CardInforWrapper();
-      ProtoReader.NoteObject((object) instance, b);
+      ProtoReader.NoteObject(instance, b);
       a = instance;
     }
     return a;
@@ -730,13 +730,13 @@ public sealed partial class protoSerializer
   /// </summary>
   private static void Write(protos.Bin_CardList a, ProtoWriter b)
   {
-    if ((object) a.GetType() != (object) typeof (protos.Bin_CardList))
+    if (a.GetType() != typeof (protos.Bin_CardList))
       TypeModel.ThrowUnexpectedSubtype(typeof (protos.Bin_CardList), a.GetType());
     protos.Bin_CardList.CardList cardList = a.card_list;
     if (cardList != null)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-      SubItemToken subItemToken = ProtoWriter.StartSubItem((object) cardList, b);
+      SubItemToken subItemToken = ProtoWriter.StartSubItem(cardList, b);
       protoSerializer.Write(cardList, b);
       ProtoWriter.EndSubItem(subItemToken, b);
     }
@@ -744,11 +744,11 @@ public sealed partial class protoSerializer
     if (pvpSequence != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-      SubItemToken subItemToken = ProtoWriter.StartSubItem((object) pvpSequence, b);
+      SubItemToken subItemToken = ProtoWriter.StartSubItem(pvpSequence, b);
       protoSerializer.Write(pvpSequence, b);
       ProtoWriter.EndSubItem(subItemToken, b);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   /// <summary>
@@ -766,7 +766,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_CardList instance = new protos.Bin_CardList();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           SubItemToken token1 = ProtoReader.StartSubItem(b);
@@ -784,7 +784,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_CardList instance = new protos.Bin_CardList();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           SubItemToken token2 = ProtoReader.StartSubItem(b);
@@ -802,17 +802,17 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_CardList instance = new protos.Bin_CardList();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
           continue;
       }
     }
     if (a == null)
     {
       protos.Bin_CardList instance = new protos.Bin_CardList();
-      ProtoReader.NoteObject((object) instance, b);
+      ProtoReader.NoteObject(instance, b);
       a = instance;
     }
     return a;
@@ -833,7 +833,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleReplay instance = new protos.Bin_BattleReplay();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           SubItemToken token = ProtoReader.StartSubItem(b);
@@ -853,7 +853,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleReplay instance = new protos.Bin_BattleReplay();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<protos.Pub_UnitInfoRecord> pubUnitInfoRecordList1 = a.unitList;
@@ -876,7 +876,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleReplay instance = new protos.Bin_BattleReplay();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           List<protos.Pub_InputRecord> pubInputRecordList1 = a.inputList;
@@ -897,7 +897,7 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleReplay instance = new protos.Bin_BattleReplay();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
           // The planet id is read as a plain varint; a later field 4 overwrites an earlier one.
@@ -907,17 +907,17 @@ public sealed partial class protoSerializer
           if (a == null)
           {
             protos.Bin_BattleReplay instance = new protos.Bin_BattleReplay();
-            ProtoReader.NoteObject((object) instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
           }
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
           continue;
       }
     }
     if (a == null)
     {
       protos.Bin_BattleReplay instance = new protos.Bin_BattleReplay();
-      ProtoReader.NoteObject((object) instance, b);
+      ProtoReader.NoteObject(instance, b);
       a = instance;
     }
     return a;

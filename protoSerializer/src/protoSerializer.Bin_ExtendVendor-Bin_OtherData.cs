@@ -29,7 +29,7 @@ public sealed partial class protoSerializer : TypeModel {
             instance = bin_ExtendVendor;
           }
           // Unknown fields are stored on the instance so a later Write can emit them again.
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
         }
         else
         {
@@ -88,13 +88,13 @@ public sealed partial class protoSerializer : TypeModel {
       // The length-delimited wire type means StartSubItem/EndSubItem wrap the nested message with
       // its byte length. Every StartSubItem needs its matching EndSubItem.
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) pubInventoryData, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(pubInventoryData, writer);
       Write(pubInventoryData, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
     // Unknown fields captured by Read are re-emitted last, after the known fields, so saved data
     // from a newer layout survives a round trip.
-    ProtoWriter.AppendExtensionData((IExtensible) varT, writer);
+    ProtoWriter.AppendExtensionData(varT, writer);
   }
 
   /// <summary>
@@ -130,7 +130,7 @@ public sealed partial class protoSerializer : TypeModel {
           ProtoReader.NoteObject(bin_InventoryInDb, source);
           instance = bin_InventoryInDb;
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     if(instance == null)
@@ -178,7 +178,7 @@ public sealed partial class protoSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(firstDraw, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) varT, writer);
+    ProtoWriter.AppendExtensionData(varT, writer);
   }
 
   /// <summary>
@@ -203,7 +203,7 @@ public sealed partial class protoSerializer : TypeModel {
                 ProtoReader.NoteObject(bin_Lottery, source);
                 instance = bin_Lottery;
               }
-              source.AppendExtensionData((IExtensible) instance);
+              source.AppendExtensionData(instance);
             }
             else
             {
@@ -274,7 +274,7 @@ public sealed partial class protoSerializer : TypeModel {
       foreach(Bin_OtherData.VendorList vendor in vendorList)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) vendor, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(vendor, writer);
         Write(vendor, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -285,7 +285,7 @@ public sealed partial class protoSerializer : TypeModel {
       foreach(Bin_OtherData.LootItemValue lootItemValue in lootItemList)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) lootItemValue, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(lootItemValue, writer);
         Write(lootItemValue, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -319,7 +319,7 @@ public sealed partial class protoSerializer : TypeModel {
       foreach(Bin_OtherData.ResourcePoint resourcePoint in resourcePoints)
       {
         ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) resourcePoint, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(resourcePoint, writer);
         Write(resourcePoint, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -352,7 +352,7 @@ public sealed partial class protoSerializer : TypeModel {
     if(quest != null)
     {
       ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) quest, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(quest, writer);
       Write(quest, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -362,7 +362,7 @@ public sealed partial class protoSerializer : TypeModel {
       foreach(Bin_Lottery binLottery in binLotteryList)
       {
         ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) binLottery, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(binLottery, writer);
         Write(binLottery, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
@@ -402,7 +402,7 @@ public sealed partial class protoSerializer : TypeModel {
     if(dailyBonusInfo != null)
     {
       ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) dailyBonusInfo, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(dailyBonusInfo, writer);
       Write(dailyBonusInfo, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -410,7 +410,7 @@ public sealed partial class protoSerializer : TypeModel {
     if(purchaseCrystalInfo != null)
     {
       ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) purchaseCrystalInfo, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(purchaseCrystalInfo, writer);
       Write(purchaseCrystalInfo, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -418,7 +418,7 @@ public sealed partial class protoSerializer : TypeModel {
     if(purchaseEnergyInfo != null)
     {
       ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) purchaseEnergyInfo, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(purchaseEnergyInfo, writer);
       Write(purchaseEnergyInfo, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
@@ -459,12 +459,12 @@ public sealed partial class protoSerializer : TypeModel {
     if(energySupply != null)
     {
       ProtoWriter.WriteFieldHeader(25, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) energySupply, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(energySupply, writer);
       Write(energySupply, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
     // Extension data goes last, after all 25 known fields.
-    ProtoWriter.AppendExtensionData((IExtensible) varT, writer);
+    ProtoWriter.AppendExtensionData(varT, writer);
   }
 
 }

@@ -20,7 +20,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               // caller is reused. NoteObject registers the new instance with the reader right
               // after construction and before any of its fields are read; every case below keeps
               // that order.
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -53,7 +53,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 break;
               }
             case 2:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -77,7 +77,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 break;
               }
             case 3:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -88,7 +88,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.skill_point = reader.ReadInt32();
               break;
             case 4:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -97,7 +97,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.skill_point_update_time = reader.ReadInt32();
               break;
             case 5:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -135,7 +135,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 break;
               }
             case 6:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -159,7 +159,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 break;
               }
             case 7:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -168,7 +168,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.resource_auto_refresh_time = reader.ReadInt32();
               break;
             case 8:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -177,7 +177,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.resource_point_last_max_count = reader.ReadInt32();
               break;
             case 9:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -186,7 +186,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.avatar_id = reader.ReadInt32();
               break;
             case 10:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -195,7 +195,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.resource_battle_refresh_time = reader.ReadInt32();
               break;
             case 11:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -209,14 +209,14 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 // non-null result.
                 global::protos.Bin_Quest __subitem = protoSerializer.Read(__subBuilder__, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(__sub, reader);
-                if (((object) __subitem) != null)
+                if (__subitem != null)
                   {
                     obj.quest = __subitem;
                   }
                 break;
               }
             case 12:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -240,7 +240,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 break;
               }
             case 13:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -249,7 +249,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.skill_point_buy_count = reader.ReadInt32();
               break;
             case 14:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -258,7 +258,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.skill_point_buy_refresh_time = reader.ReadInt32();
               break;
             case 15:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -267,7 +267,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.lottery_count = reader.ReadInt32();
               break;
             case 16:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -276,7 +276,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.lottery_multi_count = reader.ReadInt32();
               break;
             case 17:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -285,7 +285,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.need_to_rename = reader.ReadBoolean();
               break;
             case 18:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -298,14 +298,14 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken __sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protos.Bin_OtherData.DailyBonusInfo __subitem = protoSerializer.Read(__subBuilder__, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(__sub, reader);
-                if (((object) __subitem) != null)
+                if (__subitem != null)
                   {
                     obj.daily_bonus_info = __subitem;
                   }
                 break;
               }
             case 19:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -316,14 +316,14 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken __sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protos.Bin_OtherData.PurchaseCrystalInfo __subitem = protoSerializer.Read(__subBuilder__, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(__sub, reader);
-                if (((object) __subitem) != null)
+                if (__subitem != null)
                   {
                     obj.purchase_crystal_info = __subitem;
                   }
                 break;
               }
             case 20:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -334,14 +334,14 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken __sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protos.Bin_OtherData.PurchaseEnergyInfo __subitem = protoSerializer.Read(__subBuilder__, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(__sub, reader);
-                if (((object) __subitem) != null)
+                if (__subitem != null)
                   {
                     obj.purchase_energy_info = __subitem;
                   }
                 break;
               }
             case 21:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -372,7 +372,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 break;
               }
             case 22:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -403,7 +403,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 break;
               }
             case 23:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -412,7 +412,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.pre_install_slot_count = reader.ReadInt32();
               break;
             case 24:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -443,7 +443,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 break;
               }
             case 25:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -456,14 +456,14 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken __sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::protos.Bin_OtherData.EnergySupply __subitem = protoSerializer.Read(__subBuilder__, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(__sub, reader);
-                if (((object) __subitem) != null)
+                if (__subitem != null)
                   {
                     obj.energy_supply = __subitem;
                   }
                 break;
               }
             default:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -478,7 +478,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
       }
     // With no fields at all, the loop never runs. This still hands back a fresh, registered
     // instance, so callers never get null.
-    if (((object) obj) == null)
+    if (obj == null)
     {
       global::protos.Bin_OtherData __obj = new global::protos.Bin_OtherData();
       ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -494,7 +494,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is accepted. A subclass could carry members this writer does not know,
     // so it is rejected through ThrowUnexpectedSubtype before anything is written.
-    if (((object) obj).GetType() != typeof(global::protos.Bin_OtherData.DailyBonusInfo)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Bin_OtherData.DailyBonusInfo), ((object) obj).GetType()); }
+    if (obj.GetType() != typeof(global::protos.Bin_OtherData.DailyBonusInfo)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Bin_OtherData.DailyBonusInfo), obj.GetType()); }
     int tmpsegpsx;
     // Zero is the default and is not written at all, so a reader leaves the field at its default.
     // Because of this, writing 0 cannot overwrite a nonzero value when the bytes are read into an
@@ -526,7 +526,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
           {
             case 1:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.DailyBonusInfo __obj = new global::protos.Bin_OtherData.DailyBonusInfo();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -535,7 +535,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.last_claim_time = reader.ReadInt32();
               break;
             case 2:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.DailyBonusInfo __obj = new global::protos.Bin_OtherData.DailyBonusInfo();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -544,7 +544,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.bonus_idx = reader.ReadInt32();
               break;
             default:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.DailyBonusInfo __obj = new global::protos.Bin_OtherData.DailyBonusInfo();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -554,7 +554,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               break;
         }
       }
-    if (((object) obj) == null)
+    if (obj == null)
     {
       global::protos.Bin_OtherData.DailyBonusInfo __obj = new global::protos.Bin_OtherData.DailyBonusInfo();
       ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -568,7 +568,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::protos.Bin_OtherData.EnergySupply obj, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) obj).GetType() != typeof(global::protos.Bin_OtherData.EnergySupply)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Bin_OtherData.EnergySupply), ((object) obj).GetType()); }
+    if (obj.GetType() != typeof(global::protos.Bin_OtherData.EnergySupply)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Bin_OtherData.EnergySupply), obj.GetType()); }
     int tmpsegpsx;
     if ((tmpsegpsx = obj.refresh_timestamp) != default(int))
       {
@@ -602,7 +602,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
           {
             case 1:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.EnergySupply __obj = new global::protos.Bin_OtherData.EnergySupply();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -611,7 +611,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.refresh_timestamp = reader.ReadInt32();
               break;
             case 2:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.EnergySupply __obj = new global::protos.Bin_OtherData.EnergySupply();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -644,7 +644,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 break;
               }
             default:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.EnergySupply __obj = new global::protos.Bin_OtherData.EnergySupply();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -654,7 +654,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               break;
         }
       }
-    if (((object) obj) == null)
+    if (obj == null)
     {
       global::protos.Bin_OtherData.EnergySupply __obj = new global::protos.Bin_OtherData.EnergySupply();
       ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -667,7 +667,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::protos.Bin_OtherData.LootItemValue obj, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) obj).GetType() != typeof(global::protos.Bin_OtherData.LootItemValue)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Bin_OtherData.LootItemValue), ((object) obj).GetType()); }
+    if (obj.GetType() != typeof(global::protos.Bin_OtherData.LootItemValue)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Bin_OtherData.LootItemValue), obj.GetType()); }
     // Unlike the other writers, this one writes both fields even when they are zero. A
     // LootItemValue therefore always costs at least 7 bytes: 08 00 for item_id 0, then 15 followed
     // by four bytes for the float.
@@ -693,7 +693,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
           {
             case 1:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.LootItemValue __obj = new global::protos.Bin_OtherData.LootItemValue();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -702,7 +702,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.item_id = reader.ReadInt32();
               break;
             case 2:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.LootItemValue __obj = new global::protos.Bin_OtherData.LootItemValue();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -713,7 +713,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.value = reader.ReadSingle();
               break;
             default:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.LootItemValue __obj = new global::protos.Bin_OtherData.LootItemValue();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -723,7 +723,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               break;
         }
       }
-    if (((object) obj) == null)
+    if (obj == null)
     {
       global::protos.Bin_OtherData.LootItemValue __obj = new global::protos.Bin_OtherData.LootItemValue();
       ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -737,7 +737,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::protos.Bin_OtherData.PurchaseCrystalInfo obj, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) obj).GetType() != typeof(global::protos.Bin_OtherData.PurchaseCrystalInfo)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Bin_OtherData.PurchaseCrystalInfo), ((object) obj).GetType()); }
+    if (obj.GetType() != typeof(global::protos.Bin_OtherData.PurchaseCrystalInfo)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Bin_OtherData.PurchaseCrystalInfo), obj.GetType()); }
     int tmpsegpsx;
     if ((tmpsegpsx = obj.last_purchase_timestamp) != default(int))
       {
@@ -762,7 +762,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
           {
             case 1:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.PurchaseCrystalInfo __obj = new global::protos.Bin_OtherData.PurchaseCrystalInfo();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -771,7 +771,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.last_purchase_timestamp = reader.ReadInt32();
               break;
             case 2:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.PurchaseCrystalInfo __obj = new global::protos.Bin_OtherData.PurchaseCrystalInfo();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -780,7 +780,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.remaining_purchase_times = reader.ReadInt32();
               break;
             default:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.PurchaseCrystalInfo __obj = new global::protos.Bin_OtherData.PurchaseCrystalInfo();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -790,7 +790,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               break;
         }
       }
-    if (((object) obj) == null)
+    if (obj == null)
     {
       global::protos.Bin_OtherData.PurchaseCrystalInfo __obj = new global::protos.Bin_OtherData.PurchaseCrystalInfo();
       ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -804,7 +804,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::protos.Bin_OtherData.PurchaseEnergyInfo obj, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) obj).GetType() != typeof(global::protos.Bin_OtherData.PurchaseEnergyInfo)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Bin_OtherData.PurchaseEnergyInfo), ((object) obj).GetType()); }
+    if (obj.GetType() != typeof(global::protos.Bin_OtherData.PurchaseEnergyInfo)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Bin_OtherData.PurchaseEnergyInfo), obj.GetType()); }
     int tmpsegpsx;
     if ((tmpsegpsx = obj.last_purchase_timestamp) != default(int))
       {
@@ -829,7 +829,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
           {
             case 1:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.PurchaseEnergyInfo __obj = new global::protos.Bin_OtherData.PurchaseEnergyInfo();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -838,7 +838,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.last_purchase_timestamp = reader.ReadInt32();
               break;
             case 2:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.PurchaseEnergyInfo __obj = new global::protos.Bin_OtherData.PurchaseEnergyInfo();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -847,7 +847,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               obj.remaining_purchase_times = reader.ReadInt32();
               break;
             default:
-              if (((object) obj) == null)
+              if (obj == null)
               {
                 global::protos.Bin_OtherData.PurchaseEnergyInfo __obj = new global::protos.Bin_OtherData.PurchaseEnergyInfo();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -857,7 +857,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               break;
         }
       }
-    if (((object) obj) == null)
+    if (obj == null)
     {
       global::protos.Bin_OtherData.PurchaseEnergyInfo __obj = new global::protos.Bin_OtherData.PurchaseEnergyInfo();
       ProtoBuf.ProtoReader.NoteObject(__obj, reader);
@@ -871,7 +871,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::protos.Bin_OtherData.ResourcePoint obj, ProtoBuf.ProtoWriter writer)
   {
-    if (((object) obj).GetType() != typeof(global::protos.Bin_OtherData.ResourcePoint)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Bin_OtherData.ResourcePoint), ((object) obj).GetType()); }
+    if (obj.GetType() != typeof(global::protos.Bin_OtherData.ResourcePoint)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Bin_OtherData.ResourcePoint), obj.GetType()); }
     int tmpsegpsx;
     if ((tmpsegpsx = obj.pos) != default(int))
       {

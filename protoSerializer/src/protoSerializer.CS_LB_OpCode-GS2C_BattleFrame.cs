@@ -12,10 +12,10 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // The check is on the exact type, so a subclass throws instead of being written as the
         // base type. The wire carries no subtype information that would let the reader rebuild it.
-        if ((object)obj.GetType() != (object)typeof(global::protos.CS_LB_OpCode)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.CS_LB_OpCode), obj.GetType());
+        if (obj.GetType() != typeof(global::protos.CS_LB_OpCode)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.CS_LB_OpCode), obj.GetType());
         // Unknown fields go out after any declared ones, not in their original position in the
         // input.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// With no declared fields, every field read here is kept as extension data, so writing the
@@ -37,7 +37,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
             }
             // Every field header read must be followed by consuming its value before the next
             // ReadFieldHeader. This call both consumes the value and stores it raw.
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         // A zero-length message still yields a fresh instance, so callers never receive null.
         if (obj == null)
@@ -93,8 +93,8 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protos.Enum_Chat_Channel obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protos.Enum_Chat_Channel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Enum_Chat_Channel), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        if (obj.GetType() != typeof(global::protos.Enum_Chat_Channel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Enum_Chat_Channel), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::protos.Enum_Chat_Channel Read(global::protos.Enum_Chat_Channel obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -107,7 +107,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.NoteObject(o, reader);
                 obj = o;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -166,8 +166,8 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protos.Enum_Rush_Type obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protos.Enum_Rush_Type)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Enum_Rush_Type), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        if (obj.GetType() != typeof(global::protos.Enum_Rush_Type)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Enum_Rush_Type), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::protos.Enum_Rush_Type Read(global::protos.Enum_Rush_Type obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -180,7 +180,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.NoteObject(o, reader);
                 obj = o;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -226,8 +226,8 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protos.Enum_ServerStatus obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protos.Enum_ServerStatus)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Enum_ServerStatus), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        if (obj.GetType() != typeof(global::protos.Enum_ServerStatus)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Enum_ServerStatus), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::protos.Enum_ServerStatus Read(global::protos.Enum_ServerStatus obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -240,7 +240,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.NoteObject(o, reader);
                 obj = o;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -286,8 +286,8 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::protos.Enum_Star_Type obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protos.Enum_Star_Type)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Enum_Star_Type), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        if (obj.GetType() != typeof(global::protos.Enum_Star_Type)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Enum_Star_Type), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::protos.Enum_Star_Type Read(global::protos.Enum_Star_Type obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -300,7 +300,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.NoteObject(o, reader);
                 obj = o;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -480,7 +480,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protos.ExcludeTarget obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protos.ExcludeTarget)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.ExcludeTarget), obj.GetType());
+        if (obj.GetType() != typeof(global::protos.ExcludeTarget)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.ExcludeTarget), obj.GetType());
         // Fields go out in ascending number order, with unknown fields last.
         int num = obj.timestamp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -488,7 +488,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         int num2 = obj.target_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Fields may arrive in any order. If a field number repeats, the last value read wins.
@@ -510,7 +510,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(o3, reader);
                             obj = o3;
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 case 1:
@@ -553,7 +553,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protos.ExcludeTargets obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protos.ExcludeTargets)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.ExcludeTargets), obj.GetType());
+        if (obj.GetType() != typeof(global::protos.ExcludeTargets)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.ExcludeTargets), obj.GetType());
         System.Collections.Generic.List<global::protos.ExcludeTarget> list = obj.target;
         if (list != null)
         {
@@ -573,7 +573,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Elements of field 1 may arrive in several runs separated by other fields; each run re-enters
@@ -594,7 +594,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(o, reader);
                             obj = o;
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 case 1:
@@ -641,8 +641,8 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protos.GS2C_BattleCommand obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protos.GS2C_BattleCommand)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.GS2C_BattleCommand), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        if (obj.GetType() != typeof(global::protos.GS2C_BattleCommand)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.GS2C_BattleCommand), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::protos.GS2C_BattleCommand Read(global::protos.GS2C_BattleCommand obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -655,7 +655,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.NoteObject(o, reader);
                 obj = o;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -671,8 +671,8 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protos.GS2C_BattleEnd obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protos.GS2C_BattleEnd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.GS2C_BattleEnd), obj.GetType());
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        if (obj.GetType() != typeof(global::protos.GS2C_BattleEnd)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.GS2C_BattleEnd), obj.GetType());
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::protos.GS2C_BattleEnd Read(global::protos.GS2C_BattleEnd obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -685,7 +685,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.NoteObject(o, reader);
                 obj = o;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
@@ -700,7 +700,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::protos.GS2C_BattleFrame obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)obj.GetType() != (object)typeof(global::protos.GS2C_BattleFrame)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.GS2C_BattleFrame), obj.GetType());
+        if (obj.GetType() != typeof(global::protos.GS2C_BattleFrame)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.GS2C_BattleFrame), obj.GetType());
         int num = obj.start_frame;
         // A zero start_frame writes nothing. Reading into an existing frame whose start_frame is 7
         // therefore leaves it at 7 rather than resetting it to 0.
@@ -743,7 +743,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Unknown field numbers go to extension data. Repeated fields 2 and 3 append across every run
@@ -764,7 +764,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(o3, reader);
                             obj = o3;
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 case 1:

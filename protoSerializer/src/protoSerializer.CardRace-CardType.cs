@@ -4,16 +4,16 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 	/// CardRace only holds its Race enum; any field is kept as extension data.
 	/// </summary>
 	static void Write(protos.CardRace value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.CardRace)) ThrowUnexpectedSubtype(typeof(protos.CardRace), value.GetType());
+		if (value.GetType() != typeof(protos.CardRace)) ThrowUnexpectedSubtype(typeof(protos.CardRace), value.GetType());
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 	static protos.CardRace Read(protos.CardRace value, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
-			if ((object)value == null) { protos.CardRace tmp = new protos.CardRace(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+			if (value == null) { protos.CardRace tmp = new protos.CardRace(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null) { protos.CardRace tmp = new protos.CardRace(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.CardRace tmp = new protos.CardRace(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
@@ -62,16 +62,16 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 	/// CardType only holds its Type enum; any field is kept as extension data.
 	/// </summary>
 	static void Write(protos.CardType value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.CardType)) ThrowUnexpectedSubtype(typeof(protos.CardType), value.GetType());
+		if (value.GetType() != typeof(protos.CardType)) ThrowUnexpectedSubtype(typeof(protos.CardType), value.GetType());
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 	static protos.CardType Read(protos.CardType value, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
-			if ((object)value == null) { protos.CardType tmp = new protos.CardType(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+			if (value == null) { protos.CardType tmp = new protos.CardType(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null) { protos.CardType tmp = new protos.CardType(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.CardType tmp = new protos.CardType(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 

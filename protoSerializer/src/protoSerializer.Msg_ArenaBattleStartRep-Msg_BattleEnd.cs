@@ -13,7 +13,7 @@ public sealed partial class protoSerializer : TypeModel
     {
         // Only the exact type is accepted. A derived type could carry members this writer never
         // emits, so it is rejected instead of being silently cut down.
-        if ((object) a.GetType() != typeof (protos.Msg_ArenaBattleStartRep))
+        if (a.GetType() != typeof (protos.Msg_ArenaBattleStartRep))
             TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_ArenaBattleStartRep), a.GetType());
         protos.Pub_GErrorCode.GErrorCode error = a.error;
         // Field 1 is written on every call, even for the code that maps to wire value 0. A reader
@@ -226,12 +226,12 @@ public sealed partial class protoSerializer : TypeModel
             default:
                 // A code with no case here throws. Nothing is written for it, so an enum member
                 // added without a case fails at send time.
-                ProtoWriter.ThrowEnumException(b, (object) error);
+                ProtoWriter.ThrowEnumException(b, error);
                 break;
         }
         // Unknown fields captured by Read are appended after field 1, which lets a message pass
         // through this code without losing them.
-        ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -254,7 +254,7 @@ public sealed partial class protoSerializer : TypeModel
                 if (a == null)
                 {
                     protos.Msg_ArenaBattleStartRep battleStartRep = new protos.Msg_ArenaBattleStartRep();
-                    ProtoReader.NoteObject((object) battleStartRep, b);
+                    ProtoReader.NoteObject(battleStartRep, b);
                     a = battleStartRep;
                 }
                 int rawValue = b.ReadInt32();
@@ -474,11 +474,11 @@ public sealed partial class protoSerializer : TypeModel
                 if (a == null)
                 {
                     protos.Msg_ArenaBattleStartRep battleStartRep = new protos.Msg_ArenaBattleStartRep();
-                    ProtoReader.NoteObject((object) battleStartRep, b);
+                    ProtoReader.NoteObject(battleStartRep, b);
                     a = battleStartRep;
                 }
                 // Fields other than 1 are stored on the instance so Write can emit them again.
-                b.AppendExtensionData((IExtensible) a);
+                b.AppendExtensionData(a);
             }
         }
         // An empty input still yields a registered, non-null instance, so callers never get null
@@ -486,7 +486,7 @@ public sealed partial class protoSerializer : TypeModel
         if (a == null)
         {
             protos.Msg_ArenaBattleStartRep battleStartRep = new protos.Msg_ArenaBattleStartRep();
-            ProtoReader.NoteObject((object) battleStartRep, b);
+            ProtoReader.NoteObject(battleStartRep, b);
             a = battleStartRep;
         }
         return a;
@@ -498,7 +498,7 @@ public sealed partial class protoSerializer : TypeModel
     /// </summary>
     private static void Write(protos.Msg_BattleEnd a, ProtoWriter b)
     {
-        if ((object) a.GetType() != typeof (protos.Msg_BattleEnd))
+        if (a.GetType() != typeof (protos.Msg_BattleEnd))
             TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_BattleEnd), a.GetType());
         string accessToken = a.accessToken;
         // Null and empty tokens are both omitted. A reader then leaves the member at its
@@ -529,7 +529,7 @@ public sealed partial class protoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.String, b);
             // StartSubItem must come before the nested write and EndSubItem after it. The pair
             // length-prefixes the nested message under header 22.
-            SubItemToken subItemToken = ProtoWriter.StartSubItem((object) battleStat, b);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(battleStat, b);
             protoSerializer.Write(battleStat, b);
             ProtoWriter.EndSubItem(subItemToken, b);
         }
@@ -547,7 +547,7 @@ public sealed partial class protoSerializer : TypeModel
             }
         }
         // Unknown fields go last, after all known fields.
-        ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -565,7 +565,7 @@ public sealed partial class protoSerializer : TypeModel
                     if (a == null)
                     {
                         protos.Msg_BattleEnd msgBattleEnd = new protos.Msg_BattleEnd();
-                        ProtoReader.NoteObject((object) msgBattleEnd, b);
+                        ProtoReader.NoteObject(msgBattleEnd, b);
                         a = msgBattleEnd;
                     }
                     string accessToken = b.ReadString();
@@ -580,7 +580,7 @@ public sealed partial class protoSerializer : TypeModel
                     if (a == null)
                     {
                         protos.Msg_BattleEnd msgBattleEnd = new protos.Msg_BattleEnd();
-                        ProtoReader.NoteObject((object) msgBattleEnd, b);
+                        ProtoReader.NoteObject(msgBattleEnd, b);
                         a = msgBattleEnd;
                     }
                     string battleId = b.ReadString();
@@ -594,7 +594,7 @@ public sealed partial class protoSerializer : TypeModel
                     if (a == null)
                     {
                         protos.Msg_BattleEnd msgBattleEnd = new protos.Msg_BattleEnd();
-                        ProtoReader.NoteObject((object) msgBattleEnd, b);
+                        ProtoReader.NoteObject(msgBattleEnd, b);
                         a = msgBattleEnd;
                     }
                     int stars = b.ReadInt32();
@@ -605,7 +605,7 @@ public sealed partial class protoSerializer : TypeModel
                     if (a == null)
                     {
                         protos.Msg_BattleEnd msgBattleEnd = new protos.Msg_BattleEnd();
-                        ProtoReader.NoteObject((object) msgBattleEnd, b);
+                        ProtoReader.NoteObject(msgBattleEnd, b);
                         a = msgBattleEnd;
                     }
                     protos.Bin_BattleStat currentStat = a.battle_stat;
@@ -627,7 +627,7 @@ public sealed partial class protoSerializer : TypeModel
                     if (a == null)
                     {
                         protos.Msg_BattleEnd msgBattleEnd = new protos.Msg_BattleEnd();
-                        ProtoReader.NoteObject((object) msgBattleEnd, b);
+                        ProtoReader.NoteObject(msgBattleEnd, b);
                         a = msgBattleEnd;
                     }
                     List<bool> boolList = a.star_list;
@@ -660,12 +660,12 @@ public sealed partial class protoSerializer : TypeModel
                     if (a == null)
                     {
                         protos.Msg_BattleEnd msgBattleEnd = new protos.Msg_BattleEnd();
-                        ProtoReader.NoteObject((object) msgBattleEnd, b);
+                        ProtoReader.NoteObject(msgBattleEnd, b);
                         a = msgBattleEnd;
                     }
                     // Unrecognized fields, including future ones, are kept on the instance and
                     // re-emitted by Write.
-                    b.AppendExtensionData((IExtensible) a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
@@ -673,7 +673,7 @@ public sealed partial class protoSerializer : TypeModel
         if (a == null)
         {
             protos.Msg_BattleEnd msgBattleEnd = new protos.Msg_BattleEnd();
-            ProtoReader.NoteObject((object) msgBattleEnd, b);
+            ProtoReader.NoteObject(msgBattleEnd, b);
             a = msgBattleEnd;
         }
         return a;

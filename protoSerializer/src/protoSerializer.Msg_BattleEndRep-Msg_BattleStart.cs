@@ -13,7 +13,7 @@ public sealed partial class protoSerializer : TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 			case 1:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep, source);
 					instance = msg_BattleEndRep;
@@ -92,7 +92,7 @@ public sealed partial class protoSerializer : TypeModel {
 			// Repeated message field. Entries are appended to whatever card_exp already holds, so
 			// decoding into a reused instance accumulates entries rather than replacing them.
 			case 2: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						protos.Msg_BattleEndRep msg_BattleEndRep2 = new protos.Msg_BattleEndRep();
 						ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep2, source);
 						instance = msg_BattleEndRep2;
@@ -121,7 +121,7 @@ public sealed partial class protoSerializer : TypeModel {
 					break;
 				}
 			case 3:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep3 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep3, source);
 					instance = msg_BattleEndRep3;
@@ -130,7 +130,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.add_exp = num;
 				break;
 			case 4:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep4 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep4, source);
 					instance = msg_BattleEndRep4;
@@ -139,7 +139,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.add_level = num;
 				break;
 			case 5:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep5 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep5, source);
 					instance = msg_BattleEndRep5;
@@ -148,7 +148,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.cur_exp = num;
 				break;
 			case 6:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep6 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep6, source);
 					instance = msg_BattleEndRep6;
@@ -159,7 +159,7 @@ public sealed partial class protoSerializer : TypeModel {
 			// Field 7 is still decoded into DEPRECATED_0. Senders that set it therefore do not
 			// push the value into extension data.
 			case 7:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep7 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep7, source);
 					instance = msg_BattleEndRep7;
@@ -168,7 +168,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.DEPRECATED_0 = num;
 				break;
 			case 8:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep8 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep8, source);
 					instance = msg_BattleEndRep8;
@@ -177,7 +177,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.cur_crystal = num;
 				break;
 			case 9:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep9 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep9, source);
 					instance = msg_BattleEndRep9;
@@ -186,7 +186,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.cur_rune = num;
 				break;
 			case 10: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						protos.Msg_BattleEndRep msg_BattleEndRep10 = new protos.Msg_BattleEndRep();
 						ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep10, source);
 						instance = msg_BattleEndRep10;
@@ -210,7 +210,7 @@ public sealed partial class protoSerializer : TypeModel {
 			// block holding 3 and 7, or two separate varint field-11 entries 3 and 7, both append
 			// 3 and then 7.
 			case 11:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep11 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep11, source);
 					instance = msg_BattleEndRep11;
@@ -243,7 +243,7 @@ public sealed partial class protoSerializer : TypeModel {
 			// into it. The reference is only replaced when the nested Read hands back a non-null
 			// object.
 			case 12: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						protos.Msg_BattleEndRep msg_BattleEndRep12 = new protos.Msg_BattleEndRep();
 						ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep12, source);
 						instance = msg_BattleEndRep12;
@@ -253,13 +253,13 @@ public sealed partial class protoSerializer : TypeModel {
 					protos.Pub_CardList item3 = Read(cards, source);
 					ProtoBuf.ProtoReader.EndSubItem(token3, source);
 					protos.Pub_CardList pub_CardList = item3;
-					if ((object)pub_CardList != null) {
+					if (pub_CardList != null) {
 						instance.cards = pub_CardList;
 					}
 					break;
 				}
 			case 13: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						protos.Msg_BattleEndRep msg_BattleEndRep13 = new protos.Msg_BattleEndRep();
 						ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep13, source);
 						instance = msg_BattleEndRep13;
@@ -282,7 +282,7 @@ public sealed partial class protoSerializer : TypeModel {
 			// Same merge rule as field 12. A second field-14 occurrence updates the existing
 			// inventory rather than starting from a fresh one.
 			case 14: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						protos.Msg_BattleEndRep msg_BattleEndRep14 = new protos.Msg_BattleEndRep();
 						ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep14, source);
 						instance = msg_BattleEndRep14;
@@ -292,13 +292,13 @@ public sealed partial class protoSerializer : TypeModel {
 					protos.Pub_InventoryData item5 = Read(inventory, source);
 					ProtoBuf.ProtoReader.EndSubItem(token6, source);
 					protos.Pub_InventoryData pub_InventoryData = item5;
-					if ((object)pub_InventoryData != null) {
+					if (pub_InventoryData != null) {
 						instance.inventory = pub_InventoryData;
 					}
 					break;
 				}
 			case 15: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						protos.Msg_BattleEndRep msg_BattleEndRep15 = new protos.Msg_BattleEndRep();
 						ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep15, source);
 						instance = msg_BattleEndRep15;
@@ -319,7 +319,7 @@ public sealed partial class protoSerializer : TypeModel {
 					break;
 				}
 			case 16:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep16 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep16, source);
 					instance = msg_BattleEndRep16;
@@ -328,7 +328,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.energy = num;
 				break;
 			case 17:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep17 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep17, source);
 					instance = msg_BattleEndRep17;
@@ -337,7 +337,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.energy_max = num;
 				break;
 			case 18:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep18 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep18, source);
 					instance = msg_BattleEndRep18;
@@ -346,7 +346,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.energy_updatetime = num;
 				break;
 			case 19: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						protos.Msg_BattleEndRep msg_BattleEndRep19 = new protos.Msg_BattleEndRep();
 						ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep19, source);
 						instance = msg_BattleEndRep19;
@@ -367,7 +367,7 @@ public sealed partial class protoSerializer : TypeModel {
 					break;
 				}
 			case 20:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep20 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep20, source);
 					instance = msg_BattleEndRep20;
@@ -376,7 +376,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.main_quest_finished = num;
 				break;
 			case 21:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep21 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep21, source);
 					instance = msg_BattleEndRep21;
@@ -406,7 +406,7 @@ public sealed partial class protoSerializer : TypeModel {
 				}
 				break;
 			case 22:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep22 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep22, source);
 					instance = msg_BattleEndRep22;
@@ -415,7 +415,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.pre_install_slot_count = num;
 				break;
 			case 23:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep23 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep23, source);
 					instance = msg_BattleEndRep23;
@@ -425,7 +425,7 @@ public sealed partial class protoSerializer : TypeModel {
 			// Unknown field numbers are kept as extension data, not dropped. The matching Write
 			// calls AppendExtensionData, so they survive a decode-and-encode round trip.
 			default:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep msg_BattleEndRep24 = new protos.Msg_BattleEndRep();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep24, source);
 					instance = msg_BattleEndRep24;
@@ -436,7 +436,7 @@ public sealed partial class protoSerializer : TypeModel {
 		}
 		// A message with no fields at all still yields a new, all-default object, so callers never
 		// get null back.
-		if ((object)instance == null) {
+		if (instance == null) {
 			protos.Msg_BattleEndRep msg_BattleEndRep25 = new protos.Msg_BattleEndRep();
 			ProtoBuf.ProtoReader.NoteObject(msg_BattleEndRep25, source);
 			instance = msg_BattleEndRep25;
@@ -490,7 +490,7 @@ public sealed partial class protoSerializer : TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 			case 1: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						protos.Msg_BattleEndRep.Bin_CardExp bin_CardExp = new protos.Msg_BattleEndRep.Bin_CardExp();
 						ProtoBuf.ProtoReader.NoteObject(bin_CardExp, source);
 						instance = bin_CardExp;
@@ -502,13 +502,13 @@ public sealed partial class protoSerializer : TypeModel {
 					protos.Pub_CardIdentity item = Read(identity, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					protos.Pub_CardIdentity pub_CardIdentity = item;
-					if ((object)pub_CardIdentity != null) {
+					if (pub_CardIdentity != null) {
 						instance.identity = pub_CardIdentity;
 					}
 					break;
 				}
 			case 2:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep.Bin_CardExp bin_CardExp2 = new protos.Msg_BattleEndRep.Bin_CardExp();
 					ProtoBuf.ProtoReader.NoteObject(bin_CardExp2, source);
 					instance = bin_CardExp2;
@@ -517,7 +517,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.add_exp = num;
 				break;
 			case 3:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep.Bin_CardExp bin_CardExp3 = new protos.Msg_BattleEndRep.Bin_CardExp();
 					ProtoBuf.ProtoReader.NoteObject(bin_CardExp3, source);
 					instance = bin_CardExp3;
@@ -526,7 +526,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.add_level = num;
 				break;
 			case 4:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep.Bin_CardExp bin_CardExp4 = new protos.Msg_BattleEndRep.Bin_CardExp();
 					ProtoBuf.ProtoReader.NoteObject(bin_CardExp4, source);
 					instance = bin_CardExp4;
@@ -535,7 +535,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.cur_exp = num;
 				break;
 			default:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleEndRep.Bin_CardExp bin_CardExp5 = new protos.Msg_BattleEndRep.Bin_CardExp();
 					ProtoBuf.ProtoReader.NoteObject(bin_CardExp5, source);
 					instance = bin_CardExp5;
@@ -544,7 +544,7 @@ public sealed partial class protoSerializer : TypeModel {
 				break;
 			}
 		}
-		if ((object)instance == null) {
+		if (instance == null) {
 			protos.Msg_BattleEndRep.Bin_CardExp bin_CardExp6 = new protos.Msg_BattleEndRep.Bin_CardExp();
 			ProtoBuf.ProtoReader.NoteObject(bin_CardExp6, source);
 			instance = bin_CardExp6;
@@ -597,7 +597,7 @@ public sealed partial class protoSerializer : TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 			case 1: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						protos.Msg_BattleStart msg_BattleStart = new protos.Msg_BattleStart();
 						ProtoBuf.ProtoReader.NoteObject(msg_BattleStart, source);
 						instance = msg_BattleStart;
@@ -610,7 +610,7 @@ public sealed partial class protoSerializer : TypeModel {
 					break;
 				}
 			case 2:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleStart msg_BattleStart2 = new protos.Msg_BattleStart();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleStart2, source);
 					instance = msg_BattleStart2;
@@ -619,7 +619,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.stage_id = num;
 				break;
 			case 4: {
-					if ((object)instance == null) {
+					if (instance == null) {
 						protos.Msg_BattleStart msg_BattleStart3 = new protos.Msg_BattleStart();
 						ProtoBuf.ProtoReader.NoteObject(msg_BattleStart3, source);
 						instance = msg_BattleStart3;
@@ -642,7 +642,7 @@ public sealed partial class protoSerializer : TypeModel {
 					break;
 				}
 			case 5:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleStart msg_BattleStart4 = new protos.Msg_BattleStart();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleStart4, source);
 					instance = msg_BattleStart4;
@@ -651,7 +651,7 @@ public sealed partial class protoSerializer : TypeModel {
 				instance.resource_point_id = num;
 				break;
 			default:
-				if ((object)instance == null) {
+				if (instance == null) {
 					protos.Msg_BattleStart msg_BattleStart5 = new protos.Msg_BattleStart();
 					ProtoBuf.ProtoReader.NoteObject(msg_BattleStart5, source);
 					instance = msg_BattleStart5;
@@ -660,7 +660,7 @@ public sealed partial class protoSerializer : TypeModel {
 				break;
 			}
 		}
-		if ((object)instance == null) {
+		if (instance == null) {
 			protos.Msg_BattleStart msg_BattleStart6 = new protos.Msg_BattleStart();
 			ProtoBuf.ProtoReader.NoteObject(msg_BattleStart6, source);
 			instance = msg_BattleStart6;

@@ -8,7 +8,7 @@ public sealed partial class protoSerializer : TypeModel {
 	private static void Write(Msg_BattleEndRep obj, ProtoWriter writer) {
 		// Only the exact type is accepted, because this writer knows only this class's field
 		// layout; a subclass throws rather than losing its own fields.
-		if (((object)(obj).GetType() != (object)typeof(Msg_BattleEndRep))) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_BattleEndRep), (obj).GetType());
+		if ((obj.GetType() != typeof(Msg_BattleEndRep))) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_BattleEndRep), (obj).GetType());
 		{
 			Pub_GErrorCode.GErrorCode val = obj.error;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

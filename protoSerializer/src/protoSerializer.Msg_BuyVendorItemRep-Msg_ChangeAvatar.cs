@@ -121,7 +121,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
             }
         // Unknown fields captured during Read are written back after the known ones, so fields
         // this model does not define survive a round trip.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protos.Msg_BuyVendorItemRep Read(protos.Msg_BuyVendorItemRep obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -273,7 +273,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_BuyVendorItemRep(), reader);
                     // Field numbers this model does not know are kept as extension data on obj so
                     // that Write can emit them again.
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         // A message with no fields at all still yields a new instance here, never null.
@@ -297,7 +297,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         // and a negative id takes a 10-byte varint.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protos.Msg_ChangeAvatar Read(protos.Msg_ChangeAvatar obj, global::ProtoBuf.ProtoReader reader)
     {
@@ -321,7 +321,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_ChangeAvatar(), reader);
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_ChangeAvatar(), reader);

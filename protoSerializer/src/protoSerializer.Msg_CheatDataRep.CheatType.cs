@@ -90,7 +90,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         }
         else
         {
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
         }
     }
 
@@ -150,7 +150,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(value, writer);
         }
         // This replays the unknown fields captured on read, so they round-trip unchanged.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)@object, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(@object, writer);
     }
 
     // protos.Msg_ClaimDailyBonusReward protoSerializer::Read(protos.Msg_ClaimDailyBonusReward,ProtoBuf.ProtoReader)
@@ -187,7 +187,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.NoteObject(@object, reader);
             }
             // Unrecognised field numbers go into extension data instead of being dropped.
-            reader.AppendExtensionData((ProtoBuf.IExtensible)@object);
+            reader.AppendExtensionData(@object);
         }
         // An empty message still returns a new instance, never null.
         if (@object == null)
@@ -281,7 +281,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32((int)error, writer);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)error);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, error);
                 break;
         }
         protos.Pub_CardList cards = @object.cards;
@@ -290,7 +290,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             // The token from StartSubItem must be passed to EndSubItem after the nested write.
             // That pair produces the length prefix for field 2 (header byte 18 = 2<<3 | 2).
-            ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem((object)cards, writer);
+            ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(cards, writer);
             Write(cards, writer);
             ProtoBuf.ProtoWriter.EndSubItem(val, writer);
         }
@@ -298,7 +298,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         if (inventory != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem((object)inventory, writer);
+            ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(inventory, writer);
             Write(inventory, writer);
             ProtoBuf.ProtoWriter.EndSubItem(val, writer);
         }
@@ -317,6 +317,6 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(rune, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)@object, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(@object, writer);
     }
 }

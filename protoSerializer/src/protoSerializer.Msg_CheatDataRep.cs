@@ -5,7 +5,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     {
       // Only the exact type is accepted; a subclass would lose any fields it adds, because this
       // method writes only the two declared fields and the extension data.
-      if((object)obj.GetType() != typeof(protos.Msg_CheatDataRep))
+      if(obj.GetType() != typeof(protos.Msg_CheatDataRep))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_CheatDataRep), obj.GetType());
       protos.Pub_GErrorCode.GErrorCode writeEnum = obj.error;
 // Field 1 is always written, even when error is 0, unlike field 2 below. So every message carries
@@ -117,7 +117,7 @@ default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cheatEnum); break
 }
 // Unrecognised fields kept by Read are written back after the known ones. They round-trip, but
 // their position relative to fields 1 and 2 may change.
-if (obj is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+if (obj is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Merges into obj when one is given and creates a new instance otherwise. Fields absent from
@@ -241,7 +241,7 @@ if (obj is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((Proto
       // skipped, so Write can emit it again.
       default:
         if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_CheatDataRep(), source);
-        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+        source.AppendExtensionData(obj);
       break;
       } }
       // Empty input still yields a fresh instance, so Read never returns null.

@@ -661,9 +661,9 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A derived instance raises an exception through
         // ThrowUnexpectedSubtype, because this writer knows only the fields declared here and
         // would silently drop any extra state a subclass carries.
-        if (((object)value).GetType() != typeof(global::protos.Msg_ClaimDownloadPkgReward))
+        if (value.GetType() != typeof(global::protos.Msg_ClaimDownloadPkgReward))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_ClaimDownloadPkgReward), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_ClaimDownloadPkgReward), value.GetType());
         }
 
         string accessToken = value.accessToken;
@@ -771,9 +771,9 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     {
         // An exact type match is required. A subclass instance raises an exception instead of
         // being written with only the base fields. value must not be null.
-        if (((object)value).GetType() != typeof(global::protos.Msg_ClaimDownloadPkgRewardRep))
+        if (value.GetType() != typeof(global::protos.Msg_ClaimDownloadPkgRewardRep))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_ClaimDownloadPkgRewardRep), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_ClaimDownloadPkgRewardRep), value.GetType());
         }
 
         // num is the in-memory enum. The switch below chooses the wire number for it explicitly

@@ -238,7 +238,7 @@ public sealed partial class protoSerializer : TypeModel
 			ProtoWriter.WriteInt32(num, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, (object)error);
+			ProtoWriter.ThrowEnumException(dest, error);
 			break;
 		}
 		int energy_add = instance.energy_add;

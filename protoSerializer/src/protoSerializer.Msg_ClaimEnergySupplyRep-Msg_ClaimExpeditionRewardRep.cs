@@ -131,7 +131,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                     instance = temp5;
                 }
 
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
 
             // An empty payload still returns a new default instance, so callers never get null
@@ -196,7 +196,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                     instance = temp2;
                 }
 
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
 
             if (instance == null)

@@ -592,7 +592,7 @@ public sealed partial class protoSerializer: ProtoBuf.Meta.TypeModel {
     {
         // Only the exact type is accepted. A subclass would carry members this writer does not
         // emit, so it is rejected instead of being silently truncated.
-        if((object)obj.GetType() != (object)typeof(global::protos.Msg_ClientHeartBeat))
+        if(obj.GetType() != typeof(global::protos.Msg_ClientHeartBeat))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_ClientHeartBeat), obj.GetType());
         }

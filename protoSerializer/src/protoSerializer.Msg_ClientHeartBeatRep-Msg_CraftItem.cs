@@ -15,7 +15,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     // Each case creates the message lazily and registers it through NoteObject
                     // before any value is stored. Registering first lets the reader track the
                     // instance while it is being filled.
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     // Enum read for `error` in `Msg_ClientHeartBeatRep`
@@ -106,7 +106,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 2: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     System.Collections.Generic.List<protos.Pub_Mail> _post_action = a.active_mail_list;
@@ -133,7 +133,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 3: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     System.Collections.Generic.List<protos.Pub_Mail> _post_action = a.incoming_mail_list;
@@ -151,7 +151,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 4: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     // A later occurrence of this field overwrites an earlier one, like every
@@ -161,7 +161,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 5: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     int typedValue = b.ReadInt32();
@@ -169,7 +169,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 6: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     int typedValue = b.ReadInt32();
@@ -177,7 +177,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 7: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     int typedValue = b.ReadInt32();
@@ -185,7 +185,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 8: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     int typedValue = b.ReadInt32();
@@ -193,7 +193,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 9: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     System.Collections.Generic.List<protos.Pub_Quest> _post_action = a.quest_list;
@@ -211,7 +211,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 10: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     System.Collections.Generic.List<protos.Pub_PlanetInfo> _post_action = a.planet_info;
@@ -229,7 +229,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 11: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     System.Collections.Generic.List<protos.Pub_StageProgressInMsg> _post_action = a.stage_progress;
@@ -247,7 +247,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 12: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     System.Collections.Generic.List<protos.Pub_Currency> _post_action = a.currency_list;
@@ -265,7 +265,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 13: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     System.Collections.Generic.List<protos.Pub_EnergySupply> _post_action = a.energy_supplies;
@@ -283,7 +283,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 14: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
                     int typedValue = b.ReadInt32();
@@ -291,20 +291,19 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 // Fields with an unknown number are kept as extension data instead of being
-                // dropped, so newer server fields survive a read. The cast requires the message
-                // type to implement IExtensible.
+                // dropped, so newer server fields survive a read.
                 default: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible) (a));
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
         // A reply with no fields, for example an empty payload, still yields a registered instance
         // rather than null. Its members keep their defaults.
-        if (((object) (a)) == null) {
+        if (a == null) {
             ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_ClientHeartBeatRep(), b);
         }
         return a;
@@ -316,8 +315,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(protos.Msg_CraftItem a, ProtoBuf.ProtoWriter b) {
         // Only the exact type is accepted. A derived instance would lose its extra members on the
         // wire, so it is rejected.
-        if (((object) (a)).GetType() != typeof(protos.Msg_CraftItem)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_CraftItem), ((object) (a)).GetType());
+        if (a.GetType() != typeof(protos.Msg_CraftItem)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_CraftItem), a.GetType());
         }
         {
             string __value = a.accessToken;
@@ -337,7 +336,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Writes back unknown fields captured by Read, so relaying a request keeps fields this
         // model does not define.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) (a), b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Decodes a crafting request. Both fields are optional on the wire, and a missing field leaves
@@ -348,7 +347,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = b.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_CraftItem(), b);
                     }
                     {
@@ -361,7 +360,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 2: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_CraftItem(), b);
                     }
                     int typedValue = b.ReadInt32();
@@ -371,15 +370,15 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 default: {
-                    if (((object) (a)) == null) {
+                    if (a == null) {
                         ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_CraftItem(), b);
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible) (a));
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
         }
-        if (((object) (a)) == null) {
+        if (a == null) {
             ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_CraftItem(), b);
         }
         return a;

@@ -10,7 +10,7 @@ public sealed partial class protoSerializer : TypeModel {
     private static void Write(global::protos.Msg_ClientHeartBeatRep message, ProtoWriter writer) {
         // Only the exact type is accepted. A subclass is rejected because this method writes only
         // the fields it knows and would silently drop the subclass's data.
-        if((object)(((object)message).GetType()) != (object)typeof(global::protos.Msg_ClientHeartBeatRep)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_ClientHeartBeatRep), ((object)message).GetType());
+        if(message.GetType() != typeof(global::protos.Msg_ClientHeartBeatRep)) TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_ClientHeartBeatRep), message.GetType());
         global::protos.Pub_GErrorCode.GErrorCode error = message.error;
         // Field 1 is always written, even for the member sent as 0, unlike the integer fields
         // below that skip zero. The header goes out before the switch runs, so the value must
@@ -90,7 +90,7 @@ public sealed partial class protoSerializer : TypeModel {
             // Any enum value without a case above throws, so the whole message fails to serialize
             // rather than sending an unknown number. A new enum member therefore needs its own
             // case here.
-            default: ProtoWriter.ThrowEnumException(writer, (object)error); break;
+            default: ProtoWriter.ThrowEnumException(writer, error); break;
         }
         System.Collections.Generic.List<global::protos.Pub_Mail> activeMailList = message.active_mail_list;
         // A null list writes nothing, exactly like an empty one, so the reader cannot tell the two
@@ -106,7 +106,7 @@ public sealed partial class protoSerializer : TypeModel {
                 // StartSubItem and EndSubItem must stay paired around the nested write so the
                 // writer can fill in the length prefix of the element. The token returned here is
                 // what ties the two calls together.
-                var st = ProtoWriter.StartSubItem((object)(oSubItem), writer);
+                var st = ProtoWriter.StartSubItem(oSubItem, writer);
                 global::protoSerializer.Write(oSubItem, writer);
                 ProtoWriter.EndSubItem(st, writer);
             }
@@ -120,7 +120,7 @@ public sealed partial class protoSerializer : TypeModel {
             while(en0.MoveNext()) {
                 var oSubItem0 = en0.Current;
                 ProtoWriter.WriteFieldHeader((Int32)(3), global::ProtoBuf.WireType.String, writer);
-                var st0 = ProtoWriter.StartSubItem((object)(oSubItem0), writer);
+                var st0 = ProtoWriter.StartSubItem(oSubItem0, writer);
                 global::protoSerializer.Write(oSubItem0, writer);
                 ProtoWriter.EndSubItem(st0, writer);
             }
@@ -167,7 +167,7 @@ public sealed partial class protoSerializer : TypeModel {
             while(en1.MoveNext()) {
                 var oSubItem1 = en1.Current;
                 ProtoWriter.WriteFieldHeader((Int32)(9), global::ProtoBuf.WireType.String, writer);
-                var st1 = ProtoWriter.StartSubItem((object)(oSubItem1), writer);
+                var st1 = ProtoWriter.StartSubItem(oSubItem1, writer);
                 global::protoSerializer.Write(oSubItem1, writer);
                 ProtoWriter.EndSubItem(st1, writer);
             }
@@ -180,7 +180,7 @@ public sealed partial class protoSerializer : TypeModel {
             while(en2.MoveNext()) {
                 var oSubItem2 = en2.Current;
                 ProtoWriter.WriteFieldHeader((Int32)(10), global::ProtoBuf.WireType.String, writer);
-                var st2 = ProtoWriter.StartSubItem((object)(oSubItem2), writer);
+                var st2 = ProtoWriter.StartSubItem(oSubItem2, writer);
                 global::protoSerializer.Write(oSubItem2, writer);
                 ProtoWriter.EndSubItem(st2, writer);
             }
@@ -193,7 +193,7 @@ public sealed partial class protoSerializer : TypeModel {
             while(en3.MoveNext()) {
                 var oSubItem3 = en3.Current;
                 ProtoWriter.WriteFieldHeader((Int32)(11), global::ProtoBuf.WireType.String, writer);
-                var st3 = ProtoWriter.StartSubItem((object)(oSubItem3), writer);
+                var st3 = ProtoWriter.StartSubItem(oSubItem3, writer);
                 global::protoSerializer.Write(oSubItem3, writer);
                 ProtoWriter.EndSubItem(st3, writer);
             }
@@ -206,7 +206,7 @@ public sealed partial class protoSerializer : TypeModel {
             while(en4.MoveNext()) {
                 var oSubItem4 = en4.Current;
                 ProtoWriter.WriteFieldHeader((Int32)(12), global::ProtoBuf.WireType.String, writer);
-                var st4 = ProtoWriter.StartSubItem((object)(oSubItem4), writer);
+                var st4 = ProtoWriter.StartSubItem(oSubItem4, writer);
                 global::protoSerializer.Write(oSubItem4, writer);
                 ProtoWriter.EndSubItem(st4, writer);
             }
@@ -219,7 +219,7 @@ public sealed partial class protoSerializer : TypeModel {
             while(en5.MoveNext()) {
                 var oSubItem5 = en5.Current;
                 ProtoWriter.WriteFieldHeader((Int32)(13), global::ProtoBuf.WireType.String, writer);
-                var st5 = ProtoWriter.StartSubItem((object)(oSubItem5), writer);
+                var st5 = ProtoWriter.StartSubItem(oSubItem5, writer);
                 global::protoSerializer.Write(oSubItem5, writer);
                 ProtoWriter.EndSubItem(st5, writer);
             }
@@ -232,6 +232,6 @@ public sealed partial class protoSerializer : TypeModel {
         }
         // Unknown fields kept on the message are re-emitted after all known fields, so data from a
         // newer schema survives a read-and-write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)(message), writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 }

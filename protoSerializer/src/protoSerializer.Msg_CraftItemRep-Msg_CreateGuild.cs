@@ -6,8 +6,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(protos.Msg_CraftItemRep message, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A derived instance could carry members this method
         // never writes, so it throws instead of silently dropping them.
-        if ((object)message.GetType() != (object)typeof (protos.Msg_CraftItemRep))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_CraftItemRep), ((object)message).GetType());
+        if (message.GetType() != typeof (protos.Msg_CraftItemRep))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_CraftItemRep), message.GetType());
         protos.Pub_GErrorCode.GErrorCode errorCode = message.error;
         // The error field is written on every call, even for Success, so a reader always receives
         // it. Success goes out as header byte 0x08 followed by 0x00.
@@ -219,7 +219,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 // An enum value with no case, such as one cast from an arbitrary integer, aborts
                 // the write instead of sending a number the peer cannot map.
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 break;
         }
         protos.Pub_InventoryData pubInventoryData = message.inventory;
@@ -233,13 +233,13 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
             // The length prefix is only known after the nested inventory has been written.
             // StartSubItem and EndSubItem must bracket the nested Write so the length gets filled
             // in, and the token must be ended on this same writer.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)pubInventoryData, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pubInventoryData, writer);
             protoSerializer.Write(pubInventoryData, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // This is appended last, after the known fields, so unknown fields picked up by Read
         // survive a read-write round trip.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -261,7 +261,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 if (message == null)
                 {
                     protos.Msg_CraftItemRep msgCraftItemRep = new protos.Msg_CraftItemRep();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgCraftItemRep, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgCraftItemRep, reader);
                     message = msgCraftItemRep;
                 }
                 // If field 1 appears more than once, the last value wins.
@@ -479,7 +479,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 if (message == null)
                 {
                     protos.Msg_CraftItemRep msgCraftItemRep = new protos.Msg_CraftItemRep();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgCraftItemRep, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgCraftItemRep, reader);
                     message = msgCraftItemRep;
                 }
                 // The existing inventory is passed in so that a repeated field 2 merges into the
@@ -499,19 +499,19 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 if (message == null)
                 {
                     protos.Msg_CraftItemRep msgCraftItemRep = new protos.Msg_CraftItemRep();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgCraftItemRep, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgCraftItemRep, reader);
                     message = msgCraftItemRep;
                 }
                 // Unrecognized field numbers are kept as extension data instead of being
                 // discarded, so Write can emit them again.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         // Empty input with no fields still yields a fresh instance, never null.
         if (message == null)
         {
             protos.Msg_CraftItemRep msgCraftItemRep = new protos.Msg_CraftItemRep();
-            ProtoBuf.ProtoReader.NoteObject((object)msgCraftItemRep, reader);
+            ProtoBuf.ProtoReader.NoteObject(msgCraftItemRep, reader);
             message = msgCraftItemRep;
         }
         return message;
@@ -522,8 +522,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     /// written. Unknown fields kept from a read come last.
     /// </summary>
     private static void Write(protos.Msg_CreateGuild message, ProtoBuf.ProtoWriter writer) {
-        if ((object)message.GetType() != (object)typeof (protos.Msg_CreateGuild))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_CreateGuild), ((object)message).GetType());
+        if (message.GetType() != typeof (protos.Msg_CreateGuild))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_CreateGuild), message.GetType());
         string accessToken = message.accessToken;
         // Null strings are skipped, so a reader leaves that member at whatever its target object
         // held. An empty string is still written, as a zero length.
@@ -560,7 +560,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
                 break;
         }
         int icon = message.icon;
@@ -568,7 +568,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
         // negative icon is sign-extended and takes ten bytes.
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(icon, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -587,7 +587,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 if (message == null)
                 {
                     protos.Msg_CreateGuild msgCreateGuild = new protos.Msg_CreateGuild();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgCreateGuild, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgCreateGuild, reader);
                     message = msgCreateGuild;
                 }
                 str = reader.ReadString();
@@ -600,7 +600,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 if (message == null)
                 {
                     protos.Msg_CreateGuild msgCreateGuild = new protos.Msg_CreateGuild();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgCreateGuild, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgCreateGuild, reader);
                     message = msgCreateGuild;
                 }
                 str = reader.ReadString();
@@ -612,7 +612,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 if (message == null)
                 {
                     protos.Msg_CreateGuild msgCreateGuild = new protos.Msg_CreateGuild();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgCreateGuild, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgCreateGuild, reader);
                     message = msgCreateGuild;
                 }
                 str = reader.ReadString();
@@ -624,7 +624,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 if (message == null)
                 {
                     protos.Msg_CreateGuild msgCreateGuild = new protos.Msg_CreateGuild();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgCreateGuild, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgCreateGuild, reader);
                     message = msgCreateGuild;
                 }
                 int int32 = reader.ReadInt32();
@@ -653,7 +653,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 if (message == null)
                 {
                     protos.Msg_CreateGuild msgCreateGuild = new protos.Msg_CreateGuild();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgCreateGuild, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgCreateGuild, reader);
                     message = msgCreateGuild;
                 }
                 int int32 = reader.ReadInt32();
@@ -666,17 +666,17 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 if (message == null)
                 {
                     protos.Msg_CreateGuild msgCreateGuild = new protos.Msg_CreateGuild();
-                    ProtoBuf.ProtoReader.NoteObject((object)msgCreateGuild, reader);
+                    ProtoBuf.ProtoReader.NoteObject(msgCreateGuild, reader);
                     message = msgCreateGuild;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         // Empty input still yields a fresh instance, never null.
         if (message == null)
         {
             protos.Msg_CreateGuild msgCreateGuild = new protos.Msg_CreateGuild();
-            ProtoBuf.ProtoReader.NoteObject((object)msgCreateGuild, reader);
+            ProtoBuf.ProtoReader.NoteObject(msgCreateGuild, reader);
             message = msgCreateGuild;
         }
         return message;

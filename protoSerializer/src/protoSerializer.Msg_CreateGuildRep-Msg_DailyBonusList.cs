@@ -8,8 +8,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A subclass instance throws here, because this writer
         // knows only the fields declared on Msg_CreateGuildRep and would drop anything a subclass
         // adds.
-        if(((object) message).GetType() != typeof(protos.Msg_CreateGuildRep))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_CreateGuildRep), ((object) message).GetType());
+        if(message.GetType() != typeof(protos.Msg_CreateGuildRep))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_CreateGuildRep), message.GetType());
         // Field 1 is written on every call, including for GEC_SUCCESS, because there is no
         // default-value check. Example: GEC_SUCCESS goes out as bytes 08 00. The header is (1 <<
         // 3) | 0 = 0x08, followed by a one-byte varint 0.
@@ -24,7 +24,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     // Any error value not listed below throws instead of being written as a raw
                     // number. The field header for field 1 has already been emitted at that point.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) error);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, error);
                     break;
                 }
             case protos.Pub_GErrorCode.GErrorCode.GEC_SUCCESS:
@@ -409,7 +409,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         }
         // Unknown fields captured at read time are written after all known fields. This lets a
         // reply pass through this code without losing data from a newer schema.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -444,7 +444,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // Fields with numbers other than 1 to 4 are kept as extension data on the
                     // message. Write emits them again at the end.
-                    reader.AppendExtensionData((ProtoBuf.IExtensible) message);
+                    reader.AppendExtensionData(message);
                     break;
                 }
                 case 1:
@@ -910,8 +910,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, for the same reason as in the guild reply: a subclass
         // would lose its extra fields.
-        if(((object) message).GetType() != typeof(protos.Msg_DailyBonusList))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_DailyBonusList), ((object) message).GetType());
+        if(message.GetType() != typeof(protos.Msg_DailyBonusList))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_DailyBonusList), message.GetType());
         string accessToken = message.accessToken;
         // A null token writes nothing. An empty string still writes field 1 with a zero length, as
         // bytes 0A 00, so null and empty stay distinct on the wire.
@@ -921,7 +921,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(accessToken, writer);
         }
         // Unknown fields are kept from an earlier read and are appended after the token.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -960,7 +960,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 }
                 // Every field other than 1 is stored as extension data so that it survives a
                 // rewrite.
-                reader.AppendExtensionData((ProtoBuf.IExtensible) message);
+                reader.AppendExtensionData(message);
             }
         }
         // Input with no fields still yields a new, registered instance whose token is unset.

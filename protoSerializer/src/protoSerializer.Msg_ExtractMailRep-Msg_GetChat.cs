@@ -12,7 +12,7 @@ public sealed partial class protoSerializer : TypeModel
     {
         // Only the exact type is accepted. A derived instance would carry members this writer does
         // not know about, so it is rejected instead of being silently truncated.
-        var t = ((object)obj).GetType();
+        var t = obj.GetType();
         if (t != typeof(global::protos.Msg_ExtractMailRep))
         {
             ThrowUnexpectedSubtype(typeof(global::protos.Msg_ExtractMailRep), t);
@@ -600,7 +600,7 @@ public sealed partial class protoSerializer : TypeModel
     private static void Write(protos.Msg_GetChat obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Same exact-type rule as for Msg_ExtractMailRep.
-        var t = ((object)obj).GetType();
+        var t = obj.GetType();
         if (t != typeof(global::protos.Msg_GetChat))
         {
             ThrowUnexpectedSubtype(typeof(global::protos.Msg_GetChat), t);

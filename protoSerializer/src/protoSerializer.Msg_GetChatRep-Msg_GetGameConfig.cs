@@ -56,7 +56,7 @@ public sealed partial class protoSerializer: TypeModel
         }
         // This writes back unknown fields kept by Read, so data from newer senders survives a read
         // and write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static protos.Msg_GetChatRep Read(protos.Msg_GetChatRep obj, ProtoReader reader)
 	{
@@ -188,7 +188,7 @@ public sealed partial class protoSerializer: TypeModel
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static protos.Msg_GetGameConfig Read(protos.Msg_GetGameConfig obj, ProtoReader reader)
 	{

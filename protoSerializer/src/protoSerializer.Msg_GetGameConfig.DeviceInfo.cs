@@ -18,34 +18,33 @@ public sealed partial class protoSerializer : TypeModel
 			ThrowUnexpectedSubtype(typeof(protos.Msg_GetGameConfig.DeviceInfo), obj.GetType());
 		string text;
 		text = obj.device_model;
-		// Casting to object makes this a plain reference check against null. Null and empty
-		// strings are both left out of the output, so a reader cannot tell them apart and keeps
-		// whatever value its instance already held.
-		if ((object)text != null && text != "")
+		// Null and empty strings are both left out of the output, so a reader cannot tell them
+		// apart and keeps whatever value its instance already held.
+		if (text != null && text != "")
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
 		text = obj.operating_system;
-		if ((object)text != null && text != "")
+		if (text != null && text != "")
 		{
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
 		text = obj.device_name;
-		if ((object)text != null && text != "")
+		if (text != null && text != "")
 		{
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
 		text = obj.device_type;
-		if ((object)text != null && text != "")
+		if (text != null && text != "")
 		{
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
 		text = obj.device_uid;
-		if ((object)text != null && text != "")
+		if (text != null && text != "")
 		{
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
@@ -60,19 +59,19 @@ public sealed partial class protoSerializer : TypeModel
 			ProtoWriter.WriteInt32(number, dest);
 		}
 		text = obj.graphics_device_name;
-		if ((object)text != null && text != "")
+		if (text != null && text != "")
 		{
 			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
 		text = obj.graphics_device_type;
-		if ((object)text != null && text != "")
+		if (text != null && text != "")
 		{
 			ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
 		text = obj.graphics_device_vendor;
-		if ((object)text != null && text != "")
+		if (text != null && text != "")
 		{
 			ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
@@ -84,7 +83,7 @@ public sealed partial class protoSerializer : TypeModel
 			ProtoWriter.WriteInt32(number, dest);
 		}
 		text = obj.graphics_device_version;
-		if ((object)text != null && text != "")
+		if (text != null && text != "")
 		{
 			ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
@@ -118,7 +117,7 @@ public sealed partial class protoSerializer : TypeModel
 			ProtoWriter.WriteInt32(number, dest);
 		}
 		text = obj.npot_support;
-		if ((object)text != null && text != "")
+		if (text != null && text != "")
 		{
 			ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
@@ -130,7 +129,7 @@ public sealed partial class protoSerializer : TypeModel
 			ProtoWriter.WriteInt32(number, dest);
 		}
 		text = obj.processor_type;
-		if ((object)text != null && text != "")
+		if (text != null && text != "")
 		{
 			ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
@@ -229,8 +228,7 @@ public sealed partial class protoSerializer : TypeModel
 		}
 		// Unknown fields captured by the default branch of Read are written back here, after all
 		// known fields, so a message from a newer schema survives a read-then-write round trip.
-		// The cast needs DeviceInfo to implement IExtensible, or it throws InvalidCastException.
-		ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// When obj is not null the stream is merged into it: fields missing from the stream keep their
@@ -689,7 +687,7 @@ public sealed partial class protoSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				continue;
 			}
 			}

@@ -99,7 +99,7 @@ public sealed partial class protoSerializer : TypeModel
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static protos.Msg_GetGameConfigRep Read(protos.Msg_GetGameConfigRep obj, ProtoReader reader)
     {

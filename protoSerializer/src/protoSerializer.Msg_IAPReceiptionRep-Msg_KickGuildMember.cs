@@ -388,7 +388,7 @@ public sealed partial class protoSerializer : TypeModel
         // A null currency is left out, and Read then keeps the add_currency the target object
         // already had.
         protos.Pub_Currency val2 = instance.add_currency;
-        if(((object)(val2)) == null) {
+        if(val2 == null) {
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(val2, dest);
@@ -420,7 +420,7 @@ public sealed partial class protoSerializer : TypeModel
                             // The object is created lazily on the first field, for the case where
                             // the caller passed null. The same guard is repeated in every case
                             // because any field may arrive first.
-                            if(((object)(val)) == null) {
+                            if(val == null) {
                                 protos.Msg_IAPReceiptionRep newVal = new protos.Msg_IAPReceiptionRep();
                                 // The new object is registered with the reader before its fields
                                 // are filled, and this step comes ahead of the assignment to val
@@ -779,7 +779,7 @@ public sealed partial class protoSerializer : TypeModel
                 case 2:
                     {
                         {
-                            if(((object)(val)) == null) {
+                            if(val == null) {
                                 protos.Msg_IAPReceiptionRep newVal0 = new protos.Msg_IAPReceiptionRep();
                                 ProtoBuf.ProtoReader.NoteObject(newVal0, source);
                                 val = newVal0;
@@ -815,7 +815,7 @@ public sealed partial class protoSerializer : TypeModel
                 case 3:
                     {
                         {
-                            if(((object)(val)) == null) {
+                            if(val == null) {
                                 protos.Msg_IAPReceiptionRep newVal1 = new protos.Msg_IAPReceiptionRep();
                                 ProtoBuf.ProtoReader.NoteObject(newVal1, source);
                                 val = newVal1;
@@ -831,7 +831,7 @@ public sealed partial class protoSerializer : TypeModel
                             val2 = val3;
                             // If the result is null, the existing add_currency is kept rather than
                             // cleared.
-                            if(((object)(val2)) != null)
+                            if(val2 != null)
                             {
                                 val.add_currency = val2;
                             }
@@ -843,7 +843,7 @@ public sealed partial class protoSerializer : TypeModel
                 // none exists yet.
                 default:
                     {
-                        if(((object)(val)) == null) {
+                        if(val == null) {
                             protos.Msg_IAPReceiptionRep newVal2 = new protos.Msg_IAPReceiptionRep();
                             ProtoBuf.ProtoReader.NoteObject(newVal2, source);
                             val = newVal2;
@@ -854,7 +854,7 @@ public sealed partial class protoSerializer : TypeModel
             }
         }
         // A message with no fields at all still produces a new object, so Read never returns null.
-        if(((object)(val)) == null) {
+        if(val == null) {
             protos.Msg_IAPReceiptionRep newVal3 = new protos.Msg_IAPReceiptionRep();
             ProtoBuf.ProtoReader.NoteObject(newVal3, source);
             val = newVal3;
@@ -905,7 +905,7 @@ public sealed partial class protoSerializer : TypeModel
         // Null and empty strings are both omitted, so the reader cannot tell them apart. Either
         // one reads back as the transactionId the object already had. Example: "abc" is written as
         // 0x12 0x03 followed by the three characters.
-        if(((object)(val1)) == null) {
+        if(val1 == null) {
         } else if(!string.Equals(val1, "")) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(val1, dest);
@@ -913,7 +913,7 @@ public sealed partial class protoSerializer : TypeModel
         }
         string val2 = instance.productId;
         // As with transactionId, null and "" both leave field 3 out of the output.
-        if(((object)(val2)) == null) {
+        if(val2 == null) {
         } else if(!string.Equals(val2, "")) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(val2, dest);
@@ -933,7 +933,7 @@ public sealed partial class protoSerializer : TypeModel
                 case 1:
                     {
                         {
-                            if(((object)(val)) == null) {
+                            if(val == null) {
                                 protos.Msg_IAPReceiptionRep.ProductInfo newVal = new protos.Msg_IAPReceiptionRep.ProductInfo();
                                 ProtoBuf.ProtoReader.NoteObject(newVal, source);
                                 val = newVal;
@@ -970,7 +970,7 @@ public sealed partial class protoSerializer : TypeModel
                 case 2:
                     {
                         {
-                            if(((object)(val)) == null) {
+                            if(val == null) {
                                 protos.Msg_IAPReceiptionRep.ProductInfo newVal0 = new protos.Msg_IAPReceiptionRep.ProductInfo();
                                 ProtoBuf.ProtoReader.NoteObject(newVal0, source);
                                 val = newVal0;
@@ -978,7 +978,7 @@ public sealed partial class protoSerializer : TypeModel
                             string val1 = source.ReadString();
                             // A field that is present but empty, with length 0, is still assigned;
                             // only a null result leaves the old value in place.
-                            if(((object)(val1)) != null)
+                            if(val1 != null)
                             {
                                 val.transactionId = val1;
                             }
@@ -988,13 +988,13 @@ public sealed partial class protoSerializer : TypeModel
                 case 3:
                     {
                         {
-                            if(((object)(val)) == null) {
+                            if(val == null) {
                                 protos.Msg_IAPReceiptionRep.ProductInfo newVal1 = new protos.Msg_IAPReceiptionRep.ProductInfo();
                                 ProtoBuf.ProtoReader.NoteObject(newVal1, source);
                                 val = newVal1;
                             }
                             string val2 = source.ReadString();
-                            if(((object)(val2)) != null)
+                            if(val2 != null)
                             {
                                 val.productId = val2;
                             }
@@ -1003,7 +1003,7 @@ public sealed partial class protoSerializer : TypeModel
                     }
                 default:
                     {
-                        if(((object)(val)) == null) {
+                        if(val == null) {
                             protos.Msg_IAPReceiptionRep.ProductInfo newVal2 = new protos.Msg_IAPReceiptionRep.ProductInfo();
                             ProtoBuf.ProtoReader.NoteObject(newVal2, source);
                             val = newVal2;
@@ -1013,7 +1013,7 @@ public sealed partial class protoSerializer : TypeModel
                     }
             }
         }
-        if(((object)(val)) == null) {
+        if(val == null) {
             protos.Msg_IAPReceiptionRep.ProductInfo newVal3 = new protos.Msg_IAPReceiptionRep.ProductInfo();
             ProtoBuf.ProtoReader.NoteObject(newVal3, source);
             val = newVal3;
@@ -1089,7 +1089,7 @@ public sealed partial class protoSerializer : TypeModel
         string val0 = instance.accessToken;
         // Only null is left out here; an empty accessToken is still written as header 0x0A with
         // length 0x00. This differs from the ProductInfo strings, which also omit "".
-        if(((object)(val0)) == null) {
+        if(val0 == null) {
         } else {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(val0, dest);

@@ -21,13 +21,13 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         {
           // The same lazy-create block appears in every case and after the loop, so the instance
           // exists whichever field arrives first.
-          if((object)message == null)
+          if(message == null)
             {
               protos.Msg_KickGuildMember created = new protos.Msg_KickGuildMember();
               // Registers the new object with the reader before any field is stored into it.
               // Reference tracking can then resolve back-references to it while its fields are
               // still being read.
-              ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+              ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
           System.String newVal = reader.ReadString();
@@ -41,10 +41,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         }
         case 2:
         {
-          if((object)message == null)
+          if(message == null)
             {
               protos.Msg_KickGuildMember created = new protos.Msg_KickGuildMember();
-              ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+              ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
           // Protobuf int32 arrives as a varint. A negative id such as -1 takes the full ten bytes
@@ -57,10 +57,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // then append them again, and a newer sender's extra fields survive a round trip.
         default:
         {
-          if((object)message == null)
+          if(message == null)
             {
               protos.Msg_KickGuildMember created = new protos.Msg_KickGuildMember();
-              ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+              ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
           reader.AppendExtensionData(message);
@@ -70,10 +70,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     }
     // Reached when the input had no fields at all. An empty payload still yields a fresh,
     // default-constructed message.
-    if((object)message == null)
+    if(message == null)
     {
       protos.Msg_KickGuildMember created = new protos.Msg_KickGuildMember();
-      ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
       message = created;
     }
     return message;
@@ -459,10 +459,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
         {
-          if((object)message == null)
+          if(message == null)
             {
               protos.Msg_KickGuildMemberRep created = new protos.Msg_KickGuildMemberRep();
-              ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+              ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
           
@@ -817,10 +817,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // As in the kick request, unrecognised fields are kept for re-emission by the writer.
         default:
         {
-          if((object)message == null)
+          if(message == null)
             {
               protos.Msg_KickGuildMemberRep created = new protos.Msg_KickGuildMemberRep();
-              ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+              ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
           reader.AppendExtensionData(message);
@@ -829,10 +829,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
       }
     }
     // An empty payload still produces a non-null reply.
-    if((object)message == null)
+    if(message == null)
     {
       protos.Msg_KickGuildMemberRep created = new protos.Msg_KickGuildMemberRep();
-      ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
       message = created;
     }
     return message;
@@ -872,10 +872,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
         {
-          if((object)message == null)
+          if(message == null)
             {
               protos.Msg_LoadAllData created = new protos.Msg_LoadAllData();
-              ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+              ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
           System.String newVal = reader.ReadString();
@@ -888,10 +888,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         }
         default:
         {
-          if((object)message == null)
+          if(message == null)
             {
               protos.Msg_LoadAllData created = new protos.Msg_LoadAllData();
-              ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+              ProtoBuf.ProtoReader.NoteObject(created, reader);
               message = created;
             }
           reader.AppendExtensionData(message);
@@ -901,10 +901,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     }
     // With no fields in the input, a fresh message is created and its accessToken is left at its
     // default.
-    if((object)message == null)
+    if(message == null)
     {
       protos.Msg_LoadAllData created = new protos.Msg_LoadAllData();
-      ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+      ProtoBuf.ProtoReader.NoteObject(created, reader);
       message = created;
     }
     return message;

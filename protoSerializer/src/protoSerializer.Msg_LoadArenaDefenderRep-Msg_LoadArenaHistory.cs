@@ -11,7 +11,7 @@ public sealed partial class protoSerializer : TypeModel {
 	{
 		// Only the exact type's layout is known here. A derived instance throws rather than losing
 		// its extra members silently.
-		if((object)value.GetType() != (object)typeof(global::protos.Msg_LoadArenaDefenderRep))TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_LoadArenaDefenderRep), value.GetType());
+		if(value.GetType() != typeof(global::protos.Msg_LoadArenaDefenderRep))TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_LoadArenaDefenderRep), value.GetType());
 		global::protos.Pub_GErrorCode.GErrorCode errorCode = (global::protos.Pub_GErrorCode.GErrorCode)(value.error);
 		// Field 1 is always written, even when the code is 0. Every other scalar in this message
 		// is skipped at its default.
@@ -233,7 +233,7 @@ public sealed partial class protoSerializer : TypeModel {
 		}
 		// Extension data goes last, after all known fields, so retained unknown fields follow the
 		// ones this code writes.
-		if(value is global::ProtoBuf.IExtensible) ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+		if(value is global::ProtoBuf.IExtensible) ProtoWriter.AppendExtensionData(value, writer);
 	}
 	/// <summary>
 	/// The value may be null on entry. It is created on the first field seen, and again at the end
@@ -502,7 +502,7 @@ public sealed partial class protoSerializer : TypeModel {
 	/// </summary>
 	private static void Write(global::protos.Msg_LoadArenaHistory value , global::ProtoBuf.ProtoWriter writer)
 	{
-		if((object)value.GetType() != (object)typeof(global::protos.Msg_LoadArenaHistory))TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_LoadArenaHistory), value.GetType());
+		if(value.GetType() != typeof(global::protos.Msg_LoadArenaHistory))TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_LoadArenaHistory), value.GetType());
 		string nullCheckTemp = (string)(value.accessToken);
 		// Only null is skipped here. An empty token is still written, as a one-byte header plus a
 		// zero length, which is 2 bytes.
@@ -515,6 +515,6 @@ public sealed partial class protoSerializer : TypeModel {
 		// zero byte.
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(nullCheckTemp_2, writer);
-		if(value is global::ProtoBuf.IExtensible) ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+		if(value is global::ProtoBuf.IExtensible) ProtoWriter.AppendExtensionData(value, writer);
 	}
 }

@@ -68,8 +68,8 @@ public sealed partial class protoSerializer : TypeModel {
     {
         // Only the exact type is accepted. A subclass instance throws instead of being written
         // with its extra members lost.
-        if (((object)msg).GetType() != typeof(protos.Msg_LoadArenaHistoryRep)) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_LoadArenaHistoryRep), ((object)msg).GetType());
+        if (msg.GetType() != typeof(protos.Msg_LoadArenaHistoryRep)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_LoadArenaHistoryRep), msg.GetType());
         }
         // Field 1 has no default check, unlike every later field. The error code is always on the
         // wire, even when it is 0.

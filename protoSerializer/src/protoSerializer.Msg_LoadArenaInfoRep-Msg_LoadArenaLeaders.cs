@@ -11,7 +11,7 @@ public sealed partial class protoSerializer : TypeModel
   {
     // Only the exact type is accepted. A subclass could carry state this writer never emits, so it
     // is rejected through ThrowUnexpectedSubtype instead of being written partly.
-    if (object.ReferenceEquals((object) a.GetType(), (object) typeof (protos.Msg_LoadArenaInfoRep)))
+    if (object.ReferenceEquals(a.GetType(), typeof (protos.Msg_LoadArenaInfoRep)))
     {
       protos.Pub_GErrorCode.GErrorCode error = a.error;
       // The error code is always written, even Error_None. The integer fields below are skipped
@@ -224,7 +224,7 @@ public sealed partial class protoSerializer : TypeModel
         // An enum value with no case throws instead of being written. This keeps unmapped values
         // off the wire.
         default:
-          ProtoWriter.ThrowEnumException(b, (object) error);
+          ProtoWriter.ThrowEnumException(b, error);
           break;
       }
       // Sub-messages are length-prefixed with StartSubItem and EndSubItem, and a null one is
@@ -233,7 +233,7 @@ public sealed partial class protoSerializer : TypeModel
       if (curArenaRank != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-        SubItemToken token = ProtoWriter.StartSubItem((object) curArenaRank, b);
+        SubItemToken token = ProtoWriter.StartSubItem(curArenaRank, b);
         protoSerializer.Write(curArenaRank, b);
         ProtoWriter.EndSubItem(token, b);
       }
@@ -241,7 +241,7 @@ public sealed partial class protoSerializer : TypeModel
       if (highestArenaRank != null)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-        SubItemToken token = ProtoWriter.StartSubItem((object) highestArenaRank, b);
+        SubItemToken token = ProtoWriter.StartSubItem(highestArenaRank, b);
         protoSerializer.Write(highestArenaRank, b);
         ProtoWriter.EndSubItem(token, b);
       }
@@ -273,7 +273,7 @@ public sealed partial class protoSerializer : TypeModel
         // Client data is field 7 and sits between the rank fields 3 and 8. The writer keeps strict
         // numeric order rather than grouping by type.
         ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-        SubItemToken token = ProtoWriter.StartSubItem((object) clientData, b);
+        SubItemToken token = ProtoWriter.StartSubItem(clientData, b);
         protoSerializer.Write(clientData, b);
         ProtoWriter.EndSubItem(token, b);
       }
@@ -281,7 +281,7 @@ public sealed partial class protoSerializer : TypeModel
       if (lastSeasonReward != null)
       {
         ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-        SubItemToken token = ProtoWriter.StartSubItem((object) lastSeasonReward, b);
+        SubItemToken token = ProtoWriter.StartSubItem(lastSeasonReward, b);
         protoSerializer.Write(lastSeasonReward, b);
         ProtoWriter.EndSubItem(token, b);
       }
@@ -300,7 +300,7 @@ public sealed partial class protoSerializer : TypeModel
       }
       // This goes last so that fields kept from an unknown-field read are re-emitted and survive a
       // round trip.
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
     else
       TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_LoadArenaInfoRep), a.GetType());
@@ -324,7 +324,7 @@ public sealed partial class protoSerializer : TypeModel
       if (a == null)
       {
         protos.Msg_LoadArenaInfoRep instance = new protos.Msg_LoadArenaInfoRep();
-        ProtoReader.NoteObject((object) instance, b);
+        ProtoReader.NoteObject(instance, b);
         a = instance;
       }
       int field;
@@ -604,7 +604,7 @@ public sealed partial class protoSerializer : TypeModel
         // Unknown field numbers are kept as extension data on a. Write appends them back
         // unchanged.
         default:
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
           break;
       }
     }
@@ -613,7 +613,7 @@ public sealed partial class protoSerializer : TypeModel
     if (a == null)
     {
       protos.Msg_LoadArenaInfoRep instance = new protos.Msg_LoadArenaInfoRep();
-      ProtoReader.NoteObject((object) instance, b);
+      ProtoReader.NoteObject(instance, b);
       a = instance;
     }
     return a;
@@ -626,7 +626,7 @@ public sealed partial class protoSerializer : TypeModel
   private static void Write(protos.Msg_LoadArenaLeaders a, ProtoWriter b)
   {
     // Exact-type check, as for the arena info reply. Subtypes are rejected.
-    if (object.ReferenceEquals((object) a.GetType(), (object) typeof (protos.Msg_LoadArenaLeaders)))
+    if (object.ReferenceEquals(a.GetType(), typeof (protos.Msg_LoadArenaLeaders)))
     {
       string accessToken = a.accessToken;
       // A null token is omitted. An empty string is still written, as header 0x0A followed by
@@ -636,7 +636,7 @@ public sealed partial class protoSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.String, b);
         ProtoWriter.WriteString(accessToken, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
     }
     else
       TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_LoadArenaLeaders), a.GetType());
@@ -654,7 +654,7 @@ public sealed partial class protoSerializer : TypeModel
       if (a == null)
       {
         protos.Msg_LoadArenaLeaders instance = new protos.Msg_LoadArenaLeaders();
-        ProtoReader.NoteObject((object) instance, b);
+        ProtoReader.NoteObject(instance, b);
         a = instance;
       }
       // Field 1 is the token. Any other number is kept as extension data rather than rejected.
@@ -667,14 +667,14 @@ public sealed partial class protoSerializer : TypeModel
           a.accessToken = str;
       }
       else
-        b.AppendExtensionData((IExtensible) a);
+        b.AppendExtensionData(a);
     }
     // With no fields on the wire, an empty request is returned, with its token left at the type's
     // default.
     if (a == null)
     {
       protos.Msg_LoadArenaLeaders instance = new protos.Msg_LoadArenaLeaders();
-      ProtoReader.NoteObject((object) instance, b);
+      ProtoReader.NoteObject(instance, b);
       a = instance;
     }
     return a;

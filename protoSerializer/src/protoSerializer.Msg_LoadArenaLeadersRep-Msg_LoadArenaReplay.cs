@@ -140,7 +140,7 @@ public sealed partial class protoSerializer : TypeModel
 			case 1:
 				// Each case repeats the lazy creation, because any field may be the first one in
 				// the stream.
-				if (obj == null) { protos.Msg_LoadArenaLeadersRep temp2 = new protos.Msg_LoadArenaLeadersRep(); ProtoReader.NoteObject((object)temp2, reader); obj = (protos.Msg_LoadArenaLeadersRep)temp2; }
+				if (obj == null) { protos.Msg_LoadArenaLeadersRep temp2 = new protos.Msg_LoadArenaLeadersRep(); ProtoReader.NoteObject(temp2, reader); obj = (protos.Msg_LoadArenaLeadersRep)temp2; }
 				int enum_value = reader.ReadInt32();
 				switch (enum_value)
 				{
@@ -219,7 +219,7 @@ public sealed partial class protoSerializer : TypeModel
 				obj.error = enum_tmp;
 				break;
 			case 2:
-				if (obj == null) { protos.Msg_LoadArenaLeadersRep temp3 = new protos.Msg_LoadArenaLeadersRep(); ProtoReader.NoteObject((object)temp3, reader); obj = (protos.Msg_LoadArenaLeadersRep)temp3; }
+				if (obj == null) { protos.Msg_LoadArenaLeadersRep temp3 = new protos.Msg_LoadArenaLeadersRep(); ProtoReader.NoteObject(temp3, reader); obj = (protos.Msg_LoadArenaLeadersRep)temp3; }
 				// When obj already holds a list, new items are appended to it rather than
 				// replacing it. So field 2 entries split apart by other fields all end up
 				// together.
@@ -245,7 +245,7 @@ public sealed partial class protoSerializer : TypeModel
 
 				break;
 			case 3:
-				if (obj == null) { protos.Msg_LoadArenaLeadersRep temp4 = new protos.Msg_LoadArenaLeadersRep(); ProtoReader.NoteObject((object)temp4, reader); obj = (protos.Msg_LoadArenaLeadersRep)temp4; }
+				if (obj == null) { protos.Msg_LoadArenaLeadersRep temp4 = new protos.Msg_LoadArenaLeadersRep(); ProtoReader.NoteObject(temp4, reader); obj = (protos.Msg_LoadArenaLeadersRep)temp4; }
 				System.Collections.Generic.List<protos.ArenaChallenger> list_3 = obj.last_season_challengers;
 				if (list_3 == null) list_3 = new System.Collections.Generic.List<protos.ArenaChallenger>();
 				int tmpObjFieldNumberDef_3 = reader.FieldNumber;
@@ -260,7 +260,7 @@ public sealed partial class protoSerializer : TypeModel
 
 				break;
 			case 4:
-				if (obj == null) { protos.Msg_LoadArenaLeadersRep temp5 = new protos.Msg_LoadArenaLeadersRep(); ProtoReader.NoteObject((object)temp5, reader); obj = (protos.Msg_LoadArenaLeadersRep)temp5; }
+				if (obj == null) { protos.Msg_LoadArenaLeadersRep temp5 = new protos.Msg_LoadArenaLeadersRep(); ProtoReader.NoteObject(temp5, reader); obj = (protos.Msg_LoadArenaLeadersRep)temp5; }
 				System.Collections.Generic.List<protos.ArenaReward> list_4 = obj.arena_rewards;
 				if (list_4 == null) list_4 = new System.Collections.Generic.List<protos.ArenaReward>();
 				int tmpObjFieldNumberDef_4 = reader.FieldNumber;
@@ -278,13 +278,13 @@ public sealed partial class protoSerializer : TypeModel
 			// emits them again through AppendExtensionData, so fields this code does not know
 			// survive a read-then-write round trip.
 			default:
-				if (obj == null) { protos.Msg_LoadArenaLeadersRep temp7 = new protos.Msg_LoadArenaLeadersRep(); ProtoReader.NoteObject((object)temp7, reader); obj = (protos.Msg_LoadArenaLeadersRep)temp7; }
+				if (obj == null) { protos.Msg_LoadArenaLeadersRep temp7 = new protos.Msg_LoadArenaLeadersRep(); ProtoReader.NoteObject(temp7, reader); obj = (protos.Msg_LoadArenaLeadersRep)temp7; }
 				reader.AppendExtensionData(obj);
 				break;
 		}
 
 		// Empty input still gives a new, registered object, so callers never get null back.
-		if (obj == null) { protos.Msg_LoadArenaLeadersRep temp8 = new protos.Msg_LoadArenaLeadersRep(); ProtoReader.NoteObject((object)temp8, reader); obj = (protos.Msg_LoadArenaLeadersRep)temp8; }
+		if (obj == null) { protos.Msg_LoadArenaLeadersRep temp8 = new protos.Msg_LoadArenaLeadersRep(); ProtoReader.NoteObject(temp8, reader); obj = (protos.Msg_LoadArenaLeadersRep)temp8; }
 
 		return obj;
 	}
@@ -344,7 +344,7 @@ partial class protoSerializer : TypeModel
 		int field; while ((field = reader.ReadFieldHeader()) > 0) switch (field)
 			{
 				case 1:
-					if (obj == null) { protos.Msg_LoadArenaReplay temp2 = new protos.Msg_LoadArenaReplay(); ProtoReader.NoteObject((object)temp2, reader); obj = (protos.Msg_LoadArenaReplay)temp2; }
+					if (obj == null) { protos.Msg_LoadArenaReplay temp2 = new protos.Msg_LoadArenaReplay(); ProtoReader.NoteObject(temp2, reader); obj = (protos.Msg_LoadArenaReplay)temp2; }
 					string tmp1 = reader.ReadString();
 					// A null read leaves the current accessToken untouched.
 					if (tmp1 != null)
@@ -354,7 +354,7 @@ partial class protoSerializer : TypeModel
 					}
 					break;
 				case 2:
-					if (obj == null) { protos.Msg_LoadArenaReplay temp3 = new protos.Msg_LoadArenaReplay(); ProtoReader.NoteObject((object)temp3, reader); obj = (protos.Msg_LoadArenaReplay)temp3; }
+					if (obj == null) { protos.Msg_LoadArenaReplay temp3 = new protos.Msg_LoadArenaReplay(); ProtoReader.NoteObject(temp3, reader); obj = (protos.Msg_LoadArenaReplay)temp3; }
 					string tmp2 = reader.ReadString();
 					// A null read leaves the current arena_replay_id untouched.
 					if (tmp2 != null)
@@ -364,7 +364,7 @@ partial class protoSerializer : TypeModel
 					}
 					break;
 				case 3:
-					if (obj == null) { protos.Msg_LoadArenaReplay temp4 = new protos.Msg_LoadArenaReplay(); ProtoReader.NoteObject((object)temp4, reader); obj = (protos.Msg_LoadArenaReplay)temp4; }
+					if (obj == null) { protos.Msg_LoadArenaReplay temp4 = new protos.Msg_LoadArenaReplay(); ProtoReader.NoteObject(temp4, reader); obj = (protos.Msg_LoadArenaReplay)temp4; }
 					// A repeated field 3 overwrites the earlier value, so the last one wins.
 					int tmp3 = reader.ReadInt32();
 					obj.replay_owner = tmp3;
@@ -373,13 +373,13 @@ partial class protoSerializer : TypeModel
 				// Unknown fields are kept for re-emission by Write, the same as in the leaderboard
 				// reply.
 				default:
-					if (obj == null) { protos.Msg_LoadArenaReplay temp5 = new protos.Msg_LoadArenaReplay(); ProtoReader.NoteObject((object)temp5, reader); obj = (protos.Msg_LoadArenaReplay)temp5; }
+					if (obj == null) { protos.Msg_LoadArenaReplay temp5 = new protos.Msg_LoadArenaReplay(); ProtoReader.NoteObject(temp5, reader); obj = (protos.Msg_LoadArenaReplay)temp5; }
 					reader.AppendExtensionData(obj);
 					break;
 			}
 
 		// Empty input still gives a new, registered object rather than null.
-		if (obj == null) { protos.Msg_LoadArenaReplay temp6 = new protos.Msg_LoadArenaReplay(); ProtoReader.NoteObject((object)temp6, reader); obj = (protos.Msg_LoadArenaReplay)temp6; }
+		if (obj == null) { protos.Msg_LoadArenaReplay temp6 = new protos.Msg_LoadArenaReplay(); ProtoReader.NoteObject(temp6, reader); obj = (protos.Msg_LoadArenaReplay)temp6; }
 
 		return obj;
 	}

@@ -224,7 +224,7 @@ public sealed partial class protoSerializer : TypeModel
         ProtoWriter.WriteInt32(1001, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, (object) error);
+        ProtoWriter.ThrowEnumException(writer, error);
         break;
     }
     // Field 2 is omitted when null; Read then leaves expedition_info as the instance already holds
@@ -236,13 +236,13 @@ public sealed partial class protoSerializer : TypeModel
       // nested message with its length prefix and must be paired even if the nested Write adds
       // nothing.
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) expeditionInfo, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(expeditionInfo, writer);
       Write(expeditionInfo, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
     // Extension data captured by Read is appended after the known fields, so unknown fields
     // survive a read-then-write cycle.
-    ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+    ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -266,7 +266,7 @@ public sealed partial class protoSerializer : TypeModel
           if (value == null)
           {
             protos.Msg_LoadExpeditionRep instance = new protos.Msg_LoadExpeditionRep();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             value = instance;
           }
           // Negative or out-of-table values reach the default case below and throw.
@@ -487,7 +487,7 @@ public sealed partial class protoSerializer : TypeModel
           if (value == null)
           {
             protos.Msg_LoadExpeditionRep instance = new protos.Msg_LoadExpeditionRep();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             value = instance;
           }
           protos.Pub_ExpeditionInfo expeditionInfo = value.expedition_info;
@@ -510,10 +510,10 @@ public sealed partial class protoSerializer : TypeModel
           if (value == null)
           {
             protos.Msg_LoadExpeditionRep instance = new protos.Msg_LoadExpeditionRep();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             value = instance;
           }
-          reader.AppendExtensionData((IExtensible) value);
+          reader.AppendExtensionData(value);
           continue;
       }
     }
@@ -521,7 +521,7 @@ public sealed partial class protoSerializer : TypeModel
     if (value == null)
     {
       protos.Msg_LoadExpeditionRep instance = new protos.Msg_LoadExpeditionRep();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
       value = instance;
     }
     return value;
@@ -545,7 +545,7 @@ public sealed partial class protoSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
       ProtoWriter.WriteString(accessToken, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+    ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -563,7 +563,7 @@ public sealed partial class protoSerializer : TypeModel
           if (value == null)
           {
             protos.Msg_LoadGuild instance = new protos.Msg_LoadGuild();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             value = instance;
           }
           // When field 1 repeats, the last occurrence wins.
@@ -578,17 +578,17 @@ public sealed partial class protoSerializer : TypeModel
           if (value == null)
           {
             protos.Msg_LoadGuild instance = new protos.Msg_LoadGuild();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             value = instance;
           }
-          reader.AppendExtensionData((IExtensible) value);
+          reader.AppendExtensionData(value);
           continue;
       }
     }
     if (value == null)
     {
       protos.Msg_LoadGuild instance = new protos.Msg_LoadGuild();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
       value = instance;
     }
     return value;
@@ -608,7 +608,7 @@ public sealed partial class protoSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
       ProtoWriter.WriteString(accessToken, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+    ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -628,7 +628,7 @@ public sealed partial class protoSerializer : TypeModel
           if (value == null)
           {
             protos.Msg_LoadGuildApply instance = new protos.Msg_LoadGuildApply();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             value = instance;
           }
           string str = reader.ReadString();
@@ -642,17 +642,17 @@ public sealed partial class protoSerializer : TypeModel
           if (value == null)
           {
             protos.Msg_LoadGuildApply instance = new protos.Msg_LoadGuildApply();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             value = instance;
           }
-          reader.AppendExtensionData((IExtensible) value);
+          reader.AppendExtensionData(value);
           continue;
       }
     }
     if (value == null)
     {
       protos.Msg_LoadGuildApply instance = new protos.Msg_LoadGuildApply();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
       value = instance;
     }
     return value;

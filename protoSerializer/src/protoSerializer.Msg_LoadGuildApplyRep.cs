@@ -172,14 +172,14 @@ public sealed partial class protoSerializer : pbc::TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 				// The StartSubItem/EndSubItem pair frames the nested message with its length
 				// prefix. Both calls must use the same token and bracket exactly one Write.
-				global::ProtoBuf.SubItemToken val9 = global::ProtoBuf.ProtoWriter.StartSubItem((object)val8, writer);
+				global::ProtoBuf.SubItemToken val9 = global::ProtoBuf.ProtoWriter.StartSubItem(val8, writer);
 				Write(val8, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(val9, writer);
 			}
 		}
 		// Fields that were unknown on read are re-emitted after the known ones, so they survive a
 		// read-write round trip.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// obj may be null. The instance is created on the first field header, or after the loop if the
@@ -299,7 +299,7 @@ public sealed partial class protoSerializer : pbc::TypeModel {
 					break;
 				// Unrecognised field numbers are stored as extension data instead of being
 				// skipped.
-				default: reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: reader.AppendExtensionData(obj); break;
 			}
 		}
 		if(obj == null) {
@@ -328,7 +328,7 @@ public sealed partial class protoSerializer : pbc::TypeModel {
 		int val4 = obj.avatar_id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::protos.Msg_LoadGuildApplyRep.PlayerApply Read(global::protos.Msg_LoadGuildApplyRep.PlayerApply obj, global::ProtoBuf.ProtoReader reader) {
 		int num;
@@ -347,7 +347,7 @@ public sealed partial class protoSerializer : pbc::TypeModel {
 					}
 					break;
 				case 4: obj.avatar_id = (int)reader.ReadInt32(); break;
-				default: reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: reader.AppendExtensionData(obj); break;
 			}
 		}
 		// An empty nested message still yields an instance, so the list entry is never null.

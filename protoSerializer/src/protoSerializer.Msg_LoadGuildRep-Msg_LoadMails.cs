@@ -3,11 +3,11 @@ using ProtoBuf.Meta;
 
 public sealed partial class protoSerializer : TypeModel {
     private static void Write(protos.Msg_LoadGuildRep a, ProtoBuf.ProtoWriter b) {
-        Type type = ((object) a).GetType();
+        Type type = a.GetType();
         // Only the exact type is accepted, because this layout writes just this type's own fields.
         // A subclass would lose its extra members, so it is rejected instead of being written
         // short.
-        if((object) type != (object)typeof(protos.Msg_LoadGuildRep)) ThrowUnexpectedSubtype(typeof(protos.Msg_LoadGuildRep), type);
+        if(type != typeof(protos.Msg_LoadGuildRep)) ThrowUnexpectedSubtype(typeof(protos.Msg_LoadGuildRep), type);
         protos.Pub_GErrorCode.GErrorCode gErrorCode1 = a.error;
         // The error field is always written, even for errOk. Field 1 with varint wire type gives
         // the tag byte (1<<3)|0 = 0x08, so errOk goes out as the two bytes 08 00.
@@ -149,7 +149,7 @@ public sealed partial class protoSerializer : TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(1000, b);
         else if(gErrorCode2 == protos.Pub_GErrorCode.GErrorCode.errNeedGoldIsFalse)
             ProtoBuf.ProtoWriter.WriteInt32(1001, b);
-        else ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)gErrorCode2);
+        else ProtoBuf.ProtoWriter.ThrowEnumException(b, gErrorCode2);
         // A null guild_info writes nothing at all. Field 2 is length-delimited, so its tag byte is
         // (2<<3)|2 = 0x12.
         protos.GuildInfo guildInfo = a.guild_info;
@@ -157,7 +157,7 @@ public sealed partial class protoSerializer : TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
             // The token from StartSubItem must be passed to the EndSubItem that follows the nested
             // Write. That pair is how the nested message gets its length prefix.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)guildInfo, b);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(guildInfo, b);
             Write(guildInfo, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -171,7 +171,7 @@ public sealed partial class protoSerializer : TypeModel {
                 // A repeated message field gets one header per entry, with no outer wrapper around
                 // the list.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, b);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);
                 Write(current, b);
                 ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
@@ -183,7 +183,7 @@ public sealed partial class protoSerializer : TypeModel {
             while(enumerator.MoveNext()) {
                 protos.GuildMember current = enumerator.Current;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, b);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);
                 Write(current, b);
                 ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
@@ -195,7 +195,7 @@ public sealed partial class protoSerializer : TypeModel {
             while(enumerator.MoveNext()) {
                 protos.GuildInfo current = enumerator.Current;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, b);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);
                 Write(current, b);
                 ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
@@ -213,7 +213,7 @@ public sealed partial class protoSerializer : TypeModel {
         }
         // Unknown fields kept from an earlier read are appended after all known fields. On a
         // re-write they therefore move to the end of the message.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -230,7 +230,7 @@ public sealed partial class protoSerializer : TypeModel {
         while((num1 = b.ReadFieldHeader()) > 0) {
             if(num1 == 1) {
                 if(a == null)
-                    ProtoBuf.ProtoReader.NoteObject((object)(a = new protos.Msg_LoadGuildRep()), b);
+                    ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_LoadGuildRep(), b);
                 // The varint is mapped back by explicit number, which is the reverse of the table
                 // in Write. A number outside the table reaches ThrowEnumException, so an unknown
                 // error value fails the read instead of being stored.
@@ -373,7 +373,7 @@ public sealed partial class protoSerializer : TypeModel {
                 a.error = gErrorCode2;
             } else if(num1 == 2) {
                 if(a == null)
-                    ProtoBuf.ProtoReader.NoteObject((object)(a = new protos.Msg_LoadGuildRep()), b);
+                    ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_LoadGuildRep(), b);
                 // The current guild_info is passed in, so a second field 2 in the stream merges
                 // into the same object rather than replacing it.
                 protos.GuildInfo single = a.guild_info;
@@ -384,7 +384,7 @@ public sealed partial class protoSerializer : TypeModel {
                 if(guildInfo != null) a.guild_info = guildInfo;
             } else if(num1 == 3) {
                 if(a == null)
-                    ProtoBuf.ProtoReader.NoteObject((object)(a = new protos.Msg_LoadGuildRep()), b);
+                    ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_LoadGuildRep(), b);
                 System.Collections.Generic.List<protos.GuildInfo> single = a.leaderboard;
                 if(single == null) single = new System.Collections.Generic.List<protos.GuildInfo>();
                 // The field number is saved so the loop below can keep consuming entries while the
@@ -404,7 +404,7 @@ public sealed partial class protoSerializer : TypeModel {
                 } while(b.TryReadFieldHeader(num2));
             } else if(num1 == 4) {
                 if(a == null)
-                    ProtoBuf.ProtoReader.NoteObject((object)(a = new protos.Msg_LoadGuildRep()), b);
+                    ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_LoadGuildRep(), b);
                 System.Collections.Generic.List<protos.GuildMember> single = a.guild_members;
                 if(single == null) single = new System.Collections.Generic.List<protos.GuildMember>();
                 // Same consecutive-entry loop as the leaderboard, for field 4.
@@ -418,7 +418,7 @@ public sealed partial class protoSerializer : TypeModel {
                 } while(b.TryReadFieldHeader(num2));
             } else if(num1 == 5) {
                 if(a == null)
-                    ProtoBuf.ProtoReader.NoteObject((object)(a = new protos.Msg_LoadGuildRep()), b);
+                    ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_LoadGuildRep(), b);
                 System.Collections.Generic.List<protos.GuildInfo> single = a.recommend_guilds;
                 if(single == null) single = new System.Collections.Generic.List<protos.GuildInfo>();
                 // Same consecutive-entry loop as the leaderboard, for field 5.
@@ -432,7 +432,7 @@ public sealed partial class protoSerializer : TypeModel {
                 } while(b.TryReadFieldHeader(num2));
             } else if(num1 == 6) {
                 if(a == null)
-                    ProtoBuf.ProtoReader.NoteObject((object)(a = new protos.Msg_LoadGuildRep()), b);
+                    ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_LoadGuildRep(), b);
                 System.Collections.Generic.List<int> single = a.applied_guild_ids;
                 if(single == null) single = new System.Collections.Generic.List<int>();
                 // Both encodings are accepted for the ids. In the packed form there is one
@@ -455,16 +455,16 @@ public sealed partial class protoSerializer : TypeModel {
                 }
             } else {
                 if(a == null)
-                    ProtoBuf.ProtoReader.NoteObject((object)(a = new protos.Msg_LoadGuildRep()), b);
+                    ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_LoadGuildRep(), b);
                 // Any field number not handled above is stored as extension data, so it is written
                 // back unchanged by Write.
-                b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                b.AppendExtensionData(a);
             }
         }
         // An empty stream still yields an instance, so callers never receive null from this
         // method.
         if(a == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(a = new protos.Msg_LoadGuildRep()), b);
+            ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_LoadGuildRep(), b);
         return a;
     }
 
@@ -472,9 +472,9 @@ public sealed partial class protoSerializer : TypeModel {
     /// The mail-load request has one known field, the access token.
     /// </summary>
     private static void Write(protos.Msg_LoadMails a, ProtoBuf.ProtoWriter b) {
-        Type type = ((object) a).GetType();
+        Type type = a.GetType();
         // Same exact-type rule as for the guild reply.
-        if((object) type != (object)typeof(protos.Msg_LoadMails)) ThrowUnexpectedSubtype(typeof(protos.Msg_LoadMails), type);
+        if(type != typeof(protos.Msg_LoadMails)) ThrowUnexpectedSubtype(typeof(protos.Msg_LoadMails), type);
         string accessToken = a.accessToken;
         // A null token omits field 1 entirely. Any non-null string, including an empty one, is
         // written with tag 0x12 and a length prefix.
@@ -483,7 +483,7 @@ public sealed partial class protoSerializer : TypeModel {
             ProtoBuf.ProtoWriter.WriteString(accessToken, b);
         }
         // Unknown fields kept from an earlier read are written after the token.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -495,21 +495,21 @@ public sealed partial class protoSerializer : TypeModel {
         while((num = b.ReadFieldHeader()) > 0) {
             if(num == 1) {
                 if(a == null)
-                    ProtoBuf.ProtoReader.NoteObject((object)(a = new protos.Msg_LoadMails()), b);
+                    ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_LoadMails(), b);
                 string str = b.ReadString();
                 // The token is only overwritten when a string was actually read. A later field 1
                 // replaces an earlier one, so the last value in the stream wins.
                 if(str != null) a.accessToken = str;
             } else {
                 if(a == null)
-                    ProtoBuf.ProtoReader.NoteObject((object)(a = new protos.Msg_LoadMails()), b);
+                    ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_LoadMails(), b);
                 // Unknown field numbers are kept so they survive a read and write round trip.
-                b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                b.AppendExtensionData(a);
             }
         }
         // A stream with no fields still returns a new, empty request.
         if(a == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(a = new protos.Msg_LoadMails()), b);
+            ProtoBuf.ProtoReader.NoteObject(a = new protos.Msg_LoadMails(), b);
         return a;
     }
 }

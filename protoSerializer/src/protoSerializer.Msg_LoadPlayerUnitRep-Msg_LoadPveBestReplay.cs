@@ -10,8 +10,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         {
             // Only the exact type is handled, because a subclass would have its extra members
             // dropped without notice. It is rejected before any byte is written.
-            if (((object) obj).GetType() != typeof (protos.Msg_LoadPlayerUnitRep))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_LoadPlayerUnitRep), ((object) obj).GetType());
+            if (obj.GetType() != typeof (protos.Msg_LoadPlayerUnitRep))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_LoadPlayerUnitRep), obj.GetType());
             protos.Pub_GErrorCode.GErrorCode error = obj.error;
             // Field 1 is written on every call, ERR_Success included, so a reply always carries
             // the error field on the wire. Its header byte is 0x08 (field 1 shifted left 3, wire
@@ -227,7 +227,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                     // Any enum value without a case, including a member added to GErrorCode later,
                     // makes the write throw instead of sending a guessed number. Each new member
                     // needs a case here and the matching case in Read.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) error);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, error);
                     break;
             }
             protos.Pub_CardList cards = obj.cards;
@@ -239,13 +239,13 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 // The card list is length-prefixed. StartSubItem opens the nested message and
                 // EndSubItem closes it with its length, so the token must be ended on the same
                 // writer before the next field starts.
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) cards, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cards, writer);
                 protoSerializer.Write(cards, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             // Unknown fields captured on read are written after the known ones. A message that is
             // read and written again therefore keeps data this model does not describe.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                             protos.Msg_LoadPlayerUnitRep instance = new protos.Msg_LoadPlayerUnitRep();
                             // The new instance is registered with the reader as soon as it exists,
                             // before any field value is stored on it.
-                            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             obj = instance;
                         }
                         int value = reader.ReadInt32();
@@ -487,7 +487,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             protos.Msg_LoadPlayerUnitRep instance = new protos.Msg_LoadPlayerUnitRep();
-                            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             obj = instance;
                         }
                         protos.Pub_CardList cards = obj.cards;
@@ -508,12 +508,12 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             protos.Msg_LoadPlayerUnitRep instance = new protos.Msg_LoadPlayerUnitRep();
-                            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             obj = instance;
                         }
                         // Fields other than 1 and 2 are stored on the instance instead of being
                         // skipped, which lets Write send them back out.
-                        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -521,7 +521,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
                 protos.Msg_LoadPlayerUnitRep instance = new protos.Msg_LoadPlayerUnitRep();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 obj = instance;
             }
             return obj;
@@ -535,8 +535,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         {
             // The same exact-type rule as the reply applies here, since a subclass would lose its
             // extra members.
-            if (((object) obj).GetType() != typeof (protos.Msg_LoadPveBestReplay))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_LoadPveBestReplay), ((object) obj).GetType());
+            if (obj.GetType() != typeof (protos.Msg_LoadPveBestReplay))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_LoadPveBestReplay), obj.GetType());
             string accessToken = obj.accessToken;
             // A null token omits field 1, while an empty string is still written as a zero-length
             // field. The header byte for this field is 0x0A.
@@ -551,7 +551,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(stageId, writer);
             // Kept unknown fields go out last, after the two known ones.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -569,7 +569,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             protos.Msg_LoadPveBestReplay instance = new protos.Msg_LoadPveBestReplay();
-                            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             obj = instance;
                         }
                         string str = reader.ReadString();
@@ -585,7 +585,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             protos.Msg_LoadPveBestReplay instance = new protos.Msg_LoadPveBestReplay();
-                            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             obj = instance;
                         }
                         int num = reader.ReadInt32();
@@ -596,10 +596,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             protos.Msg_LoadPveBestReplay instance = new protos.Msg_LoadPveBestReplay();
-                            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                            ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             obj = instance;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -607,7 +607,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
                 protos.Msg_LoadPveBestReplay instance = new protos.Msg_LoadPveBestReplay();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 obj = instance;
             }
             return obj;

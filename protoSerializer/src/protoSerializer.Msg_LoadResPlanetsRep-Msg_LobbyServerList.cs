@@ -9,7 +9,7 @@ public sealed partial class protoSerializer : TypeModel
 	{
 		// Only the exact type is accepted, because only the fields declared here are written. A
 		// subclass would lose its extra state, so it throws instead.
-		if((object)message.GetType() != (object)typeof(Msg_LoadResPlanetsRep))
+		if(message.GetType() != typeof(Msg_LoadResPlanetsRep))
 			ThrowUnexpectedSubtype(typeof(Msg_LoadResPlanetsRep), message.GetType());
 		Pub_GErrorCode.GErrorCode error = message.error;
 		// Field 1 is written on every call, even for code 0, so the receiver always gets an
@@ -218,7 +218,7 @@ public sealed partial class protoSerializer : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
 			break;
 		default:
-			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)error);
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, error);
 			break;
 		}
 		// A null list writes nothing. Each planet becomes its own field-2 record rather than one
@@ -231,14 +231,14 @@ public sealed partial class protoSerializer : TypeModel
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 				// StartSubItem and EndSubItem must stay paired around the nested write so the
 				// planet's length prefix matches its body.
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)planet, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(planet, writer);
 				Write(planet, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		// Unknown fields kept from an earlier read are written last, so a message that is read and
 		// then written again keeps them.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 
 	/// <summary>
@@ -256,10 +256,10 @@ public sealed partial class protoSerializer : TypeModel
 			switch(fieldNumber)
 			{
 			case 1:
-				if((object)message == null)
+				if(message == null)
 				{
 					Msg_LoadResPlanetsRep created = new Msg_LoadResPlanetsRep();
-					global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
 				int value = reader.ReadInt32();
@@ -342,10 +342,10 @@ public sealed partial class protoSerializer : TypeModel
 				message.error = error;
 				break;
 			case 2:
-				if((object)message == null)
+				if(message == null)
 				{
 					Msg_LoadResPlanetsRep created = new Msg_LoadResPlanetsRep();
-					global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
 				List<Pub_ResPlanetInfo> planets = message.planet;
@@ -370,21 +370,21 @@ public sealed partial class protoSerializer : TypeModel
 			// Fields this type does not declare are kept as extension data instead of being
 			// dropped.
 			default:
-				if((object)message == null)
+				if(message == null)
 				{
 					Msg_LoadResPlanetsRep created = new Msg_LoadResPlanetsRep();
-					global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 				break;
 			}
 		}
 		// Empty input still returns a new instance, never null.
-		if((object)message == null)
+		if(message == null)
 		{
 			Msg_LoadResPlanetsRep created = new Msg_LoadResPlanetsRep();
-			global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 			message = created;
 		}
 		return message;
@@ -392,7 +392,7 @@ public sealed partial class protoSerializer : TypeModel
 
 	private static void Write(Msg_LobbyServerList message, global::ProtoBuf.ProtoWriter writer)
 	{
-		if((object)message.GetType() != (object)typeof(Msg_LobbyServerList))
+		if(message.GetType() != typeof(Msg_LobbyServerList))
 			ThrowUnexpectedSubtype(typeof(Msg_LobbyServerList), message.GetType());
 		string accessToken = message.accessToken;
 		// A null or empty token omits field 1 entirely, so the reader cannot tell these two cases
@@ -405,7 +405,7 @@ public sealed partial class protoSerializer : TypeModel
 				global::ProtoBuf.ProtoWriter.WriteString(accessToken, writer);
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 
 	private static Msg_LobbyServerList Read(Msg_LobbyServerList message, global::ProtoBuf.ProtoReader reader)
@@ -417,10 +417,10 @@ public sealed partial class protoSerializer : TypeModel
 			{
 			case 1:
 				// The instance is created lazily, the same way as for the planets reply.
-				if((object)message == null)
+				if(message == null)
 				{
 					Msg_LobbyServerList created = new Msg_LobbyServerList();
-					global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
 				string accessToken = reader.ReadString();
@@ -428,20 +428,20 @@ public sealed partial class protoSerializer : TypeModel
 					message.accessToken = accessToken;
 				break;
 			default:
-				if((object)message == null)
+				if(message == null)
 				{
 					Msg_LobbyServerList created = new Msg_LobbyServerList();
-					global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+				reader.AppendExtensionData(message);
 				break;
 			}
 		}
-		if((object)message == null)
+		if(message == null)
 		{
 			Msg_LobbyServerList created = new Msg_LobbyServerList();
-			global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 			message = created;
 		}
 		return message;

@@ -15,13 +15,13 @@ switch (num) {
 case 1: // userID
 // Any field may be the first one read, so every case creates the instance on demand. NoteObject
 // registers it with the reader before its fields are filled.
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
 tmp = source.ReadString();
 // A null string leaves the property as it was, so a field can only set a value, never clear it.
 if(tmp != null){obj.userID = tmp;}
 break;
 case 2: // platform_type
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
 // Wire values 0 to 5 are the only accepted platforms. Any other number goes to ThrowEnumException
 // instead of being stored. Adding a platform means updating this table, the one in the
 // Msg_LoginRep reader and the one in its writer together.
@@ -37,64 +37,64 @@ default: source.ThrowEnumException(typeof(protos.PlatformType.Type), tmpPlatform
 }
 obj.platform_type = tmpPlatform_type; break;
 case 3: // public_key_url
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
 tmp = source.ReadString();
 if(tmp != null){obj.public_key_url = tmp;}
 break;
 case 4: // platform_user_name
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
 tmp = source.ReadString();
 if(tmp != null){obj.platform_user_name = tmp;}
 break;
 case 5: // bundle_id
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
 tmp = source.ReadString();
 if(tmp != null){obj.bundle_id = tmp;}
 break;
 case 6: // timestamp
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
 tmp = source.ReadString();
 if(tmp != null){obj.timestamp = tmp;}
 break;
 case 7: // salt
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
 tmp = source.ReadString();
 if(tmp != null){obj.salt = tmp;}
 break;
 case 8: // signature
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
 tmp = source.ReadString();
 if(tmp != null){obj.signature = tmp;}
 break;
 case 9: // channel
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
 tmp = source.ReadString();
 if(tmp != null){obj.channel = tmp;}
 break;
 case 10: // token
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
 tmp = source.ReadString();
 if(tmp != null){obj.token = tmp;}
 break;
 case 11: // code
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
 tmp = source.ReadString();
 if(tmp != null){obj.code = tmp;}
 break;
 case 12: // platform_nick_name
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
 tmp = source.ReadString();
 if(tmp != null){obj.platform_nick_name = tmp;}
 break;
 // Unknown field numbers are kept as extension data instead of being dropped. The writer appends
 // extension data back, so fields from a newer peer survive a read and write cycle.
 default:
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
-source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
+source.AppendExtensionData(obj);
 break;
 }}
 // This covers an empty message, where the loop never ran.
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_Login()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_Login(), source);}
 return obj;
 }
 		/// <summary>
@@ -103,7 +103,7 @@ return obj;
 		private static void Write(protos.Msg_LoginRep obj, ProtoBuf.ProtoWriter dest){
 // Only the exact type is accepted. A subclass instance is rejected because its extra members would
 // not be written.
-if((object)((object)obj).GetType() != (object)typeof(protos.Msg_LoginRep))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_LoginRep), ((object)obj).GetType());
+if(obj.GetType() != typeof(protos.Msg_LoginRep))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_LoginRep), obj.GetType());
 protos.Pub_GErrorCode.GErrorCode writeValue = obj.error;
                 // The error field is always written, even for its default value, unlike fields 2
                 // to 5. The header goes out before the switch, so an unmapped value throws after
@@ -183,7 +183,7 @@ case protos.Pub_GErrorCode.GErrorCode.GE_WITHDRAW_CARD_AMOUNT_ERR: ProtoBuf.Prot
 case protos.Pub_GErrorCode.GErrorCode.GE_SYSTEM: ProtoBuf.ProtoWriter.WriteInt32((int)1000, dest); break;
 case protos.Pub_GErrorCode.GErrorCode.GE_PHP_SERVER_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)1001, dest); break;
 // Any enum value not listed here throws instead of writing a number the reader could not map.
-default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)writeValue); break;
+default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, writeValue); break;
 }string tmp = obj.accessToken;
 // Null and empty tokens are both omitted. The reader then leaves accessToken unchanged, so the two
 // cases cannot be told apart after a round trip.
@@ -208,10 +208,10 @@ case protos.PlatformType.Type.ANDROID_MASTER: ProtoBuf.ProtoWriter.WriteInt32((i
 case protos.PlatformType.Type.IOS_MASTER: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
 case protos.PlatformType.Type.PHP_SERVER: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
 case protos.PlatformType.Type.SYNC_SERVER: ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)writeValue1); break;
+default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, writeValue1); break;
 }}
 // Unknown fields captured when the object was read are re-emitted after the known fields.
-ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 /// <summary>
 /// Reads a Msg_LoginRep with the same rules as the Msg_Login reader. An empty message yields a new
@@ -222,7 +222,7 @@ int num;
 while ((num = source.ReadFieldHeader()) > 0) {
 switch (num) {
 case 1: // error
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_LoginRep()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_LoginRep(), source);}
 // Accepted values are exactly those the writer emits. An unlisted number, including ones in the
 // gaps such as 7 to 9 or 22 to 49, throws through ThrowEnumException.
 protos.Pub_GErrorCode.GErrorCode tmpError = default(protos.Pub_GErrorCode.GErrorCode);int tmpErrorValue = source.ReadInt32();switch (tmpErrorValue)
@@ -299,23 +299,23 @@ default: source.ThrowEnumException(typeof(protos.Pub_GErrorCode.GErrorCode), tmp
 }
 obj.error = tmpError; break;
 case 2: // accessToken
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_LoginRep()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_LoginRep(), source);}
 string tmp = source.ReadString();
 // A null string leaves accessToken untouched, matching how the writer omits null and empty tokens.
 if(tmp != null){obj.accessToken = tmp;}
 break;
 case 3: // user_id
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_LoginRep()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_LoginRep(), source);}
 int tmx = source.ReadInt32();
 // Unlike the writer, the reader stores zero when it appears on the wire. Zero is then
 // indistinguishable from an absent field 3 only if the property already held zero.
 obj.user_id = tmx; break;
 case 4: // create_time
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_LoginRep()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_LoginRep(), source);}
 int tmz = source.ReadInt32();
 obj.create_time = tmz; break;
 case 5: // platform_type
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_LoginRep()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_LoginRep(), source);}
 protos.PlatformType.Type tmpPlatform_type = default(protos.PlatformType.Type);int tmpPlatformValue = source.ReadInt32();switch (tmpPlatformValue)
 {
 case 0: tmpPlatform_type =  protos.PlatformType.Type.PLATFORM_ANDROID; break;
@@ -328,13 +328,13 @@ default: source.ThrowEnumException(typeof(protos.PlatformType.Type), tmpPlatform
 }
 obj.platform_type = tmpPlatform_type; break;
 default:
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_LoginRep()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_LoginRep(), source);}
 // Unknown field numbers are kept so that the writer's AppendExtensionData can send them on again.
-source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+source.AppendExtensionData(obj);
 break;
 }}
 // This covers an empty message. Callers always get an instance, never null.
-if((object)obj == null){ProtoBuf.ProtoReader.NoteObject((object)(obj = new protos.Msg_LoginRep()), source);}
+if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new protos.Msg_LoginRep(), source);}
 return obj;
 }
 	}

@@ -13,7 +13,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // The type must match exactly. A subclass could carry fields this writer does not know, so
         // it is refused rather than written in part. A null instance throws at GetType, so callers
         // must pass an object.
-        if((object)(type = instance.GetType()) != typeof(global::protos.Msg_Lottery))
+        if((type = instance.GetType()) != typeof(global::protos.Msg_Lottery))
             ThrowUnexpectedSubtype(typeof(global::protos.Msg_Lottery), type);
         global::System.String tmp1 = instance.accessToken;
         if(tmp1 != null)
@@ -124,7 +124,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     static void Write(global::protos.Msg_LotteryRep instance, global::ProtoBuf.ProtoWriter dest)
     {
         global::System.Type type;
-        if((object)(type = instance.GetType()) != typeof(global::protos.Msg_LotteryRep))
+        if((type = instance.GetType()) != typeof(global::protos.Msg_LotteryRep))
             ThrowUnexpectedSubtype(typeof(global::protos.Msg_LotteryRep), type);
         global::protos.Pub_GErrorCode.GErrorCode tmp1 = instance.error;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

@@ -8,7 +8,7 @@ using pb = global::ProtoBuf;
     private static void Write(global::protos.Msg_OpenResourcePointRep obj, pb::ProtoWriter writer) {
       // Only the exact type is accepted. A subclass instance throws here rather than being written
       // as if it were the base message.
-      if (((object)obj).GetType() != typeof(global::protos.Msg_OpenResourcePointRep)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_OpenResourcePointRep), ((object)obj).GetType());
+      if (obj.GetType() != typeof(global::protos.Msg_OpenResourcePointRep)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_OpenResourcePointRep), obj.GetType());
       // The error code has no default check, so it is always written, even for SUCCESS. SUCCESS
       // encodes as the two bytes 08 00: header (1 << 3) | 0 = 0x08, then the varint 0.
       global::protos.Pub_GErrorCode.GErrorCode error = obj.error;
@@ -622,7 +622,7 @@ using pb = global::ProtoBuf;
     /// extension data.
     /// </summary>
     private static void Write(global::protos.Msg_OpenResourcePointRep.ItemInfo obj, pb::ProtoWriter writer) {
-      if (((object)obj).GetType() != typeof(global::protos.Msg_OpenResourcePointRep.ItemInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_OpenResourcePointRep.ItemInfo), ((object)obj).GetType());
+      if (obj.GetType() != typeof(global::protos.Msg_OpenResourcePointRep.ItemInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_OpenResourcePointRep.ItemInfo), obj.GetType());
       int itemId = obj.item_id;
       pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
       pb::ProtoWriter.WriteInt32(itemId, writer);

@@ -24,7 +24,7 @@ public sealed partial class protoSerializer : TypeModel
         }
         // Extension data always goes after the known fields. This re-emits fields that an earlier
         // read did not recognise.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads the arena attempt purchase request. obj may be null, in which case a new instance is
@@ -54,7 +54,7 @@ public sealed partial class protoSerializer : TypeModel
             // Unknown fields also force creation, so their extension data has an object to attach
             // to.
             if (obj == null) { obj = new protos.Msg_PurchaseArenaBattleTimes(); ProtoReader.NoteObject(obj, source); }
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         // A message with no fields at all still yields a new instance, never null.
         if (obj == null) { obj = new protos.Msg_PurchaseArenaBattleTimes(); ProtoReader.NoteObject(obj, source); }
@@ -313,7 +313,7 @@ public sealed partial class protoSerializer : TypeModel
             ProtoWriter.WriteInt32(field_purchase_cost, dest);
         }
         // Unknown fields kept from an earlier read are re-emitted last, after field 4.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads fields in any order until the end of the message. When obj is passed in already
@@ -716,7 +716,7 @@ public sealed partial class protoSerializer : TypeModel
             // Unknown field numbers land here. They are kept as extension data so Write can append
             // them unchanged after the known fields.
             if (obj == null) { obj = new protos.Msg_PurchaseArenaBattleTimesRep(); ProtoReader.NoteObject(obj, source); }
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         // An empty reply still yields an instance with every field at its default. Whether that
         // default error equals Success depends on the enum's own definition.
@@ -740,7 +740,7 @@ public sealed partial class protoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, (WireType)2, dest);
             ProtoWriter.WriteString(field_accessToken, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads the crystal purchase request, with the same lazy creation and merge behaviour as the
@@ -764,7 +764,7 @@ public sealed partial class protoSerializer : TypeModel
             }
             // Unrecognised fields are preserved as extension data on the instance.
             if (obj == null) { obj = new protos.Msg_PurchaseCrystal(); ProtoReader.NoteObject(obj, source); }
-            source.AppendExtensionData((IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         // An empty message produces a fresh instance, not null.
         if (obj == null) { obj = new protos.Msg_PurchaseCrystal(); ProtoReader.NoteObject(obj, source); }

@@ -7,7 +7,7 @@ public sealed partial class protoSerializer : TypeModel {
 	/// Writes the purchase-crystal reply. The exact-type check rejects subclasses, because this
 	/// writer knows only the two fields declared here and would drop any field a subclass adds.
 	/// </summary>
-	private static void Write(protos.Msg_PurchaseCrystalSyncRep message, global::ProtoBuf.ProtoWriter writer){if(((object)message).GetType()!=(object)typeof(protos.Msg_PurchaseCrystalSyncRep)){ TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_PurchaseCrystalSyncRep), ((object)message).GetType());}
+	private static void Write(protos.Msg_PurchaseCrystalSyncRep message, global::ProtoBuf.ProtoWriter writer){if(message.GetType()!=typeof(protos.Msg_PurchaseCrystalSyncRep)){ TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_PurchaseCrystalSyncRep), message.GetType());}
 		
 		protos.Pub_GErrorCode.GErrorCode error=message.error;
 		// Code 1 is never written. A reader then leaves the field at whatever value the message it
@@ -222,7 +222,7 @@ public sealed partial class protoSerializer : TypeModel {
 			// Any code not listed above fails the whole message instead of being written as a
 			// plain number.
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)error); break;
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, error); break;
 			}
 		}
 
@@ -237,7 +237,7 @@ public sealed partial class protoSerializer : TypeModel {
 
 		// Fields that Read kept as extension data are written after the known ones, so numbers
 		// this type does not know survive a read and a write.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 
 	/// <summary>
@@ -248,7 +248,7 @@ public sealed partial class protoSerializer : TypeModel {
 		case 1:
 		 // The instance is created and registered with the reader before its value is read, so
 		 // reference tracking sees it even if the read below throws.
-		 if((object)message == null){ global::protos.Msg_PurchaseCrystalSyncRep created; ProtoBuf.ProtoReader.NoteObject((object)(created = new global::protos.Msg_PurchaseCrystalSyncRep()), reader); message = created;}
+		 if(message == null){ global::protos.Msg_PurchaseCrystalSyncRep created; ProtoBuf.ProtoReader.NoteObject(created = new global::protos.Msg_PurchaseCrystalSyncRep(), reader); message = created;}
 		 int errorValue=reader.ReadInt32();
 		   // Error code 1000 arrives as the bytes 0x08 0xE8 0x07: header 0x08, then 1000 as a
 		   // two-byte varint.
@@ -325,20 +325,20 @@ public sealed partial class protoSerializer : TypeModel {
 				reader.ThrowEnumException(typeof(global::protos.Pub_GErrorCode.GErrorCode), errorValue);break;
 		   }break;
 		case 2:
-		 if((object)message == null){ global::protos.Msg_PurchaseCrystalSyncRep created; ProtoBuf.ProtoReader.NoteObject((object)(created = new global::protos.Msg_PurchaseCrystalSyncRep()), reader); message = created;}
+		 if(message == null){ global::protos.Msg_PurchaseCrystalSyncRep created; ProtoBuf.ProtoReader.NoteObject(created = new global::protos.Msg_PurchaseCrystalSyncRep(), reader); message = created;}
 		 int remainingPurchaseTimes=reader.ReadInt32();
 		   // Any int32 is accepted here, including negative values; no range is checked.
 		   message.remaining_purchase_times=remainingPurchaseTimes;break;
 
 		// Unknown field numbers are kept on the message so that Write can emit them again.
 		default:
-			if((object)message == null){ global::protos.Msg_PurchaseCrystalSyncRep created; ProtoBuf.ProtoReader.NoteObject((object)(created = new global::protos.Msg_PurchaseCrystalSyncRep()), reader); message = created;}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)message); break;
+			if(message == null){ global::protos.Msg_PurchaseCrystalSyncRep created; ProtoBuf.ProtoReader.NoteObject(created = new global::protos.Msg_PurchaseCrystalSyncRep(), reader); message = created;}
+			reader.AppendExtensionData(message); break;
 		}
 	}
 	 // With empty input no field is seen, so a new instance is made here. Because of this, Read
 	 // never returns null.
-	 if((object)message == null){ global::protos.Msg_PurchaseCrystalSyncRep created; ProtoBuf.ProtoReader.NoteObject((object)(created = new global::protos.Msg_PurchaseCrystalSyncRep()), reader); message = created;}
+	 if(message == null){ global::protos.Msg_PurchaseCrystalSyncRep created; ProtoBuf.ProtoReader.NoteObject(created = new global::protos.Msg_PurchaseCrystalSyncRep(), reader); message = created;}
 	return message;
 	}
 
@@ -346,7 +346,7 @@ public sealed partial class protoSerializer : TypeModel {
 	/// Writes the request to buy extra attempts at a hard stage. The exact-type check works as in
 	/// the reply writer above.
 	/// </summary>
-	private static void Write(protos.Msg_PurchaseEliteTimes message, global::ProtoBuf.ProtoWriter writer){if(((object)message).GetType()!=(object)typeof(protos.Msg_PurchaseEliteTimes)){ TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_PurchaseEliteTimes), ((object)message).GetType());}
+	private static void Write(protos.Msg_PurchaseEliteTimes message, global::ProtoBuf.ProtoWriter writer){if(message.GetType()!=typeof(protos.Msg_PurchaseEliteTimes)){ TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_PurchaseEliteTimes), message.GetType());}
 		
 		string accessToken=message.accessToken;
 		// Null and "" produce the same bytes, because both are omitted, so a reader cannot tell
@@ -366,7 +366,7 @@ public sealed partial class protoSerializer : TypeModel {
 		}
 
 		// Extension data from an earlier read is written after the known fields.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 
 	/// <summary>
@@ -375,23 +375,23 @@ public sealed partial class protoSerializer : TypeModel {
 	/// </summary>
 	private static protos.Msg_PurchaseEliteTimes Read(protos.Msg_PurchaseEliteTimes message, global::ProtoBuf.ProtoReader reader){ int fieldNumber; while((fieldNumber=reader.ReadFieldHeader()) > 0) { switch(fieldNumber){
 		case 1:
-		{if((object)message == null){ global::protos.Msg_PurchaseEliteTimes created; ProtoBuf.ProtoReader.NoteObject((object)(created = new global::protos.Msg_PurchaseEliteTimes()), reader); message = created;}
+		{if(message == null){ global::protos.Msg_PurchaseEliteTimes created; ProtoBuf.ProtoReader.NoteObject(created = new global::protos.Msg_PurchaseEliteTimes(), reader); message = created;}
 		   // The token is assigned only when ReadString returns non-null. Otherwise the message
 		   // keeps its earlier token.
 		   string accessToken;if((accessToken=reader.ReadString())!=null)message.accessToken=accessToken;break;}
 		case 2:
-		 if((object)message == null){ global::protos.Msg_PurchaseEliteTimes created; ProtoBuf.ProtoReader.NoteObject((object)(created = new global::protos.Msg_PurchaseEliteTimes()), reader); message = created;}
+		 if(message == null){ global::protos.Msg_PurchaseEliteTimes created; ProtoBuf.ProtoReader.NoteObject(created = new global::protos.Msg_PurchaseEliteTimes(), reader); message = created;}
 		 int stageId=reader.ReadInt32();
 		   // As with the remaining count, a negative or zero stage id is stored as it is.
 		   message.stage_id=stageId;break;
 
 		default:
-			if((object)message == null){ global::protos.Msg_PurchaseEliteTimes created; ProtoBuf.ProtoReader.NoteObject((object)(created = new global::protos.Msg_PurchaseEliteTimes()), reader); message = created;}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)message); break;
+			if(message == null){ global::protos.Msg_PurchaseEliteTimes created; ProtoBuf.ProtoReader.NoteObject(created = new global::protos.Msg_PurchaseEliteTimes(), reader); message = created;}
+			reader.AppendExtensionData(message); break;
 		}
 	}
 	 // Empty input still returns a fresh instance rather than null.
-	 if((object)message == null){ global::protos.Msg_PurchaseEliteTimes created; ProtoBuf.ProtoReader.NoteObject((object)(created = new global::protos.Msg_PurchaseEliteTimes()), reader); message = created;}
+	 if(message == null){ global::protos.Msg_PurchaseEliteTimes created; ProtoBuf.ProtoReader.NoteObject(created = new global::protos.Msg_PurchaseEliteTimes(), reader); message = created;}
 	return message;
 	}
 }

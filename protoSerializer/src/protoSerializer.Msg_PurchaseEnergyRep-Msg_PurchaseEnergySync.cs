@@ -11,9 +11,9 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 		// Only the exact type is accepted. A derived instance throws instead of being written,
 		// because only the four fields below would go on the wire and anything a subtype adds
 		// would be dropped without notice.
-		if((object)((object)a).GetType() != (object)typeof(protos.Msg_PurchaseEnergyRep))
+		if(a.GetType() != typeof(protos.Msg_PurchaseEnergyRep))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_PurchaseEnergyRep),((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_PurchaseEnergyRep),a.GetType());
 		}
 		protos.Pub_GErrorCode.GErrorCode d=a.error;
 		if(d != protos.Pub_GErrorCode.GErrorCode.NoSuchPlayer)
@@ -249,7 +249,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		// Unknown fields captured by Read are written back after the known ones, so a
 		// read-then-write round trip keeps them.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}
 
 
@@ -272,7 +272,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 				// The instance is created only when the first field arrives. NoteObject registers
 				// it with the reader before any field is set.
-				if(((object)((object)a)==null))
+				if((a==null))
 				{protos.Msg_PurchaseEnergyRep e=new protos.Msg_PurchaseEnergyRep(); ProtoBuf.ProtoReader.NoteObject(e, b); a=e;}
 				int f=b.ReadInt32();
 				switch(f)
@@ -351,32 +351,32 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 				a.error = d;
 				break;
 				case 2:
-				if(((object)((object)a)==null))
+				if((a==null))
 				{protos.Msg_PurchaseEnergyRep g=new protos.Msg_PurchaseEnergyRep(); ProtoBuf.ProtoReader.NoteObject(g, b); a=g;}
 				f=b.ReadInt32();
 				a.rune = f;
 				break;
 				case 3:
-				if(((object)((object)a)==null))
+				if((a==null))
 				{protos.Msg_PurchaseEnergyRep h=new protos.Msg_PurchaseEnergyRep(); ProtoBuf.ProtoReader.NoteObject(h, b); a=h;}
 				f=b.ReadInt32();
 				a.energy = f;
 				break;
 				case 4:
-				if(((object)((object)a)==null))
+				if((a==null))
 				{protos.Msg_PurchaseEnergyRep i=new protos.Msg_PurchaseEnergyRep(); ProtoBuf.ProtoReader.NoteObject(i, b); a=i;}
 				f=b.ReadInt32();
 				a.remaining_purchase_times = f;
 				break;
 				// Unrecognised field numbers are kept as extension data. Write emits them again.
 				default:
-				if(((object)((object)a)==null))
+				if((a==null))
 				{protos.Msg_PurchaseEnergyRep j=new protos.Msg_PurchaseEnergyRep(); ProtoBuf.ProtoReader.NoteObject(j, b); a=j;}
-				b.AppendExtensionData((ProtoBuf.IExtensible)a);break;
+				b.AppendExtensionData(a);break;
 			}
 		}
 		// A message with no fields still yields a new instance, so the method never returns null.
-		if(((object)((object)a)==null))
+		if((a==null))
 		{protos.Msg_PurchaseEnergyRep k=new protos.Msg_PurchaseEnergyRep(); ProtoBuf.ProtoReader.NoteObject(k, b); a=k;}
 		return a;
 	}
@@ -386,16 +386,16 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(protos.Msg_PurchaseEnergySync a, ProtoBuf.ProtoWriter b)
 	{
-		if((object)((object)a).GetType() != (object)typeof(protos.Msg_PurchaseEnergySync))
+		if(a.GetType() != typeof(protos.Msg_PurchaseEnergySync))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_PurchaseEnergySync),((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_PurchaseEnergySync),a.GetType());
 		}
 		string c=a.accessToken;
 		// Null and empty tokens both leave field 1 out. After a round trip the two cases look the
 		// same to the receiver.
 		if(c != null && c != "")
 		{ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String,b); ProtoBuf.ProtoWriter.WriteString(c, b);}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}
 
 
@@ -411,7 +411,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 			switch(c)
 			{
 				case 1:
-				if(((object)((object)a)==null))
+				if((a==null))
 				{protos.Msg_PurchaseEnergySync d=new protos.Msg_PurchaseEnergySync(); ProtoBuf.ProtoReader.NoteObject(d, b); a=d;}
 				string e=b.ReadString();
 				// Only a non-null string replaces accessToken. Otherwise the current value stays.
@@ -419,13 +419,13 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 				{a.accessToken = e;}
 				break;
 				default:
-				if(((object)((object)a)==null))
+				if((a==null))
 				{protos.Msg_PurchaseEnergySync f=new protos.Msg_PurchaseEnergySync(); ProtoBuf.ProtoReader.NoteObject(f, b); a=f;}
-				b.AppendExtensionData((ProtoBuf.IExtensible)a);break;
+				b.AppendExtensionData(a);break;
 			}
 		}
 		// An empty message still produces an instance, so callers never receive null.
-		if(((object)((object)a)==null))
+		if((a==null))
 		{protos.Msg_PurchaseEnergySync g=new protos.Msg_PurchaseEnergySync(); ProtoBuf.ProtoReader.NoteObject(g, b); a=g;}
 		return a;
 	}

@@ -247,7 +247,7 @@ public sealed partial class protoSerializer : TypeModel
   }
   // Writes back unknown fields that a previous read captured, so data from newer peers survives a
   // read-then-write round trip.
-  global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+  global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
  }
 
  /// <summary>
@@ -506,7 +506,7 @@ public sealed partial class protoSerializer : TypeModel
      }
      // Fields with numbers other than 1 and 2 are stored on the message rather than discarded, so
      // Write can emit them again.
-     reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+     reader.AppendExtensionData(message);
      break;
    }
   }
@@ -541,7 +541,7 @@ public sealed partial class protoSerializer : TypeModel
    global::ProtoBuf.ProtoWriter.WriteString(accessToken, writer);
   }
   // Unknown fields collected during a read are written after the token.
-  global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+  global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
  }
 
  /// <summary>
@@ -581,7 +581,7 @@ public sealed partial class protoSerializer : TypeModel
       message = created;
      }
      // Any field other than 1 is kept as extension data for later re-emission.
-     reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+     reader.AppendExtensionData(message);
      break;
    }
   }

@@ -10,7 +10,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(protos.Msg_PurchasePreInstallSlotRep a, ProtoBuf.ProtoWriter b) {
         // Only the exact type is accepted. A subclass would carry members this method never
         // writes, so it is rejected instead of being silently truncated.
-        if((object)(a.GetType()) != (object)(typeof(protos.Msg_PurchasePreInstallSlotRep))) {
+        if(a.GetType() != typeof(protos.Msg_PurchasePreInstallSlotRep)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_PurchasePreInstallSlotRep), a.GetType());
         }
         protos.Pub_GErrorCode.GErrorCode c = a.error;
@@ -503,7 +503,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     /// Field numbers used: 1 accessToken, 2 replay (nested message), 3 instance_id, 4 win.
     /// </summary>
     private static void Write(protos.Msg_PVPBattleEnd a, ProtoBuf.ProtoWriter b) {
-        if((object)(a.GetType()) != (object)(typeof(protos.Msg_PVPBattleEnd))) {
+        if(a.GetType() != typeof(protos.Msg_PVPBattleEnd)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_PVPBattleEnd), a.GetType());
         }
         string c = a.accessToken;

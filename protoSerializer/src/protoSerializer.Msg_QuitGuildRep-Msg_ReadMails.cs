@@ -12,7 +12,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			// The match must be exact: a subclass instance is rejected here, because this writer
 			// knows only this type's fields and would silently drop a subclass's extra state.
-			if((object)obj.GetType() != (object)typeof(global::protos.Msg_QuitGuildRep))
+			if(obj.GetType() != typeof(global::protos.Msg_QuitGuildRep))
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_QuitGuildRep), obj.GetType());
 			global::protos.Pub_GErrorCode.GErrorCode val = obj.error;
 			// The header goes out before the switch. If the default case throws, the stream is
@@ -233,7 +233,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 			// This runs after the known field, so unknown fields from a previous read are
 			// re-emitted unchanged and a relay keeps data it does not understand.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
@@ -254,15 +254,15 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 					// The instance is created and registered with the reader before any data is
 					// stored in it, so the reader tracks the same object that gets populated.
 					if(obj == null)
-						global::ProtoBuf.ProtoReader.NoteObject((object)(obj=new global::protos.Msg_QuitGuildRep()), reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj=new global::protos.Msg_QuitGuildRep(), reader);
 					// Unknown field numbers are kept as extension data rather than skipped, which
 					// lets Write echo them back.
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 				}
 				else
 				{
 					if(obj == null)
-						global::ProtoBuf.ProtoReader.NoteObject((object)(obj=new global::protos.Msg_QuitGuildRep()), reader);
+						global::ProtoBuf.ProtoReader.NoteObject(obj=new global::protos.Msg_QuitGuildRep(), reader);
 					// This is the inverse of the switch in Write. The pairs in both switches must
 					// stay identical, or a value will not round-trip.
 					int val2 = reader.ReadInt32();
@@ -411,7 +411,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 			// A message with no fields at all still returns a fresh instance, never null.
 			if(obj == null)
-				global::ProtoBuf.ProtoReader.NoteObject((object)(obj=new global::protos.Msg_QuitGuildRep()), reader);
+				global::ProtoBuf.ProtoReader.NoteObject(obj=new global::protos.Msg_QuitGuildRep(), reader);
 			return obj;
 		}
 
@@ -421,7 +421,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 		/// </summary>
 		private static void Write(global::protos.Msg_ReadMails obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if((object)obj.GetType() != (object)typeof(global::protos.Msg_ReadMails))
+			if(obj.GetType() != typeof(global::protos.Msg_ReadMails))
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::protos.Msg_ReadMails), obj.GetType());
 			string str = obj.accessToken;
 			// A null token is omitted entirely, not sent as an empty string.
@@ -458,7 +458,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 			// Appended after all known fields, so previously captured unknown fields are preserved
 			// on re-send.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
@@ -475,7 +475,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 						// The object is created lazily at the first field so that registration
 						// with the reader happens before assignment.
 						if(obj == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(obj=new global::protos.Msg_ReadMails()), reader); {
+							global::ProtoBuf.ProtoReader.NoteObject(obj=new global::protos.Msg_ReadMails(), reader); {
 							string str = reader.ReadString();
 							// A later field 1 overwrites an earlier one, so the last token wins.
 							if (str != null)
@@ -484,7 +484,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 						break;
 					case 2:
 						if(obj == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(obj=new global::protos.Msg_ReadMails()), reader);
+							global::ProtoBuf.ProtoReader.NoteObject(obj=new global::protos.Msg_ReadMails(), reader);
 						// An existing non-null list is appended to, not cleared, so reading into a
 						// populated object accumulates ids. Duplicates are kept as they are.
 						List<int> list = obj.mail_ids;
@@ -519,7 +519,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 						break;
 					case 3:
 						if(obj == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(obj=new global::protos.Msg_ReadMails()), reader);
+							global::ProtoBuf.ProtoReader.NoteObject(obj=new global::protos.Msg_ReadMails(), reader);
 						List<int> list2 = obj.private_mail_ids;
 						if(list2 == null)
 							list2 = new List<int>();
@@ -546,7 +546,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 						break;
 					case 4:
 						if(obj == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(obj=new global::protos.Msg_ReadMails()), reader);
+							global::ProtoBuf.ProtoReader.NoteObject(obj=new global::protos.Msg_ReadMails(), reader);
 						List<int> list3 = obj.system_mail_ids;
 						if(list3 == null)
 							list3 = new List<int>();
@@ -575,13 +575,13 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 					// round-trip it.
 					default:
 						if(obj == null)
-							global::ProtoBuf.ProtoReader.NoteObject((object)(obj=new global::protos.Msg_ReadMails()), reader);
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+							global::ProtoBuf.ProtoReader.NoteObject(obj=new global::protos.Msg_ReadMails(), reader);
+						reader.AppendExtensionData(obj);
 						break;
 				}
 			// An empty input still yields a new instance with every field at its initial value.
 			if(obj == null)
-				global::ProtoBuf.ProtoReader.NoteObject((object)(obj=new global::protos.Msg_ReadMails()), reader);
+				global::ProtoBuf.ProtoReader.NoteObject(obj=new global::protos.Msg_ReadMails(), reader);
 			return obj;
 		}
 }

@@ -34,7 +34,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, because only these fields would be written for a
         // subclass.
-        if ((object)((object)message).GetType() != (object)typeof(protos.Msg_ReadMailsRep)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_ReadMailsRep), ((object)message).GetType());
+        if (message.GetType() != typeof(protos.Msg_ReadMailsRep)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_ReadMailsRep), message.GetType());
         protos.Pub_GErrorCode.GErrorCode error = message.error;
         // Field 1 is always emitted, even when the code is 0.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -45,7 +45,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         }
         else
         {
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)error);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, error);
         }
         global::System.Collections.Generic.List<protos.Pub_Mail> activeMails = message.active_mail_list;
         // A null list writes nothing; an empty list also writes nothing.
@@ -55,7 +55,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 // Each mail is its own length-prefixed field 2 entry, not a packed array.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)mail, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(mail, writer);
                 protoSerializer.Write(mail, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -66,13 +66,13 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
             foreach (protos.Pub_Mail mail in incomingMails)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)mail, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(mail, writer);
                 protoSerializer.Write(mail, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Appended last, so unrecognised fields keep coming after the known ones.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protos.Msg_ReadMailsRep Read(protos.Msg_ReadMailsRep message, global::ProtoBuf.ProtoReader reader)
@@ -87,7 +87,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 protos.Msg_ReadMailsRep msg_ReadMailsRep = new protos.Msg_ReadMailsRep();
                 // The new instance is registered with the reader before any field is read into it.
-                global::ProtoBuf.ProtoReader.NoteObject((object)msg_ReadMailsRep, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(msg_ReadMailsRep, reader);
                 message = msg_ReadMailsRep;
             }
             global::System.Collections.Generic.List<protos.Pub_Mail> mails;
@@ -146,7 +146,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     // Unrecognised field numbers are kept so a later Write can send them back.
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+                    reader.AppendExtensionData(message);
                     break;
             }
         }
@@ -154,7 +154,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         if (message == null)
         {
             protos.Msg_ReadMailsRep msg_ReadMailsRep2 = new protos.Msg_ReadMailsRep();
-            global::ProtoBuf.ProtoReader.NoteObject((object)msg_ReadMailsRep2, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(msg_ReadMailsRep2, reader);
             message = msg_ReadMailsRep2;
         }
         return message;
@@ -162,7 +162,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(protos.Msg_RefreshLottery message, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)message).GetType() != (object)typeof(protos.Msg_RefreshLottery)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_RefreshLottery), ((object)message).GetType());
+        if (message.GetType() != typeof(protos.Msg_RefreshLottery)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_RefreshLottery), message.GetType());
         string accessToken = message.accessToken;
         // A null token omits field 1 entirely; an empty string is still written.
         if (accessToken != null)
@@ -170,7 +170,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteString(accessToken, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 
     private static protos.Msg_RefreshLottery Read(protos.Msg_RefreshLottery message, global::ProtoBuf.ProtoReader reader)
@@ -184,17 +184,17 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
                 if (message == null)
                 {
                     protos.Msg_RefreshLottery msg_RefreshLottery = new protos.Msg_RefreshLottery();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)msg_RefreshLottery, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(msg_RefreshLottery, reader);
                     message = msg_RefreshLottery;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
             else
             {
                 if (message == null)
                 {
                     protos.Msg_RefreshLottery msg_RefreshLottery2 = new protos.Msg_RefreshLottery();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)msg_RefreshLottery2, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(msg_RefreshLottery2, reader);
                     message = msg_RefreshLottery2;
                 }
                 string accessToken = reader.ReadString();
@@ -208,7 +208,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         if (message == null)
         {
             protos.Msg_RefreshLottery msg_RefreshLottery3 = new protos.Msg_RefreshLottery();
-            global::ProtoBuf.ProtoReader.NoteObject((object)msg_RefreshLottery3, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(msg_RefreshLottery3, reader);
             message = msg_RefreshLottery3;
         }
         return message;

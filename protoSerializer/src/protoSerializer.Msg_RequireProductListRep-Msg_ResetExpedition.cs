@@ -7,8 +7,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(protos.Msg_RequireProductListRep a, ProtoBuf.ProtoWriter b) {
         // Only the exact type is accepted. A subclass could carry fields this method does not
         // write, so it is rejected before any byte is emitted.
-        if ((object)((object)a).GetType() != (object)typeof(protos.Msg_RequireProductListRep)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_RequireProductListRep), ((object)a).GetType());
+        if (a.GetType() != typeof(protos.Msg_RequireProductListRep)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_RequireProductListRep), a.GetType());
         }
 
         protos.Pub_GErrorCode.GErrorCode error = a.error;
@@ -181,7 +181,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
 
 		// The message must implement IExtensible, since the cast throws otherwise. Extension data
 		// goes after the known fields.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}
 
 	/// <summary>
@@ -200,7 +200,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
 		        // any value is stored into it.
 		        if (null == a) {
 		            protos.Msg_RequireProductListRep msgRequireProductListRep = new protos.Msg_RequireProductListRep();
-		            ProtoBuf.ProtoReader.NoteObject((object)msgRequireProductListRep, b);
+		            ProtoBuf.ProtoReader.NoteObject(msgRequireProductListRep, b);
 		            a = msgRequireProductListRep;
 		        }
 
@@ -353,7 +353,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
 		    if (num == 2) {
                     if (null == a) {
                         protos.Msg_RequireProductListRep msgRequireProductListRep = new protos.Msg_RequireProductListRep();
-                        ProtoBuf.ProtoReader.NoteObject((object)msgRequireProductListRep, b);
+                        ProtoBuf.ProtoReader.NoteObject(msgRequireProductListRep, b);
                         a = msgRequireProductListRep;
                     }
 
@@ -379,7 +379,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
                 } else {
                     if (null == a) {
                         protos.Msg_RequireProductListRep msgRequireProductListRep = new protos.Msg_RequireProductListRep();
-                        ProtoBuf.ProtoReader.NoteObject((object)msgRequireProductListRep, b);
+                        ProtoBuf.ProtoReader.NoteObject(msgRequireProductListRep, b);
                         a = msgRequireProductListRep;
                     }
 
@@ -394,7 +394,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
         protos.Msg_RequireProductListRep msgRequireProductListRep2 = a;
         if (null == msgRequireProductListRep2) {
             protos.Msg_RequireProductListRep msgRequireProductListRep = new protos.Msg_RequireProductListRep();
-            ProtoBuf.ProtoReader.NoteObject((object)msgRequireProductListRep, b);
+            ProtoBuf.ProtoReader.NoteObject(msgRequireProductListRep, b);
             msgRequireProductListRep2 = msgRequireProductListRep;
         }
         return msgRequireProductListRep2;
@@ -407,8 +407,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(protos.Msg_ResetExpedition a, ProtoBuf.ProtoWriter b) {
 		// The exact-type rule is the same as for the product-list reply, and it is checked before
 		// anything is written.
-		if((object)((object)a).GetType() != (object)typeof(protos.Msg_ResetExpedition)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_ResetExpedition), ((object)a).GetType());
+		if(a.GetType() != typeof(protos.Msg_ResetExpedition)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_ResetExpedition), a.GetType());
 		}
 
 		string accessToken = a.accessToken;
@@ -419,7 +419,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
 		    ProtoBuf.ProtoWriter.WriteString(accessToken, b);
 		}
 
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 	}
 
 	/// <summary>
@@ -432,7 +432,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
 		    if (num == 1) {
 		        if (null == a) {
 		            protos.Msg_ResetExpedition msgResetExpedition = new protos.Msg_ResetExpedition();
-		            ProtoBuf.ProtoReader.NoteObject((object)msgResetExpedition, b);
+		            ProtoBuf.ProtoReader.NoteObject(msgResetExpedition, b);
 		            a = msgResetExpedition;
 		        }
 
@@ -445,7 +445,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
 		    } else {
 		        if (null == a) {
 		            protos.Msg_ResetExpedition msgResetExpedition = new protos.Msg_ResetExpedition();
-		            ProtoBuf.ProtoReader.NoteObject((object)msgResetExpedition, b);
+		            ProtoBuf.ProtoReader.NoteObject(msgResetExpedition, b);
 		            a = msgResetExpedition;
 		        }
 
@@ -458,7 +458,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel {
 		protos.Msg_ResetExpedition msgResetExpedition2 = a;
 		if (null == msgResetExpedition2) {
 		    protos.Msg_ResetExpedition msgResetExpedition = new protos.Msg_ResetExpedition();
-		    ProtoBuf.ProtoReader.NoteObject((object)msgResetExpedition, b);
+		    ProtoBuf.ProtoReader.NoteObject(msgResetExpedition, b);
 		    msgResetExpedition2 = msgResetExpedition;
 		}
 		return msgResetExpedition2;

@@ -7,7 +7,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     {
         // The exact-type test rejects subclasses, because this writer only knows the fields of
         // Msg_RobotLoginRep and would silently drop any that a subtype adds.
-        if((object)obj.GetType() != (object)typeof(protos.Msg_RobotLoginRep)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_RobotLoginRep), obj.GetType());
+        if(obj.GetType() != typeof(protos.Msg_RobotLoginRep)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_RobotLoginRep), obj.GetType());
         int num;
         string str;
         num = (int)obj.error;
@@ -82,7 +82,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             case 188: ProtoWriter.WriteInt32(188, dest); break;
             case 1000: ProtoWriter.WriteInt32(1000, dest); break;
             case 1001: ProtoWriter.WriteInt32(1001, dest); break;
-            default: ProtoWriter.ThrowEnumException(dest, (object)obj.error); break;
+            default: ProtoWriter.ThrowEnumException(dest, obj.error); break;
         }
         str = obj.accessToken;
         // A null or empty token is left out entirely. The reader then finds no field 2 and leaves
@@ -93,7 +93,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         }
         // Unknown fields captured by Read are written after the known ones, so fields this model
         // does not define survive a read-then-write round trip.
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// obj may be an existing instance to merge into. Fields missing from the stream keep their
@@ -198,7 +198,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new protos.Msg_RobotLoginRep(), source);
                     // Any field number other than 1 or 2 is kept as extension data instead of
                     // being skipped, which is what lets Write emit it again.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -210,7 +210,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(protos.Msg_RushBattle obj, ProtoBuf.ProtoWriter dest)
     {
-        if((object)obj.GetType() != (object)typeof(protos.Msg_RushBattle)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_RushBattle), obj.GetType());
+        if(obj.GetType() != typeof(protos.Msg_RushBattle)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_RushBattle), obj.GetType());
         string str;
         int num;
         protos.Enum_Rush_Type.Rush_Type val;
@@ -233,9 +233,9 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         switch((int)val) {
             case 0: ProtoWriter.WriteInt32(0, dest); break;
             case 1: ProtoWriter.WriteInt32(1, dest); break;
-            default: ProtoWriter.ThrowEnumException(dest, (object)obj.rush_type); break;
+            default: ProtoWriter.ThrowEnumException(dest, obj.rush_type); break;
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static protos.Msg_RushBattle Read(protos.Msg_RushBattle obj, ProtoBuf.ProtoReader source)
     {
@@ -272,7 +272,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                     if(obj == null) ProtoReader.NoteObject(obj = new protos.Msg_RushBattle(), source);
                     // Unknown field numbers are kept as extension data so that Write can append
                     // them back.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }

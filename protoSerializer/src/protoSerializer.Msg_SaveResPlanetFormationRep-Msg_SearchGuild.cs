@@ -13,9 +13,9 @@ public sealed partial class protoSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass could carry members this method never
         // writes, so it is rejected rather than written in part.
-        if (!object.ReferenceEquals(((object)obj).GetType(), typeof(Msg_SaveResPlanetFormationRep)))
+        if (!object.ReferenceEquals(obj.GetType(), typeof(Msg_SaveResPlanetFormationRep)))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Msg_SaveResPlanetFormationRep), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Msg_SaveResPlanetFormationRep), obj.GetType());
         }
         Pub_GErrorCode.GErrorCode error = obj.error;
         // The header is written unconditionally, so even ERROR_CODE_SUCCESS goes on the wire.
@@ -784,9 +784,9 @@ public sealed partial class protoSerializer : TypeModel
     private static void Write(Msg_SearchGuild obj, ProtoWriter writer)
     {
         // This uses the same exact-type rule as the other Write, so subclasses are rejected.
-        if (!object.ReferenceEquals(((object)obj).GetType(), typeof(Msg_SearchGuild)))
+        if (!object.ReferenceEquals(obj.GetType(), typeof(Msg_SearchGuild)))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Msg_SearchGuild), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Msg_SearchGuild), obj.GetType());
         }
         string accessToken = obj.accessToken;
         // A null token is left out entirely, but an empty string is not null and is written as tag

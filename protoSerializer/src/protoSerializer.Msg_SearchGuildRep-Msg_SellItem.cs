@@ -49,7 +49,7 @@ ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 }
 // Unknown fields kept while reading are written back after the known ones, so they survive a round
 // trip.
-ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) record, dest);
+ProtoBuf.ProtoWriter.AppendExtensionData(record, dest);
 }
 private static protos.Msg_SearchGuildRep Read(protos.Msg_SearchGuildRep record, ProtoBuf.ProtoReader source)
 {
@@ -101,7 +101,7 @@ guildInfos.Add(guildInfo);
 break;
 default:
 if (record == null) ProtoBuf.ProtoReader.NoteObject(record = new protos.Msg_SearchGuildRep(), source);
-source.AppendExtensionData((ProtoBuf.IExtensible) record);
+source.AppendExtensionData(record);
 break;
 }
 }
@@ -128,7 +128,7 @@ ProtoBuf.ProtoWriter.WriteInt32(itemId, dest);
 int count = (int) record.count;
 ProtoBuf.ProtoWriter.WriteFieldHeader((int) 3, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(count, dest);
-ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) record, dest);
+ProtoBuf.ProtoWriter.AppendExtensionData(record, dest);
 }
 private static protos.Msg_SellItem Read(protos.Msg_SellItem record, ProtoBuf.ProtoReader source)
 {
@@ -155,7 +155,7 @@ record.count = count;
 break;
 default:
 if (record == null) ProtoBuf.ProtoReader.NoteObject(record = new protos.Msg_SellItem(), source);
-source.AppendExtensionData((ProtoBuf.IExtensible) record);
+source.AppendExtensionData(record);
 break;
 }
 }

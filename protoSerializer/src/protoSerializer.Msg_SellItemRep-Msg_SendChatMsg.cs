@@ -101,7 +101,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         {
             // Only the exact type is accepted; a subclass would carry fields this writer does not
             // know, so it is rejected instead of being silently truncated.
-            if(((object)value).GetType() != typeof(protos.Msg_SellItemRep)) TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_SellItemRep), ((object)value).GetType());
+            if(value.GetType() != typeof(protos.Msg_SellItemRep)) TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_SellItemRep), value.GetType());
             // The error code is written even for Er_Success, unlike crystal and add_crystal, which
             // are skipped at 0, so field 1 is present in every encoded reply. An enum value
             // outside the listed cases throws before anything after it is written. Inventory is
@@ -120,7 +120,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(protos.Msg_SendChatMsg value, ProtoWriter dest)
         {
             // Subclasses are rejected for the same reason as in the sell-item writer.
-            if(((object)value).GetType() != typeof(protos.Msg_SendChatMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_SendChatMsg), ((object)value).GetType());
+            if(value.GetType() != typeof(protos.Msg_SendChatMsg)) TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_SendChatMsg), value.GetType());
             // A null token is omitted entirely; an empty string is still written as a zero-length
             // field.
             string tmp_accessToken_0 = value.accessToken;if(tmp_accessToken_0 != null){ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);ProtoWriter.WriteString(tmp_accessToken_0, dest);}

@@ -88,7 +88,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, error);
                 break;
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     private static protos.Msg_SetClientDataRep Read(protos.Msg_SetClientDataRep message, ProtoBuf.ProtoReader reader)
     {
@@ -199,7 +199,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 // Unrecognised fields are kept as raw data on the message. Write appends them
                 // after the known fields, so they survive a round trip, though they may end up in
                 // a different position.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         // Input with no field headers still yields a new instance, with error left at whatever the
@@ -253,7 +253,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // varints: -1 takes 10 bytes, while 300 takes 2 (AC 02).
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(icon, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     private static protos.Msg_SettingGuild Read(protos.Msg_SettingGuild message, ProtoBuf.ProtoReader reader)
     {
@@ -333,7 +333,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                     message = new protos.Msg_SettingGuild();
                     ProtoBuf.ProtoReader.NoteObject(message, reader);
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
         }
         // An empty stream still returns a fresh instance, with every property as the constructor

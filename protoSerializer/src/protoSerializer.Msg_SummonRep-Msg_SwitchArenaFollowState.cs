@@ -4,7 +4,7 @@ sealed public partial class protoSerializer : TypeModel {
 private static void Write(protos.Msg_SummonRep obj, ProtoBuf.ProtoWriter dest) {
 // The exact type is required because this method writes only the members of Msg_SummonRep. A
 // derived instance would lose its own members, so it is rejected instead.
-if ((object) ((object) obj).GetType() != (object) typeof(protos.Msg_SummonRep)) ThrowUnexpectedSubtype(typeof(protos.Msg_SummonRep), ((object) obj).GetType());
+if (obj.GetType() != typeof(protos.Msg_SummonRep)) ThrowUnexpectedSubtype(typeof(protos.Msg_SummonRep), obj.GetType());
 {
 global::protos.Pub_GErrorCode.GErrorCode x = obj.error;
 // The header is written for every value, Ok included, so field 1 is always on the wire. A value
@@ -534,7 +534,7 @@ if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::protos.Msg_Su
 return obj;
 }
 private static void Write(global::protos.Msg_SwitchArenaFollowState obj, ProtoBuf.ProtoWriter dest) {
-if ((object) ((object) obj).GetType() != (object) typeof(global::protos.Msg_SwitchArenaFollowState)) ThrowUnexpectedSubtype(typeof(global::protos.Msg_SwitchArenaFollowState), ((object) obj).GetType());
+if (obj.GetType() != typeof(global::protos.Msg_SwitchArenaFollowState)) ThrowUnexpectedSubtype(typeof(global::protos.Msg_SwitchArenaFollowState), obj.GetType());
 {
 string x = obj.accessToken;
 // A null token is omitted, while an empty string is still written as a zero-length field.

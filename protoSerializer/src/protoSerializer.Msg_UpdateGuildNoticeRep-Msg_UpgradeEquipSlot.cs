@@ -223,9 +223,8 @@ public sealed partial class protoSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val1);
             break;
         }
-        // Unknown fields kept by Read are re-emitted after field 1. The cast requires the message
-        // type to implement IExtensible.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        // Unknown fields kept by Read are re-emitted after field 1.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -387,7 +386,7 @@ public sealed partial class protoSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         // Extension data is written last, after the three known fields, and is kept only on types
         // implementing IExtensible.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>

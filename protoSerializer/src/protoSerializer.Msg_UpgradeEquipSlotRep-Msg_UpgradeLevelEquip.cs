@@ -267,7 +267,7 @@ private static protos.Msg_UpgradeEquipSlotRep Read(protos.Msg_UpgradeEquipSlotRe
             // Any field number other than 1 to 4 is copied into the message's extension data
             // rather than skipped. A newer server can then add fields without this reader failing,
             // and the bytes survive a re-write.
-            b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+            b.AppendExtensionData(a);
         }
     // An empty payload never enters the loop. This final check still returns a fresh instance, so
     // callers always get a non-null message.
@@ -283,7 +283,7 @@ private static void Write(protos.Msg_UpgradeEquipSlotRep a,global::ProtoBuf.Prot
 {
     // Only the exact type is accepted. A subclass instance throws, because this writer knows only
     // these four fields and would drop anything a subtype adds.
-    if(((object)a).GetType()!=typeof(protos.Msg_UpgradeEquipSlotRep)) pbc.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_UpgradeEquipSlotRep),((object)a).GetType());
+    if(a.GetType()!=typeof(protos.Msg_UpgradeEquipSlotRep)) pbc.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_UpgradeEquipSlotRep),a.GetType());
     {
     protos.Pub_GErrorCode.GErrorCode vTmp= a.error;
     // The error field is written unconditionally, even for OK. For example, OK goes out as bytes
@@ -493,16 +493,16 @@ private static void Write(protos.Msg_UpgradeEquipSlotRep a,global::ProtoBuf.Prot
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) (1001), b); break;
 					}
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(b,(object)vTmp2); break;
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(b,vTmp2); break;
     }
     }
     // A null cards object writes no field 2 at all; a reader then leaves its existing cards
     // unchanged. StartSubItem reserves the length prefix that EndSubItem fills in once the nested
     // Write is done.
-    if(a.cards!=null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,(global::ProtoBuf.WireType)2,b); var vTmp=global::ProtoBuf.ProtoWriter.StartSubItem((object)a.cards,b);Write(a.cards,b);global::ProtoBuf.ProtoWriter.EndSubItem(vTmp, b);}
+    if(a.cards!=null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,(global::ProtoBuf.WireType)2,b); var vTmp=global::ProtoBuf.ProtoWriter.StartSubItem(a.cards,b);Write(a.cards,b);global::ProtoBuf.ProtoWriter.EndSubItem(vTmp, b);}
     // Inventory follows the same rule: null writes nothing, and otherwise it is sent as
     // length-delimited field 3.
-    if(a.inventory!=null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,(global::ProtoBuf.WireType)2,b); var vTmp=global::ProtoBuf.ProtoWriter.StartSubItem((object)a.inventory,b);Write(a.inventory,b);global::ProtoBuf.ProtoWriter.EndSubItem(vTmp, b);}
+    if(a.inventory!=null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(3,(global::ProtoBuf.WireType)2,b); var vTmp=global::ProtoBuf.ProtoWriter.StartSubItem(a.inventory,b);Write(a.inventory,b);global::ProtoBuf.ProtoWriter.EndSubItem(vTmp, b);}
     {
     int vTmp= a.unitProtoID;
     // A zero unitProtoID is omitted. On read an absent field 4 is never assigned, so the value is
@@ -512,7 +512,7 @@ private static void Write(protos.Msg_UpgradeEquipSlotRep a,global::ProtoBuf.Prot
     }
     // Preserved unknown fields go out after the known ones. This is why the Read methods keep them
     // and why the message types must implement IExtensible.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a,b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a,b);
 }
 /// <summary>
 /// Decodes a level-up request. Field 1 is the access token (string) and field 2 is unitProtoID
@@ -542,7 +542,7 @@ private static protos.Msg_UpgradeLevelEquip Read(protos.Msg_UpgradeLevelEquip a,
         {
             if(a==null) {protos.Msg_UpgradeLevelEquip vTmp = new protos.Msg_UpgradeLevelEquip(); global::ProtoBuf.ProtoReader.NoteObject(vTmp, b); a=vTmp;};
 
-            b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+            b.AppendExtensionData(a);
         }
     if(a==null) {protos.Msg_UpgradeLevelEquip vTmp = new protos.Msg_UpgradeLevelEquip(); global::ProtoBuf.ProtoReader.NoteObject(vTmp, b); a=vTmp;};
     return a;
@@ -553,7 +553,7 @@ private static protos.Msg_UpgradeLevelEquip Read(protos.Msg_UpgradeLevelEquip a,
 /// </summary>
 private static void Write(protos.Msg_UpgradeLevelEquip a,global::ProtoBuf.ProtoWriter b)
 {
-    if(((object)a).GetType()!=typeof(protos.Msg_UpgradeLevelEquip)) pbc.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_UpgradeLevelEquip),((object)a).GetType());
+    if(a.GetType()!=typeof(protos.Msg_UpgradeLevelEquip)) pbc.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_UpgradeLevelEquip),a.GetType());
     {
     string vTmp= a.accessToken;
     // A null token is omitted entirely. An empty string is still written as header 0A with length
@@ -565,7 +565,7 @@ private static void Write(protos.Msg_UpgradeLevelEquip a,global::ProtoBuf.ProtoW
     // encodes as 10 AC 02 (header 2<<3|0, then a two-byte varint).
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,(global::ProtoBuf.WireType)0,b); 
     global::ProtoBuf.ProtoWriter.WriteInt32((int)a.unitProtoID,b);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a,b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a,b);
 }
 #pragma warning restore 1591, 0612
 }

@@ -31,7 +31,7 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		// Unknown fields captured during a read are written back last, so data this model does not
 		// know about survives a round trip. The cast requires the type to implement IExtensible.
 		// If it does not, this line throws.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Reads the reply by merging fields into obj when one is given. Otherwise it creates a new
@@ -92,7 +92,7 @@ tmp__quest_list.Add(Read((protos.Pub_Quest)null, source));ProtoReader.EndSubItem
 		var tmp__accessToken = obj.accessToken; if (tmp__accessToken != null && tmp__accessToken != "") {ProtoWriter.WriteFieldHeader(1, WireType.String, writer); ProtoWriter.WriteString(tmp__accessToken, writer); }
 		// The card identity is nested as a length-prefixed sub-item, and only when it is present.
 		var tmp__card_identity = obj.card_identity; if (tmp__card_identity != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); var token__card_identity = ProtoWriter.StartSubItem(tmp__card_identity, writer); Write(tmp__card_identity, writer); ProtoWriter.EndSubItem(token__card_identity, writer); }
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Reads the rank upgrade request. This uses the same lazy creation and merge rules as the

@@ -9,8 +9,8 @@ public sealed partial class protoSerializer : TypeModel
     {
         // Subclasses are rejected because this writer emits only the fields declared on this exact
         // type, so a derived type would lose its extra state without notice.
-        if (((object)obj).GetType() != typeof(protos.Msg_UpgradeLevelRankRep))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_UpgradeLevelRankRep), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protos.Msg_UpgradeLevelRankRep))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_UpgradeLevelRankRep), obj.GetType());
         protos.Pub_GErrorCode.GErrorCode errorCode;
         SubItemToken token;
         // Code 1 is treated as the default and not written. A reader that sees no field 1 leaves
@@ -306,7 +306,7 @@ public sealed partial class protoSerializer : TypeModel
             // StartSubItem and EndSubItem must stay paired around the nested write so the length
             // prefix covers exactly the nested bytes. Reusing token is fine only because each pair
             // closes before the next opens.
-            token = ProtoWriter.StartSubItem(((object)obj.cards), writer);
+            token = ProtoWriter.StartSubItem(obj.cards, writer);
             Write(((protos.Pub_CardList)obj.cards), writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -314,7 +314,7 @@ public sealed partial class protoSerializer : TypeModel
         if ((obj.inventory != null))
         {
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            token = ProtoWriter.StartSubItem(((object)obj.inventory), writer);
+            token = ProtoWriter.StartSubItem(obj.inventory, writer);
             Write(((protos.Pub_InventoryData)obj.inventory), writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -336,7 +336,7 @@ public sealed partial class protoSerializer : TypeModel
             while (questEnumerator.MoveNext())
             {
                 ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-                token = ProtoWriter.StartSubItem(((object)questEnumerator.Current), writer);
+                token = ProtoWriter.StartSubItem(questEnumerator.Current, writer);
                 Write(((protos.Pub_Quest)questEnumerator.Current), writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -344,7 +344,7 @@ public sealed partial class protoSerializer : TypeModel
 
         // Unknown fields kept from an earlier read go out last, after all known fields, so they
         // reach the next hop unchanged.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)obj), writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Merges into obj when given one, or creates an instance on the first field. Fields missing
@@ -369,7 +369,7 @@ public sealed partial class protoSerializer : TypeModel
                         if ((obj == null))
                         {
                             protos.Msg_UpgradeLevelRankRep created = (new global::protos.Msg_UpgradeLevelRankRep());
-                            global::ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
 
@@ -412,7 +412,7 @@ public sealed partial class protoSerializer : TypeModel
                         if ((obj == null))
                         {
                             protos.Msg_UpgradeLevelRankRep created = (new global::protos.Msg_UpgradeLevelRankRep());
-                            global::ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
 
@@ -436,7 +436,7 @@ public sealed partial class protoSerializer : TypeModel
                         if ((obj == null))
                         {
                             protos.Msg_UpgradeLevelRankRep created = (new global::protos.Msg_UpgradeLevelRankRep());
-                            global::ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
 
@@ -459,7 +459,7 @@ public sealed partial class protoSerializer : TypeModel
                         if ((obj == null))
                         {
                             protos.Msg_UpgradeLevelRankRep created = (new global::protos.Msg_UpgradeLevelRankRep());
-                            global::ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
 
@@ -474,7 +474,7 @@ public sealed partial class protoSerializer : TypeModel
                         if ((obj == null))
                         {
                             protos.Msg_UpgradeLevelRankRep created = (new global::protos.Msg_UpgradeLevelRankRep());
-                            global::ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
 
@@ -507,11 +507,11 @@ public sealed partial class protoSerializer : TypeModel
                         if ((obj == null))
                         {
                             protos.Msg_UpgradeLevelRankRep created = (new global::protos.Msg_UpgradeLevelRankRep());
-                            global::ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
 
-                        reader.AppendExtensionData(((global::ProtoBuf.IExtensible)obj));
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -523,7 +523,7 @@ public sealed partial class protoSerializer : TypeModel
         if ((obj == null))
         {
             protos.Msg_UpgradeLevelRankRep created = (new global::protos.Msg_UpgradeLevelRankRep());
-            global::ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
 
@@ -533,8 +533,8 @@ public sealed partial class protoSerializer : TypeModel
     {
         // As with the rank reply, only this exact type is accepted, since derived fields would be
         // dropped.
-        if (((object)obj).GetType() != typeof(protos.Msg_upgradeLevelSoul))
-            TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_upgradeLevelSoul), ((object)obj).GetType());
+        if (obj.GetType() != typeof(protos.Msg_upgradeLevelSoul))
+            TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_upgradeLevelSoul), obj.GetType());
         SubItemToken token;
         // A null token is left out. An empty string is non-null and is still written as a
         // zero-length field 1.
@@ -549,14 +549,14 @@ public sealed partial class protoSerializer : TypeModel
         if ((obj.card_identity != null))
         {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            token = ProtoWriter.StartSubItem(((object)obj.card_identity), writer);
+            token = ProtoWriter.StartSubItem(obj.card_identity, writer);
             Write(((protos.Pub_CardIdentity)obj.card_identity), writer);
             ProtoWriter.EndSubItem(token, writer);
         }
 
         // Extension data captured by Read is written after the known fields so unknown content
         // survives a read-write round trip.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)obj), writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Same pattern as the rank reply reader: lazy creation, merge into a passed-in obj, and a
@@ -575,7 +575,7 @@ public sealed partial class protoSerializer : TypeModel
                         if ((obj == null))
                         {
                             protos.Msg_upgradeLevelSoul created = (new global::protos.Msg_upgradeLevelSoul());
-                            global::ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
 
@@ -595,7 +595,7 @@ public sealed partial class protoSerializer : TypeModel
                         if ((obj == null))
                         {
                             protos.Msg_upgradeLevelSoul created = (new global::protos.Msg_upgradeLevelSoul());
-                            global::ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
 
@@ -619,13 +619,13 @@ public sealed partial class protoSerializer : TypeModel
                         if ((obj == null))
                         {
                             protos.Msg_upgradeLevelSoul created = (new global::protos.Msg_upgradeLevelSoul());
-                            global::ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
 
                         // Fields this type does not define are kept as extension data for the next
                         // Write.
-                        reader.AppendExtensionData(((global::ProtoBuf.IExtensible)obj));
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -635,7 +635,7 @@ public sealed partial class protoSerializer : TypeModel
         if ((obj == null))
         {
             protos.Msg_upgradeLevelSoul created = (new global::protos.Msg_upgradeLevelSoul());
-            global::ProtoBuf.ProtoReader.NoteObject(((object)created), reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
 

@@ -227,7 +227,7 @@ public sealed partial class protoSerializer : TypeModel
         #endregion
         // Unknown fields captured while reading are written after the known ones, so a message
         // passed through this client keeps fields it has no handler for.
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -535,7 +535,7 @@ public sealed partial class protoSerializer : TypeModel
         #endregion
         // Extension data collected by the default case of Read is appended last, after fields 1 to
         // 3.
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::protos.Msg_UseItem Read(global::protos.Msg_UseItem obj, ProtoReader reader)

@@ -15,9 +15,9 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass instance fails here instead of being written
         // as the base message and silently losing its extra members.
-        if ((object)((object)obj).GetType() != (object)typeof(protos.Msg_UseItemRep))
+        if (obj.GetType() != typeof(protos.Msg_UseItemRep))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_UseItemRep), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_UseItemRep), obj.GetType());
         }
 
         protos.Pub_GErrorCode.GErrorCode error = obj.error;
@@ -441,22 +441,22 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // One token variable is reused for every sub-message. Each Start/End pair closes before
         // the next opens, so only one is live at a time.
         ProtoBuf.SubItemToken token;
-        if ((object)inventory != (object)null)
+        if (inventory != null)
         {
             // The header must come before StartSubItem, and EndSubItem must follow the nested
             // Write. EndSubItem fills in the length prefix, so a missing or misordered call
             // corrupts everything after it. The header byte is (2 << 3) | 2 = 0x12.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)inventory, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(inventory, dest);
             Write(inventory, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
 
         protos.Pub_CardList cards = obj.cards;
-        if ((object)cards != (object)null)
+        if (cards != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            token = ProtoBuf.ProtoWriter.StartSubItem((object)cards, dest);
+            token = ProtoBuf.ProtoWriter.StartSubItem(cards, dest);
             Write(cards, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -472,7 +472,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             {
                 protos.Pub_InventoryData.ItemData current = enumerator.Current;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                token = ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+                token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                 Write(current, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -520,7 +520,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
         // Unknown fields captured by Read are re-emitted last. A message passed through this code
         // keeps fields it does not understand.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -545,10 +545,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                         // Every branch creates the object lazily and registers it with NoteObject
                         // before reading into it. The reader's reference tracking then sees the
                         // same instance that is returned.
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             protos.Msg_UseItemRep created = new protos.Msg_UseItemRep();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
 
@@ -973,10 +973,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
                 case 2:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             protos.Msg_UseItemRep created = new protos.Msg_UseItemRep();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
 
@@ -990,7 +990,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                         protos.Pub_InventoryData result = readInventory;
                         // The field is only assigned when the nested Read returned something. An
                         // existing value is never cleared to null here.
-                        if ((object)result != (object)null)
+                        if (result != null)
                         {
                             obj.inventory = result;
                         }
@@ -1000,10 +1000,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
                 case 3:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             protos.Msg_UseItemRep created = new protos.Msg_UseItemRep();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
 
@@ -1014,7 +1014,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                         protos.Pub_CardList readCards = Read(cards, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         protos.Pub_CardList result = readCards;
-                        if ((object)result != (object)null)
+                        if (result != null)
                         {
                             obj.cards = result;
                         }
@@ -1024,10 +1024,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
                 case 4:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             protos.Msg_UseItemRep created = new protos.Msg_UseItemRep();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
 
@@ -1059,10 +1059,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
                 case 5:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             protos.Msg_UseItemRep created = new protos.Msg_UseItemRep();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
 
@@ -1075,10 +1075,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
                 case 6:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             protos.Msg_UseItemRep created = new protos.Msg_UseItemRep();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
 
@@ -1089,10 +1089,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
                 case 7:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             protos.Msg_UseItemRep created = new protos.Msg_UseItemRep();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
 
@@ -1103,10 +1103,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
                 case 8:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             protos.Msg_UseItemRep created = new protos.Msg_UseItemRep();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
 
@@ -1117,10 +1117,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
                 case 9:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             protos.Msg_UseItemRep created = new protos.Msg_UseItemRep();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
 
@@ -1133,16 +1133,16 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 // Write appends them again, so newer fields survive a read and rewrite.
                 default:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             protos.Msg_UseItemRep created = new protos.Msg_UseItemRep();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
 
                         // The reader copies the whole unknown field, whatever its wire type, so it
                         // can be skipped here and written back later without being understood.
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                     }
 
@@ -1151,10 +1151,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
         // A message with no fields at all, such as a zero-length sub-item, still yields an empty
         // object. The method never returns null.
-        if ((object)obj == null)
+        if (obj == null)
         {
             protos.Msg_UseItemRep created = new protos.Msg_UseItemRep();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
         }
 
@@ -1170,9 +1170,9 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     {
         // Exact-type check, as for the reply: subclasses are rejected rather than written as the
         // base message.
-        if ((object)((object)obj).GetType() != (object)typeof(protos.Msg_UseRedeemCode))
+        if (obj.GetType() != typeof(protos.Msg_UseRedeemCode))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_UseRedeemCode), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_UseRedeemCode), obj.GetType());
         }
 
         string accessToken = obj.accessToken;
@@ -1193,7 +1193,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         }
 
         // Unknown fields kept from a previous Read go after the two known ones.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -1209,10 +1209,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             protos.Msg_UseRedeemCode created = new protos.Msg_UseRedeemCode();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
 
@@ -1229,10 +1229,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
                 case 2:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             protos.Msg_UseRedeemCode created = new protos.Msg_UseRedeemCode();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
 
@@ -1247,15 +1247,15 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 
                 default:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             protos.Msg_UseRedeemCode created = new protos.Msg_UseRedeemCode();
-                            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
 
                         // Unknown fields are stored on the object so Write can emit them again.
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                     }
 
@@ -1263,10 +1263,10 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         }
 
         // A message with no fields still yields an object, never null.
-        if ((object)obj == null)
+        if (obj == null)
         {
             protos.Msg_UseRedeemCode created = new protos.Msg_UseRedeemCode();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
         }
 

@@ -5,8 +5,8 @@ public sealed partial class protoSerializer : TypeModel {
     private static void Write(protos.Msg_UseRedeemCodeRep message, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted, because this writer emits only this type's fields. A
         // subclass would lose its extra members, so it throws instead.
-        if (((object)(message)).GetType() != typeof(protos.Msg_UseRedeemCodeRep)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_UseRedeemCodeRep), ((object)(message)).GetType());
+        if (message.GetType() != typeof(protos.Msg_UseRedeemCodeRep)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_UseRedeemCodeRep), message.GetType());
         }
         protos.Pub_GErrorCode.GErrorCode error = message.error;
         // The error is always written, even when it is 0, so a reader always sees field 1 from
@@ -128,8 +128,8 @@ public sealed partial class protoSerializer : TypeModel {
     }
     
     private static void Write(protos.Msg_VerifyGuildApply message, ProtoBuf.ProtoWriter writer) {
-        if (((object)(message)).GetType() != typeof(protos.Msg_VerifyGuildApply)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_VerifyGuildApply), ((object)(message)).GetType());
+        if (message.GetType() != typeof(protos.Msg_VerifyGuildApply)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Msg_VerifyGuildApply), message.GetType());
         }
         string accessToken = message.accessToken;
         // A null token omits field 1, while an empty string is still written.

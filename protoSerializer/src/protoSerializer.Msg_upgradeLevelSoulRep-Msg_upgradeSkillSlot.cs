@@ -15,7 +15,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
           // Only the exact type is written, and a subclass throws. This method writes just the
           // fields declared on Msg_upgradeLevelSoulRep, so anything a subclass added would be
           // silently lost.
-          if (object.ReferenceEquals((object) instance.GetType(), (object) typeof (protos.Msg_upgradeLevelSoulRep)))
+          if (object.ReferenceEquals(instance.GetType(), typeof (protos.Msg_upgradeLevelSoulRep)))
           {
             // The wire number for each error comes from this table, not from a cast of the enum
             // value, and the numbers leave gaps (7 to 9, 22 to 49, 52 to 69 and more). Read below
@@ -296,7 +296,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 // An error value with no case ends the write with an exception, so no number
                 // outside this table is ever sent for field 1.
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) instance.error);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance.error);
                 break;
             }
             if (instance.cards != null)
@@ -305,7 +305,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               // StartSubItem and EndSubItem must stay paired around the nested write. The length
               // prefix after header 0x12 is settled only when EndSubItem runs, so a missing or
               // reordered end call corrupts every field that follows.
-              ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance.cards, writer);
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.cards, writer);
               protoSerializer.Write(instance.cards, writer);
               ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -314,7 +314,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               // Inventory uses the same nested-message framing as cards, under header 0x1A. A null
               // inventory writes nothing.
               ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-              ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance.inventory, writer);
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.inventory, writer);
               protoSerializer.Write(instance.inventory, writer);
               ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -326,7 +326,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               foreach (protos.Pub_Quest quest in instance.quest_list)
               {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) quest, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(quest, writer);
                 protoSerializer.Write(quest, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
               }
@@ -349,7 +349,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             }
             // Unknown fields kept by Read are appended after the known ones. A message read and
             // then written again therefore still carries fields this code does not know.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
           }
           else
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_upgradeLevelSoulRep), instance.GetType());
@@ -377,7 +377,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               if (instance == null)
               {
                 instance = new protos.Msg_upgradeLevelSoulRep();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
               // The value is read as a plain int32 varint and only then mapped. This is why the
               // mapping must be explicit and mirror the table in Write.
@@ -595,7 +595,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               if (instance == null)
               {
                 instance = new protos.Msg_upgradeLevelSoulRep();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
               // The current cards object is passed to Read, so a second field 2 in the same
               // message merges into it instead of replacing it. This matches how protobuf merges a
@@ -614,7 +614,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               if (instance == null)
               {
                 instance = new protos.Msg_upgradeLevelSoulRep();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
               protos.Pub_InventoryData inventory = instance.inventory;
               SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -629,7 +629,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               if (instance == null)
               {
                 instance = new protos.Msg_upgradeLevelSoulRep();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
               List<protos.Pub_Quest> quest_list = instance.quest_list;
               if (quest_list == null)
@@ -655,7 +655,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               if (instance == null)
               {
                 instance = new protos.Msg_upgradeLevelSoulRep();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
               // The last field 5 in the stream wins. An explicit 0 on the wire does set the id to
               // 0, unlike an absent field.
@@ -666,7 +666,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               if (instance == null)
               {
                 instance = new protos.Msg_upgradeLevelSoulRep();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
               // The same last-value rule applies to the crystal count.
               instance.crystal = reader.ReadInt32();
@@ -678,9 +678,9 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               if (instance == null)
               {
                 instance = new protos.Msg_upgradeLevelSoulRep();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
-              reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+              reader.AppendExtensionData(instance);
             }
           }
           // Empty input still yields an instance holding default values. This method never returns
@@ -688,7 +688,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new protos.Msg_upgradeLevelSoulRep();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           return instance;
         }
@@ -701,7 +701,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(protos.Msg_upgradeSkillSlot instance, ProtoBuf.ProtoWriter writer)
         {
           // ThrowUnexpectedSubtype throws, so a subclass never reaches the field writes below.
-          if (!object.ReferenceEquals((object) instance.GetType(), (object) typeof (protos.Msg_upgradeSkillSlot)))
+          if (!object.ReferenceEquals(instance.GetType(), typeof (protos.Msg_upgradeSkillSlot)))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (protos.Msg_upgradeSkillSlot), instance.GetType());
           // A null access token leaves field 1 out entirely. A reader merging into an existing
           // instance then keeps whatever token it already held.
@@ -717,7 +717,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
           int slotId = instance.slot_id;
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteInt32(slotId, writer);
-          ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+          ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
 
         /// <summary>
@@ -737,7 +737,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               if (instance == null)
               {
                 instance = new protos.Msg_upgradeSkillSlot();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
               string str = reader.ReadString();
               // A null result does not overwrite a token already on the instance.
@@ -749,7 +749,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               if (instance == null)
               {
                 instance = new protos.Msg_upgradeSkillSlot();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
               int unitProtoID = reader.ReadInt32();
               // The last field 2 wins. An explicit 0 replaces any earlier id.
@@ -760,7 +760,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               if (instance == null)
               {
                 instance = new protos.Msg_upgradeSkillSlot();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
               int slotId = reader.ReadInt32();
               // The last field 3 wins, with the same rule as the character id.
@@ -771,17 +771,17 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
               if (instance == null)
               {
                 instance = new protos.Msg_upgradeSkillSlot();
-                ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
               // Unknown field numbers are kept for the extension data that Write appends.
-              reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+              reader.AppendExtensionData(instance);
             }
           }
           // An empty message yields a new instance with defaults. This method never returns null.
           if (instance == null)
           {
             instance = new protos.Msg_upgradeSkillSlot();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           return instance;
         }

@@ -257,7 +257,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         }
         // Unknown fields that Read captured are written back after the known ones. A message that
         // is read and re-sent keeps fields this schema does not define.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -284,7 +284,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                     // tracking, which needs it before any nested sub-item is decoded. Every case
                     // below repeats this step because any field may come first.
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protos.Msg_upgradeSkillSlotRep()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::protos.Msg_upgradeSkillSlotRep(), source);
                     int enumValue = source.ReadInt32();
                     // Wire numbers missing from this table, for example 7 or 999, throw instead of
                     // being kept as unknown data. A reply carrying an error number not listed here
@@ -499,7 +499,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                 {
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protos.Msg_upgradeSkillSlotRep()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::protos.Msg_upgradeSkillSlotRep(), source);
                     // The existing slot is passed in, so the nested data merges into it. Several
                     // occurrences of field 2 merge into one slot instead of the last one replacing
                     // the rest.
@@ -517,7 +517,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                 {
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protos.Msg_upgradeSkillSlotRep()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::protos.Msg_upgradeSkillSlotRep(), source);
                     int num2 = source.ReadInt32();
                     obj.unitProtoID = num2;
                     break;
@@ -525,7 +525,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                 {
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protos.Msg_upgradeSkillSlotRep()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::protos.Msg_upgradeSkillSlotRep(), source);
                     int num3 = source.ReadInt32();
                     obj.skill_point_left = num3;
                     break;
@@ -533,7 +533,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 case 5:
                 {
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protos.Msg_upgradeSkillSlotRep()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::protos.Msg_upgradeSkillSlotRep(), source);
                     int num4 = source.ReadInt32();
                     obj.crystal = num4;
                     break;
@@ -543,15 +543,15 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                 {
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protos.Msg_upgradeSkillSlotRep()), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::protos.Msg_upgradeSkillSlotRep(), source);
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
         // An empty input of zero bytes still yields a new instance, never null.
         if (obj == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protos.Msg_upgradeSkillSlotRep()), source);
+            ProtoBuf.ProtoReader.NoteObject(obj = new global::protos.Msg_upgradeSkillSlotRep(), source);
         return obj;
     }
 
@@ -588,7 +588,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
             Write(replay_params, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -605,7 +605,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protos.Msg_UploadPveBestReplay()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::protos.Msg_UploadPveBestReplay(), source);
                     string str = source.ReadString();
                     string str2 = str;
                     // A null from ReadString leaves the token already on obj in place.
@@ -616,7 +616,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                 {
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protos.Msg_UploadPveBestReplay()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::protos.Msg_UploadPveBestReplay(), source);
                     int num = source.ReadInt32();
                     obj.stage_id = num;
                     break;
@@ -624,7 +624,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                 {
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protos.Msg_UploadPveBestReplay()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::protos.Msg_UploadPveBestReplay(), source);
                     // The existing replay_params is passed in, so repeated occurrences of field 3
                     // merge into one instance.
                     global::protos.Pub_ReplayParams replay_Params = obj.replay_params;
@@ -640,17 +640,17 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                 {
                     if (obj == null)
-                        ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protos.Msg_UploadPveBestReplay()), source);
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::protos.Msg_UploadPveBestReplay(), source);
                     // Unknown field numbers are kept raw on obj so that Write re-emits them after
                     // the known fields.
-                    source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    source.AppendExtensionData(obj);
                     break;
                 }
             }
         }
         // Zero bytes of input still yield a fresh instance, never null.
         if (obj == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::protos.Msg_UploadPveBestReplay()), source);
+            ProtoBuf.ProtoReader.NoteObject(obj = new global::protos.Msg_UploadPveBestReplay(), source);
         return obj;
     }
 }

@@ -10,18 +10,18 @@ public sealed partial class protoSerializer : TypeModel {
 					// The instance is created only once a field arrives. NoteObject registers it
 					// with the reader before any nested data is read, so reference tracking sees
 					// it. The same guard repeats in every branch because any field may come first.
-					if ((object)value == null) { protos.ProtoBuf1 tmp = new protos.ProtoBuf1(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.ProtoBuf1 tmp = new protos.ProtoBuf1(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					int tmp1 = source.ReadInt32();
 					value.intMember = tmp1;
 					break;
 				case 2:
-					if ((object)value == null) { protos.ProtoBuf1 tmp = new protos.ProtoBuf1(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.ProtoBuf1 tmp = new protos.ProtoBuf1(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					string tmp2 = source.ReadString();
 					// A null string leaves any existing strMember as it was.
 					if(tmp2 != null)value.strMember = tmp2;
 					break;
 				default:
-					if ((object)value == null) { protos.ProtoBuf1 tmp = new protos.ProtoBuf1(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.ProtoBuf1 tmp = new protos.ProtoBuf1(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					// Unknown field numbers are kept as extension data instead of being skipped,
 					// so a later Write can put them back.
 					source.AppendExtensionData(value);
@@ -30,7 +30,7 @@ public sealed partial class protoSerializer : TypeModel {
 		}
 		// An empty message still yields a fresh instance, so a caller that passed null never gets
 		// null back.
-		if ((object)value == null) { protos.ProtoBuf1 tmp = new protos.ProtoBuf1(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.ProtoBuf1 tmp = new protos.ProtoBuf1(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
@@ -38,7 +38,7 @@ public sealed partial class protoSerializer : TypeModel {
 	static void Write(protos.Pub_BattleResult value, ProtoBuf.ProtoWriter dest) {
 		// The runtime type must match exactly. A derived instance throws, since only the fields of
 		// this type would be written.
-		if ((object)value.GetType() != typeof(protos.Pub_BattleResult)) ThrowUnexpectedSubtype(typeof(protos.Pub_BattleResult), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_BattleResult)) ThrowUnexpectedSubtype(typeof(protos.Pub_BattleResult), value.GetType());
 		// This message has no known fields. Everything read was stored as extension data, and this
 		// call alone replays it.
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -47,10 +47,10 @@ public sealed partial class protoSerializer : TypeModel {
 		int fieldNumber;
 		// Every field goes into extension data, whatever its number.
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
-			if ((object)value == null) { protos.Pub_BattleResult tmp = new protos.Pub_BattleResult(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+			if (value == null) { protos.Pub_BattleResult tmp = new protos.Pub_BattleResult(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null) { protos.Pub_BattleResult tmp = new protos.Pub_BattleResult(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.Pub_BattleResult tmp = new protos.Pub_BattleResult(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
@@ -98,7 +98,7 @@ public sealed partial class protoSerializer : TypeModel {
 
 
 	static void Write(protos.Pub_Card_Rarity value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.Pub_Card_Rarity)) ThrowUnexpectedSubtype(typeof(protos.Pub_Card_Rarity), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_Card_Rarity)) ThrowUnexpectedSubtype(typeof(protos.Pub_Card_Rarity), value.GetType());
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 	/// <summary>
@@ -108,10 +108,10 @@ public sealed partial class protoSerializer : TypeModel {
 	static protos.Pub_Card_Rarity Read(protos.Pub_Card_Rarity value, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
-			if ((object)value == null) { protos.Pub_Card_Rarity tmp = new protos.Pub_Card_Rarity(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+			if (value == null) { protos.Pub_Card_Rarity tmp = new protos.Pub_Card_Rarity(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null) { protos.Pub_Card_Rarity tmp = new protos.Pub_Card_Rarity(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.Pub_Card_Rarity tmp = new protos.Pub_Card_Rarity(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
@@ -170,7 +170,7 @@ public sealed partial class protoSerializer : TypeModel {
 
 
 	static void Write(protos.Pub_CardDeckDetail value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.Pub_CardDeckDetail)) ThrowUnexpectedSubtype(typeof(protos.Pub_CardDeckDetail), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_CardDeckDetail)) ThrowUnexpectedSubtype(typeof(protos.Pub_CardDeckDetail), value.GetType());
 		// An absent hero or guard writes nothing, so a null here and a value never set look the
 		// same to a reader. Wire type String is the length-delimited kind, so the tag byte for
 		// field 1 is (1 << 3) | 2 = 0x0A.
@@ -242,7 +242,7 @@ public sealed partial class protoSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					// The current hero is passed in, so a second field-1 entry merges into it
 					// rather than replacing it.
 					protos.Pub_CardDetail tmp1 = value.defender_Hero;
@@ -253,7 +253,7 @@ public sealed partial class protoSerializer : TypeModel {
 					if(tmp2 != null) value.defender_Hero = tmp2;
 					break;
 				case 2:
-					if ((object)value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					protos.Pub_CardDetail tmp3 = value.defender_Guard;
 		         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
 					protos.Pub_CardDetail tmp4 = Read(tmp3, source);
@@ -261,7 +261,7 @@ public sealed partial class protoSerializer : TypeModel {
 					if(tmp4 != null) value.defender_Guard = tmp4;
 					break;
 				case 3:
-					if ((object)value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					System.Collections.Generic.List<protos.Pub_CardDetail> list1 = value.deck_card_with_levels;
 					if (list1 == null) list1 = new System.Collections.Generic.List<protos.Pub_CardDetail>();
 					// All consecutive field-3 entries are read in this one pass.
@@ -277,12 +277,12 @@ public sealed partial class protoSerializer : TypeModel {
 					} while(source.TryReadFieldHeader(fieldNumber));
 					break;
 				case 4:
-					if ((object)value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					int tmp6 = source.ReadInt32();
 					value.pre_install_slot_count = tmp6;
 					break;
 				case 5:
-					if ((object)value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					int tmp7 = source.ReadInt32();
 					// The enum default survives only on the path that throws, because every
 					// accepted number maps to its own name.
@@ -297,18 +297,18 @@ public sealed partial class protoSerializer : TypeModel {
 					value.race = tmp8;
 					break;
 				default:
-					if ((object)value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					source.AppendExtensionData(value);
 					break;
 			}
 		}
-		if ((object)value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.Pub_CardDeckDetail tmp = new protos.Pub_CardDeckDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
 
 	static void Write(protos.Pub_CardDecks value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.Pub_CardDecks)) ThrowUnexpectedSubtype(typeof(protos.Pub_CardDecks), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_CardDecks)) ThrowUnexpectedSubtype(typeof(protos.Pub_CardDecks), value.GetType());
 		if(value.Decks != null) {
 			System.Collections.Generic.List<protos.Pub_CardDecks.Deck>.Enumerator en1 = value.Decks.GetEnumerator();
 		while (en1.MoveNext()) {
@@ -331,7 +331,7 @@ public sealed partial class protoSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)value == null) { protos.Pub_CardDecks tmp = new protos.Pub_CardDecks(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDecks tmp = new protos.Pub_CardDecks(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					System.Collections.Generic.List<protos.Pub_CardDecks.Deck> list1 = value.Decks;
 					if (list1 == null) list1 = new System.Collections.Generic.List<protos.Pub_CardDecks.Deck>();
 					do {
@@ -342,17 +342,17 @@ public sealed partial class protoSerializer : TypeModel {
 					} while(source.TryReadFieldHeader(fieldNumber));
 					break;
 				case 2:
-					if ((object)value == null) { protos.Pub_CardDecks tmp = new protos.Pub_CardDecks(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDecks tmp = new protos.Pub_CardDecks(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					int tmp2 = source.ReadInt32();
 					value.CurProtoID = tmp2;
 					break;
 				default:
-					if ((object)value == null) { protos.Pub_CardDecks tmp = new protos.Pub_CardDecks(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDecks tmp = new protos.Pub_CardDecks(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					source.AppendExtensionData(value);
 					break;
 			}
 		}
-		if ((object)value == null) { protos.Pub_CardDecks tmp = new protos.Pub_CardDecks(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.Pub_CardDecks tmp = new protos.Pub_CardDecks(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
@@ -362,7 +362,7 @@ public sealed partial class protoSerializer : TypeModel {
 	/// both are optional.
 	/// </summary>
 	static void Write(protos.Pub_CardDecks.Deck value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.Pub_CardDecks.Deck)) ThrowUnexpectedSubtype(typeof(protos.Pub_CardDecks.Deck), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_CardDecks.Deck)) ThrowUnexpectedSubtype(typeof(protos.Pub_CardDecks.Deck), value.GetType());
 		int tmp = value.ProtoID;
 		if(tmp != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -390,12 +390,12 @@ public sealed partial class protoSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)value == null) { protos.Pub_CardDecks.Deck tmp = new protos.Pub_CardDecks.Deck(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDecks.Deck tmp = new protos.Pub_CardDecks.Deck(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					int tmp1 = source.ReadInt32();
 					value.ProtoID = tmp1;
 					break;
 				case 2:
-					if ((object)value == null) { protos.Pub_CardDecks.Deck tmp = new protos.Pub_CardDecks.Deck(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDecks.Deck tmp = new protos.Pub_CardDecks.Deck(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					System.Collections.Generic.List<protos.Pub_CardDecks.Deck.DeckCard> list1 = value.Cards;
 					if (list1 == null) list1 = new System.Collections.Generic.List<protos.Pub_CardDecks.Deck.DeckCard>();
 					do {
@@ -406,23 +406,23 @@ public sealed partial class protoSerializer : TypeModel {
 					} while(source.TryReadFieldHeader(fieldNumber));
 					break;
 				case 3:
-					if ((object)value == null) { protos.Pub_CardDecks.Deck tmp = new protos.Pub_CardDecks.Deck(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDecks.Deck tmp = new protos.Pub_CardDecks.Deck(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					int tmp3 = source.ReadInt32();
 					value.GardID = tmp3;
 					break;
 				default:
-					if ((object)value == null) { protos.Pub_CardDecks.Deck tmp = new protos.Pub_CardDecks.Deck(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDecks.Deck tmp = new protos.Pub_CardDecks.Deck(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					source.AppendExtensionData(value);
 					break;
 			}
 		}
-		if ((object)value == null) { protos.Pub_CardDecks.Deck tmp = new protos.Pub_CardDecks.Deck(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.Pub_CardDecks.Deck tmp = new protos.Pub_CardDecks.Deck(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
 
 	static void Write(protos.Pub_CardDecks.Deck.DeckCard value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.Pub_CardDecks.Deck.DeckCard)) ThrowUnexpectedSubtype(typeof(protos.Pub_CardDecks.Deck.DeckCard), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_CardDecks.Deck.DeckCard)) ThrowUnexpectedSubtype(typeof(protos.Pub_CardDecks.Deck.DeckCard), value.GetType());
 		// Type is a plain int here, not an enum, so any nonzero value is written without a range
 		// check.
 		int tmp = value.Type;
@@ -442,28 +442,28 @@ public sealed partial class protoSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)value == null) { protos.Pub_CardDecks.Deck.DeckCard tmp = new protos.Pub_CardDecks.Deck.DeckCard(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDecks.Deck.DeckCard tmp = new protos.Pub_CardDecks.Deck.DeckCard(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					int tmp1 = source.ReadInt32();
 					value.Type = tmp1;
 					break;
 				case 2:
-					if ((object)value == null) { protos.Pub_CardDecks.Deck.DeckCard tmp = new protos.Pub_CardDecks.Deck.DeckCard(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDecks.Deck.DeckCard tmp = new protos.Pub_CardDecks.Deck.DeckCard(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					int tmp3 = source.ReadInt32();
 					value.ProtoID = tmp3;
 					break;
 				default:
-					if ((object)value == null) { protos.Pub_CardDecks.Deck.DeckCard tmp = new protos.Pub_CardDecks.Deck.DeckCard(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDecks.Deck.DeckCard tmp = new protos.Pub_CardDecks.Deck.DeckCard(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					source.AppendExtensionData(value);
 					break;
 			}
 		}
-		if ((object)value == null) { protos.Pub_CardDecks.Deck.DeckCard tmp = new protos.Pub_CardDecks.Deck.DeckCard(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.Pub_CardDecks.Deck.DeckCard tmp = new protos.Pub_CardDecks.Deck.DeckCard(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
 
 	static void Write(protos.Pub_CardDetail value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.Pub_CardDetail)) ThrowUnexpectedSubtype(typeof(protos.Pub_CardDetail), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_CardDetail)) ThrowUnexpectedSubtype(typeof(protos.Pub_CardDetail), value.GetType());
 		protos.CardType.Type tmp1 = value.Type;
 		// CardType_Sprite is the default and is not written, so an absent field 1 reads back as
 		// Sprite only if the instance starts with that value.
@@ -514,7 +514,7 @@ public sealed partial class protoSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
 			switch (fieldNumber) {
 				case 1:
-					if ((object)value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					int tmp1 = source.ReadInt32();
 					protos.CardType.Type tmp3 = default(protos.CardType.Type);
 					switch (tmp1) {
@@ -525,38 +525,38 @@ public sealed partial class protoSerializer : TypeModel {
 					value.Type = tmp3;
 					break;
 				case 2:
-					if ((object)value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					int tmp5 = source.ReadInt32();
 					value.ProtoID = tmp5;
 					break;
 				case 3:
-					if ((object)value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					int tmp7 = source.ReadInt32();
 					value.level_soul = tmp7;
 					break;
 				case 4:
-					if ((object)value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					int tmp9 = source.ReadInt32();
 					value.level_exp = tmp9;
 					break;
 				case 5:
-					if ((object)value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					int tmp11 = source.ReadInt32();
 					value.level_rank = tmp11;
 					break;
 				default:
-					if ((object)value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+					if (value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 					source.AppendExtensionData(value);
 					break;
 			}
 		}
-		if ((object)value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.Pub_CardDetail tmp = new protos.Pub_CardDetail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
 
 	static void Write(protos.Pub_CardIdentity value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.Pub_CardIdentity)) ThrowUnexpectedSubtype(typeof(protos.Pub_CardIdentity), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_CardIdentity)) ThrowUnexpectedSubtype(typeof(protos.Pub_CardIdentity), value.GetType());
 		protos.CardType.Type tmp1 = value.card_type;
 		// The same default rule applies as for Pub_CardDetail: a Sprite card type is left out, and
 		// only Item reaches the stream.

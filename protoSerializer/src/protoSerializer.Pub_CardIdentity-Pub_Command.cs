@@ -30,7 +30,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           {
             instance = new global::protos.Pub_CardIdentity();
             // Registers the new object with the reader before any of its fields are read.
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // Only 0 and 1 are accepted. Any other number throws, so an unlisted card type fails the
           // whole message instead of landing in extension data.
@@ -47,7 +47,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_CardIdentity();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           int num2 = source.ReadInt32();
           instance.proto_id = num2;
@@ -58,16 +58,16 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_CardIdentity();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     // A message with no fields at all still yields a new, empty object, never null.
     if (instance == null)
     {
       instance = new global::protos.Pub_CardIdentity();
-      global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      global::ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -80,8 +80,8 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
   {
     // Only this exact type is accepted. A derived object throws instead of being written as its
     // base type.
-    if (((object) instance).GetType() != typeof (global::protos.Pub_CardList))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_CardList), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::protos.Pub_CardList))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_CardList), instance.GetType());
     List<global::protos.Pub_UnitData> units = instance.units;
     if (units != null)
     {
@@ -94,7 +94,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         // StartSubItem reserves the length prefix that EndSubItem fills in once the element's
         // bytes are known. Tokens must be closed in the reverse order they were opened.
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
         Write(current, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -107,7 +107,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
       {
         global::protos.Pub_SpellCard current = enumerator.Current;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
         Write(current, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -120,13 +120,13 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
       {
         global::protos.Pub_UnitConverToSoulInfo current = enumerator.Current;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
         Write(current, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
     // Unknown fields kept from an earlier read are written after all known fields.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static global::protos.Pub_CardList Read(global::protos.Pub_CardList instance, global::ProtoBuf.ProtoReader source)
@@ -139,7 +139,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_CardList();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           List<global::protos.Pub_UnitData> units = instance.units;
           if (units == null)
@@ -163,7 +163,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_CardList();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           List<global::protos.Pub_SpellCard> spells = instance.spells;
           if (spells == null)
@@ -183,7 +183,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_CardList();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           List<global::protos.Pub_UnitConverToSoulInfo> convert_info = instance.convert_info;
           if (convert_info == null)
@@ -203,15 +203,15 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_CardList();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     if (instance == null)
     {
       instance = new global::protos.Pub_CardList();
-      global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      global::ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -222,9 +222,9 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::protos.Pub_ChannelSDK_Type instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (global::protos.Pub_ChannelSDK_Type))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_ChannelSDK_Type), ((object) instance).GetType());
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    if (instance.GetType() != typeof (global::protos.Pub_ChannelSDK_Type))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_ChannelSDK_Type), instance.GetType());
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -238,14 +238,14 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
       if (instance == null)
       {
         instance = new global::protos.Pub_ChannelSDK_Type();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
-      source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+      source.AppendExtensionData(instance);
     }
     if (instance == null)
     {
       instance = new global::protos.Pub_ChannelSDK_Type();
-      global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      global::ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -260,7 +260,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
         break;
     }
   }
@@ -288,13 +288,13 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::protos.Pub_ClientData instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (global::protos.Pub_ClientData))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_ClientData), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::protos.Pub_ClientData))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_ClientData), instance.GetType());
     global::protos.Pub_ClientData.TutorialData tutorialData = instance.tutorialData;
     if (tutorialData != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) tutorialData, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tutorialData, dest);
       Write(tutorialData, dest);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -302,7 +302,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     if (cardDecks != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) cardDecks, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(cardDecks, dest);
       Write(cardDecks, dest);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -310,7 +310,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     if (pvpCardDecks != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) pvpCardDecks, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pvpCardDecks, dest);
       Write(pvpCardDecks, dest);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -318,7 +318,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     if (expeditionCardDecks != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) expeditionCardDecks, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(expeditionCardDecks, dest);
       Write(expeditionCardDecks, dest);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -330,7 +330,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
       {
         global::protos.Pub_ClientData.UnLockFuncItem current = enumerator.Current;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
         Write(current, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -344,7 +344,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(storyProgress, dest);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -361,7 +361,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // Reading into the existing tutorialData means a second field 1 merges into the same
           // object instead of replacing it, per protobuf merge rules.
@@ -380,7 +380,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // The same merge applies to each deck field. Repeated field 2 data updates one
           // Pub_CardDecks rather than producing a new one.
@@ -399,7 +399,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           global::protos.Pub_CardDecks pvpCardDecks = instance.pvp_cardDecks;
           global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -416,7 +416,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           global::protos.Pub_CardDecks expeditionCardDecks = instance.expedition_cardDecks;
           global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -433,7 +433,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // When the instance already holds a list, new items are appended after the existing
           // ones.
@@ -457,7 +457,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // A later field 6 overwrites an earlier one, so the last value on the wire wins.
           int num = source.ReadInt32();
@@ -467,15 +467,15 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     if (instance == null)
     {
       instance = new global::protos.Pub_ClientData();
-      global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      global::ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -485,8 +485,8 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::protos.Pub_ClientData.TutorialData instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (global::protos.Pub_ClientData.TutorialData))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_ClientData.TutorialData), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::protos.Pub_ClientData.TutorialData))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_ClientData.TutorialData), instance.GetType());
     List<global::protos.Pub_ClientData.TutorialData.TutorialPair> stepInfo = instance.StepInfo;
     if (stepInfo != null)
     {
@@ -495,7 +495,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
       {
         global::protos.Pub_ClientData.TutorialData.TutorialPair current = enumerator.Current;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
         Write(current, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -507,7 +507,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isPreLevel, dest);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -524,7 +524,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData.TutorialData();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           List<global::protos.Pub_ClientData.TutorialData.TutorialPair> stepInfo = instance.StepInfo;
           if (stepInfo == null)
@@ -544,7 +544,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData.TutorialData();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           bool flag1 = source.ReadBoolean();
           instance.IsPreLevel = flag1;
@@ -553,15 +553,15 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData.TutorialData();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     if (instance == null)
     {
       instance = new global::protos.Pub_ClientData.TutorialData();
-      global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      global::ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -571,8 +571,8 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::protos.Pub_ClientData.TutorialData.TutorialPair instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (global::protos.Pub_ClientData.TutorialData.TutorialPair))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_ClientData.TutorialData.TutorialPair), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::protos.Pub_ClientData.TutorialData.TutorialPair))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_ClientData.TutorialData.TutorialPair), instance.GetType());
     int type = instance.Type;
     if (type != 0)
     {
@@ -587,7 +587,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(step, dest);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static global::protos.Pub_ClientData.TutorialData.TutorialPair Read(global::protos.Pub_ClientData.TutorialData.TutorialPair instance, global::ProtoBuf.ProtoReader source)
@@ -600,7 +600,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData.TutorialData.TutorialPair();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           int num1 = source.ReadInt32();
           instance.Type = num1;
@@ -609,7 +609,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData.TutorialData.TutorialPair();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           int num2 = source.ReadInt32();
           instance.Step = num2;
@@ -618,15 +618,15 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData.TutorialData.TutorialPair();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     if (instance == null)
     {
       instance = new global::protos.Pub_ClientData.TutorialData.TutorialPair();
-      global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      global::ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -636,8 +636,8 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::protos.Pub_ClientData.UnLockFuncItem instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (global::protos.Pub_ClientData.UnLockFuncItem))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_ClientData.UnLockFuncItem), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::protos.Pub_ClientData.UnLockFuncItem))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_ClientData.UnLockFuncItem), instance.GetType());
     int unLockId = instance.UnLockId;
     if (unLockId != 0)
     {
@@ -650,7 +650,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(unLcokFlag, dest);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -667,7 +667,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData.UnLockFuncItem();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           int num1 = source.ReadInt32();
           instance.UnLockId = num1;
@@ -676,7 +676,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData.UnLockFuncItem();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           int num2 = source.ReadInt32();
           instance.UnLcokFlag = num2;
@@ -685,15 +685,15 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::protos.Pub_ClientData.UnLockFuncItem();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     if (instance == null)
     {
       instance = new global::protos.Pub_ClientData.UnLockFuncItem();
-      global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      global::ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -704,8 +704,8 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::protos.Pub_Command instance, global::ProtoBuf.ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (global::protos.Pub_Command))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_Command), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::protos.Pub_Command))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::protos.Pub_Command), instance.GetType());
     int frameId = instance.frame_id;
     if (frameId != 0)
     {
@@ -777,6 +777,6 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
     }
     // Preserved unknown fields always follow target_rot, so a round trip keeps them after the
     // known fields.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 }

@@ -779,13 +779,13 @@ public sealed partial class protoSerializer : TypeModel
 
 		// Strings are skipped when null or empty, so "" and null both arrive as the constructor's
 		// initial value on read.
-		if ((object)(a.productID) != null && a.productID != "")
+		if (a.productID != null && a.productID != "")
 		{
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
 			ProtoWriter.WriteString(a.productID, b);
 		}
 
-		if ((object)(a.icon) != null && a.icon != "")
+		if (a.icon != null && a.icon != "")
 		{
 			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
 			ProtoWriter.WriteString(a.icon, b);
@@ -793,7 +793,7 @@ public sealed partial class protoSerializer : TypeModel
 
 		// WireType.String here means length-delimited. The nested Pub_Currency is written between
 		// StartSubItem and EndSubItem, which frame it with its length.
-		if ((object)(a.currency) != null)
+		if (a.currency != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
 			// The token must be passed back to EndSubItem for this same sub-item. Nesting must
@@ -803,7 +803,7 @@ public sealed partial class protoSerializer : TypeModel
 			ProtoWriter.EndSubItem(c, b);
 		}
 
-		if ((object)(a.ex_currency) != null)
+		if (a.ex_currency != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
 			SubItemToken c = ProtoWriter.StartSubItem(a.ex_currency, b);
@@ -946,7 +946,7 @@ public sealed partial class protoSerializer : TypeModel
 
 		// The list is written unpacked: every float gets its own field 3 header. For 3 values that
 		// is 3 × (1 header byte for tag 29 + 4 bytes) = 15 bytes, with no length prefix.
-		if ((object)(a.paramList) != null)
+		if (a.paramList != null)
 		{
 			global::System.Collections.Generic.List<float> field = a.paramList;
 			int i1 = 0;
@@ -1079,7 +1079,7 @@ public sealed partial class protoSerializer : TypeModel
 
 		// Each item is written as its own length-delimited field 1 entry, never packed. An empty
 		// list writes nothing and reads back like an absent one.
-		if ((object)(a.itemList) != null)
+		if (a.itemList != null)
 		{
 			global::System.Collections.Generic.List<global::protos.Pub_InventoryData.ItemData> field = a.itemList;
 			int i1 = 0;

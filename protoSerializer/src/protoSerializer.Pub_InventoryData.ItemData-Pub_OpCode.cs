@@ -4,7 +4,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 	/// An inventory item: protoID (1) and count (2), each left out when 0.
 	/// </summary>
 	static void Write(protos.Pub_InventoryData.ItemData value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.Pub_InventoryData.ItemData)) ThrowUnexpectedSubtype(typeof(protos.Pub_InventoryData.ItemData), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_InventoryData.ItemData)) ThrowUnexpectedSubtype(typeof(protos.Pub_InventoryData.ItemData), value.GetType());
 		int tmp1 = value.protoID;
 		if(tmp1 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -20,7 +20,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 	static protos.Pub_InventoryData.ItemData Read(protos.Pub_InventoryData.ItemData value, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
-			if ((object)value == null) { protos.Pub_InventoryData.ItemData tmp = new protos.Pub_InventoryData.ItemData(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+			if (value == null) { protos.Pub_InventoryData.ItemData tmp = new protos.Pub_InventoryData.ItemData(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 			switch (fieldNumber) {
 				case 1:
 					value.protoID = source.ReadInt32();
@@ -33,7 +33,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 					break;
 			}
 		}
-		if ((object)value == null) { protos.Pub_InventoryData.ItemData tmp = new protos.Pub_InventoryData.ItemData(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.Pub_InventoryData.ItemData tmp = new protos.Pub_InventoryData.ItemData(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
@@ -42,16 +42,16 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 	/// Nothing tells Pub_Lottery's fields: what it reads is kept as extension data and written back.
 	/// </summary>
 	static void Write(protos.Pub_Lottery value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.Pub_Lottery)) ThrowUnexpectedSubtype(typeof(protos.Pub_Lottery), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_Lottery)) ThrowUnexpectedSubtype(typeof(protos.Pub_Lottery), value.GetType());
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 	static protos.Pub_Lottery Read(protos.Pub_Lottery value, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
-			if ((object)value == null) { protos.Pub_Lottery tmp = new protos.Pub_Lottery(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+			if (value == null) { protos.Pub_Lottery tmp = new protos.Pub_Lottery(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null) { protos.Pub_Lottery tmp = new protos.Pub_Lottery(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.Pub_Lottery tmp = new protos.Pub_Lottery(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
@@ -60,16 +60,16 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 	/// Pub_Lottery_Type only holds its enum; any field is kept as extension data.
 	/// </summary>
 	static void Write(protos.Pub_Lottery_Type value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.Pub_Lottery_Type)) ThrowUnexpectedSubtype(typeof(protos.Pub_Lottery_Type), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_Lottery_Type)) ThrowUnexpectedSubtype(typeof(protos.Pub_Lottery_Type), value.GetType());
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 	static protos.Pub_Lottery_Type Read(protos.Pub_Lottery_Type value, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
-			if ((object)value == null) { protos.Pub_Lottery_Type tmp = new protos.Pub_Lottery_Type(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+			if (value == null) { protos.Pub_Lottery_Type tmp = new protos.Pub_Lottery_Type(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null) { protos.Pub_Lottery_Type tmp = new protos.Pub_Lottery_Type(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.Pub_Lottery_Type tmp = new protos.Pub_Lottery_Type(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
@@ -95,16 +95,16 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 	/// Nothing tells Pub_Mail's fields: what it reads is kept as extension data and written back.
 	/// </summary>
 	static void Write(protos.Pub_Mail value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.Pub_Mail)) ThrowUnexpectedSubtype(typeof(protos.Pub_Mail), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_Mail)) ThrowUnexpectedSubtype(typeof(protos.Pub_Mail), value.GetType());
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 	static protos.Pub_Mail Read(protos.Pub_Mail value, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
-			if ((object)value == null) { protos.Pub_Mail tmp = new protos.Pub_Mail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+			if (value == null) { protos.Pub_Mail tmp = new protos.Pub_Mail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null) { protos.Pub_Mail tmp = new protos.Pub_Mail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.Pub_Mail tmp = new protos.Pub_Mail(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
@@ -113,16 +113,16 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 	/// Pub_MailType only holds its enum; any field is kept as extension data.
 	/// </summary>
 	static void Write(protos.Pub_MailType value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.Pub_MailType)) ThrowUnexpectedSubtype(typeof(protos.Pub_MailType), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_MailType)) ThrowUnexpectedSubtype(typeof(protos.Pub_MailType), value.GetType());
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 	static protos.Pub_MailType Read(protos.Pub_MailType value, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
-			if ((object)value == null) { protos.Pub_MailType tmp = new protos.Pub_MailType(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+			if (value == null) { protos.Pub_MailType tmp = new protos.Pub_MailType(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null) { protos.Pub_MailType tmp = new protos.Pub_MailType(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.Pub_MailType tmp = new protos.Pub_MailType(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 
@@ -163,16 +163,16 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
 	/// Pub_OpCode only holds its OpCode enum; any field is kept as extension data.
 	/// </summary>
 	static void Write(protos.Pub_OpCode value, ProtoBuf.ProtoWriter dest) {
-		if ((object)value.GetType() != typeof(protos.Pub_OpCode)) ThrowUnexpectedSubtype(typeof(protos.Pub_OpCode), value.GetType());
+		if (value.GetType() != typeof(protos.Pub_OpCode)) ThrowUnexpectedSubtype(typeof(protos.Pub_OpCode), value.GetType());
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 	static protos.Pub_OpCode Read(protos.Pub_OpCode value, ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader())> 0) {
-			if ((object)value == null) { protos.Pub_OpCode tmp = new protos.Pub_OpCode(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+			if (value == null) { protos.Pub_OpCode tmp = new protos.Pub_OpCode(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 			source.AppendExtensionData(value);
 		}
-		if ((object)value == null) { protos.Pub_OpCode tmp = new protos.Pub_OpCode(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
+		if (value == null) { protos.Pub_OpCode tmp = new protos.Pub_OpCode(); ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
 		return value;
 	}
 }

@@ -83,7 +83,7 @@ return instance;
 	/// Encodes a resource point. Only the exact type is handled; a subclass throws instead of
 	/// losing its extra members. Each field is written only when it is not zero.
 	/// </summary>
-	private static void Write(protos.Pub_ResourcePoint obj, global::ProtoBuf.ProtoWriter dest) {if((object)obj.GetType() != typeof(protos.Pub_ResourcePoint)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_ResourcePoint), obj.GetType());
+	private static void Write(protos.Pub_ResourcePoint obj, global::ProtoBuf.ProtoWriter dest) {if(obj.GetType() != typeof(protos.Pub_ResourcePoint)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_ResourcePoint), obj.GetType());
 
 
 		int point_id = obj.point_id;
@@ -159,7 +159,7 @@ return instance;
 	/// <summary>
 	/// The wrapper type has no fields of its own, so only extension data is written.
 	/// </summary>
-	private static void Write(protos.Pub_ResourcePointType obj, global::ProtoBuf.ProtoWriter dest) {if((object)obj.GetType() != typeof(protos.Pub_ResourcePointType)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_ResourcePointType), obj.GetType());
+	private static void Write(protos.Pub_ResourcePointType obj, global::ProtoBuf.ProtoWriter dest) {if(obj.GetType() != typeof(protos.Pub_ResourcePointType)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_ResourcePointType), obj.GetType());
 
 	ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);}
 	/// <summary>
@@ -208,7 +208,7 @@ switch(snum) {
 	/// Encodes the formation: every unit under field 1, then every unit data entry under field 2,
 	/// each as its own length-prefixed sub-message. Empty lists write nothing.
 	/// </summary>
-	private static void Write(protos.Pub_ResPlanetFormation obj, global::ProtoBuf.ProtoWriter dest) {if((object)obj.GetType() != typeof(protos.Pub_ResPlanetFormation)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_ResPlanetFormation), obj.GetType());
+	private static void Write(protos.Pub_ResPlanetFormation obj, global::ProtoBuf.ProtoWriter dest) {if(obj.GetType() != typeof(protos.Pub_ResPlanetFormation)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_ResPlanetFormation), obj.GetType());
 
 
 		var unitList = obj.unitList;
@@ -280,7 +280,7 @@ return instance;
 	/// Encodes planet info. instanceID, planetID and ownerLevel have no zero check, so 0 is written
 	/// explicitly: instanceID 0 costs two bytes, 0x08 0x00.
 	/// </summary>
-	private static void Write(protos.Pub_ResPlanetInfo obj, global::ProtoBuf.ProtoWriter dest) {if((object)obj.GetType() != typeof(protos.Pub_ResPlanetInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_ResPlanetInfo), obj.GetType());
+	private static void Write(protos.Pub_ResPlanetInfo obj, global::ProtoBuf.ProtoWriter dest) {if(obj.GetType() != typeof(protos.Pub_ResPlanetInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_ResPlanetInfo), obj.GetType());
 
 		int instanceID = obj.instanceID;
 
@@ -361,7 +361,7 @@ return instance;
 	/// <summary>
 	/// The reward type wrapper carries only extension data.
 	/// </summary>
-	private static void Write(protos.Pub_RewardType obj, global::ProtoBuf.ProtoWriter dest) {if((object)obj.GetType() != typeof(protos.Pub_RewardType)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_RewardType), obj.GetType());
+	private static void Write(protos.Pub_RewardType obj, global::ProtoBuf.ProtoWriter dest) {if(obj.GetType() != typeof(protos.Pub_RewardType)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_RewardType), obj.GetType());
 
 	ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);}
 	private static protos.Pub_RewardType Read(protos.Pub_RewardType instance, global::ProtoBuf.ProtoReader source) {int fieldNumber; while((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber) {
@@ -408,7 +408,7 @@ switch(snum) {
 	/// Encodes a spell card. Levels default to 1, not 0, so the writer compares them with 1:
 	/// level_soul 1 is skipped, while level_soul 0 is written as 0x10 0x00.
 	/// </summary>
-	private static void Write(protos.Pub_SpellCard obj, global::ProtoBuf.ProtoWriter dest) {if((object)obj.GetType() != typeof(protos.Pub_SpellCard)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_SpellCard), obj.GetType());
+	private static void Write(protos.Pub_SpellCard obj, global::ProtoBuf.ProtoWriter dest) {if(obj.GetType() != typeof(protos.Pub_SpellCard)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_SpellCard), obj.GetType());
 
 
 		int protoID = obj.protoID;
@@ -494,7 +494,7 @@ return instance;
 	/// and claimed star rewards (5) as repeated sub-messages, and the two refresh times (2, 4),
 	/// skipped when zero.
 	/// </summary>
-	private static void Write(protos.Pub_StageProgress obj, global::ProtoBuf.ProtoWriter dest) {if((object)obj.GetType() != typeof(protos.Pub_StageProgress)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_StageProgress), obj.GetType());
+	private static void Write(protos.Pub_StageProgress obj, global::ProtoBuf.ProtoWriter dest) {if(obj.GetType() != typeof(protos.Pub_StageProgress)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_StageProgress), obj.GetType());
 
 
 		var stage_progress_list = obj.stage_progress_list;

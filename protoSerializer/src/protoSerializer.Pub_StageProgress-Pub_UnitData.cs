@@ -116,8 +116,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted, because a subclass could carry fields this writer never
         // emits, so it throws instead. instance must not be null, as calling GetType on null
         // throws NullReferenceException.
-        if (((object)instance).GetType() != typeof(protos.Pub_StageProgress.ClaimedPlanetStarReward))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_StageProgress.ClaimedPlanetStarReward), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protos.Pub_StageProgress.ClaimedPlanetStarReward))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_StageProgress.ClaimedPlanetStarReward), instance.GetType());
         {
             var value = instance.planet_id;
             // Zero is never written, so a planet_id of 0 and an absent field look the same on the
@@ -224,8 +224,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     
     private static void Write(protos.Pub_StageProgress.PlanetAttackCount instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(protos.Pub_StageProgress.PlanetAttackCount))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_StageProgress.PlanetAttackCount), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protos.Pub_StageProgress.PlanetAttackCount))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_StageProgress.PlanetAttackCount), instance.GetType());
         {
             var value = instance.planet_id;
             if (value != default(int))
@@ -290,8 +290,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     
     private static void Write(protos.Pub_StageProgress.StageProgress instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(protos.Pub_StageProgress.StageProgress))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_StageProgress.StageProgress), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protos.Pub_StageProgress.StageProgress))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_StageProgress.StageProgress), instance.GetType());
         {
             var value = instance.stage_id;
             if (value != default(int))
@@ -390,8 +390,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     
     private static void Write(protos.Pub_StageProgressInMsg instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(protos.Pub_StageProgressInMsg))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_StageProgressInMsg), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protos.Pub_StageProgressInMsg))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_StageProgressInMsg), instance.GetType());
         {
             var value = instance.stage_id;
             if (value != default(int))
@@ -512,8 +512,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(protos.Pub_StageStatus instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(protos.Pub_StageStatus))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_StageStatus), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protos.Pub_StageStatus))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_StageStatus), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -554,7 +554,7 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
         switch(instance)
         {
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)instance);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
                 break;
             case protos.Pub_StageStatus.Type.Fight:
                 ProtoBuf.ProtoWriter.WriteInt32((int)protos.Pub_StageStatus.Type.Fight, dest);
@@ -600,8 +600,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     
     private static void Write(protos.Pub_TimesModule instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(protos.Pub_TimesModule))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_TimesModule), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protos.Pub_TimesModule))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_TimesModule), instance.GetType());
         {
             var value = instance.update_timestamp;
             if (value != default(int))
@@ -684,8 +684,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     
     private static void Write(protos.Pub_UnitConverToSoulInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(protos.Pub_UnitConverToSoulInfo))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_UnitConverToSoulInfo), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protos.Pub_UnitConverToSoulInfo))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_UnitConverToSoulInfo), instance.GetType());
         {
             var value = instance.card;
             if (value != null)
@@ -780,8 +780,8 @@ public sealed partial class protoSerializer : ProtoBuf.Meta.TypeModel
     
     private static void Write(protos.Pub_UnitData instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(protos.Pub_UnitData))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_UnitData), ((object)instance).GetType());
+        if (instance.GetType() != typeof(protos.Pub_UnitData))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.Pub_UnitData), instance.GetType());
         {
             var value = instance.protoID;
             if (value != default(int))

@@ -10,7 +10,7 @@ public sealed partial class protoSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			// Only the exact type is accepted. A subclass instance throws rather than being
 			// written with the base layout.
-			if ((object)obj.GetType() != (object)typeof(Achievement.Bin_Achievement)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Achievement.Bin_Achievement), obj.GetType());
+			if (obj.GetType() != typeof(Achievement.Bin_Achievement)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Achievement.Bin_Achievement), obj.GetType());
 
 			if (obj.ach != null) {
 List<Achievement.Bin_Achievement.AchData> list = obj.ach;
@@ -79,7 +79,7 @@ List<Achievement.Bin_Achievement.AchData> list = obj.ach;
 
 		private static void Write(Achievement.Bin_Achievement.AchData obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if ((object)obj.GetType() != (object)typeof(Achievement.Bin_Achievement.AchData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Achievement.Bin_Achievement.AchData), obj.GetType());
+			if (obj.GetType() != typeof(Achievement.Bin_Achievement.AchData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Achievement.Bin_Achievement.AchData), obj.GetType());
 
 			// id and val are written even when zero. An AchData with small non-negative values
 			// therefore takes at least four bytes: two one-byte headers and two one-byte values.
@@ -138,7 +138,7 @@ List<Achievement.Bin_Achievement.AchData> list = obj.ach;
 
 		private static void Write(protos.ArenaBattleLog obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if ((object)obj.GetType() != (object)typeof(protos.ArenaBattleLog)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaBattleLog), obj.GetType());
+			if (obj.GetType() != typeof(protos.ArenaBattleLog)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaBattleLog), obj.GetType());
 
 			if (obj.player_data != null) {
 protos.ArenaChallenger playerData = obj.player_data;
@@ -317,7 +317,7 @@ int timestamp = obj.timestamp;
 
 		private static void Write(protos.ArenaBattleResult obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if ((object)obj.GetType() != (object)typeof(protos.ArenaBattleResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaBattleResult), obj.GetType());
+			if (obj.GetType() != typeof(protos.ArenaBattleResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaBattleResult), obj.GetType());
 
 			// ArenaBattleResult declares no fields of its own, so everything it carries travels as
 			// extension data.
@@ -396,7 +396,7 @@ int timestamp = obj.timestamp;
 
 		private static void Write(protos.ArenaChallenger obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if ((object)obj.GetType() != (object)typeof(protos.ArenaChallenger)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaChallenger), obj.GetType());
+			if (obj.GetType() != typeof(protos.ArenaChallenger)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaChallenger), obj.GetType());
 
 			if (obj.userID != default(int)) {
 int userId = obj.userID;
@@ -560,7 +560,7 @@ float deckPower = obj.deck_power;
 
 		private static void Write(protos.ArenaRank obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if ((object)obj.GetType() != (object)typeof(protos.ArenaRank)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaRank), obj.GetType());
+			if (obj.GetType() != typeof(protos.ArenaRank)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaRank), obj.GetType());
 
 			// rank_type is written unconditionally, unlike the optional fields below. A value
 			// outside the six named ranks throws here, so an ArenaRank can only be written with a
@@ -698,7 +698,7 @@ int starOrRank = obj.star_or_rank;
 		private static void Write(protos.ArenaRankType obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			// ArenaRankType has no fields of its own; only extension data is written.
-			if ((object)obj.GetType() != (object)typeof(protos.ArenaRankType)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaRankType), obj.GetType());
+			if (obj.GetType() != typeof(protos.ArenaRankType)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protos.ArenaRankType), obj.GetType());
 
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 

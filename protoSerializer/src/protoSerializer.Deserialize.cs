@@ -26,17 +26,17 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		// Some keys go to a numbered helper that takes value as a plain object rather than a cast
 		// and Read. Keys 4, 8 and 14 are the first of these. A key handled this way must stay
 		// routed to its helper.
-		case 4: return _4(value, source);
+		case 4: return ReadBoxedEnum4(value, source);
 		case 5: return Read((protos.ArenaChallenger)value, source);
 		case 6: return Read((protos.ArenaRank)value, source);
 		case 7: return Read((protos.ArenaRankType)value, source);
-		case 8: return _8(value, source);
+		case 8: return ReadBoxedEnum8(value, source);
 		case 9: return Read((protos.ArenaReplay)value, source);
 		case 10: return Read((protos.ArenaReward)value, source);
 		case 11: return Read((protos.ArenaReward.Currency)value, source);
 		case 12: return Read((protos.ArenaReward.ItemCardReward)value, source);
 		case 13: return Read((protos.ArenaStarCount)value, source);
-		case 14: return _14(value, source);
+		case 14: return ReadBoxedEnum14(value, source);
 		case 15: return Read((protos.AttachedItem)value, source);
 		case 16: return Read((protos.BattlePlayer)value, source);
 		case 17: return Read((protos.Bin_ArenaBattleLog)value, source);
@@ -104,19 +104,19 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		case 79: return Read((protos.CardRace)value, source);
 		// From 79 to 92, Read cases and helper cases alternate. Each helper key directly follows a
 		// Read key, so moving one entry in this run shifts the pairing.
-		case 80: return _80(value, source);
+		case 80: return ReadBoxedEnum80(value, source);
 		case 81: return Read((protos.CardType)value, source);
-		case 82: return _82(value, source);
+		case 82: return ReadBoxedEnum82(value, source);
 		case 83: return Read((protos.CS_LB_OpCode)value, source);
-		case 84: return _84(value, source);
+		case 84: return ReadBoxedEnum84(value, source);
 		case 85: return Read((protos.Enum_Chat_Channel)value, source);
-		case 86: return _86(value, source);
+		case 86: return ReadBoxedEnum86(value, source);
 		case 87: return Read((protos.Enum_Rush_Type)value, source);
-		case 88: return _88(value, source);
+		case 88: return ReadBoxedEnum88(value, source);
 		case 89: return Read((protos.Enum_ServerStatus)value, source);
-		case 90: return _90(value, source);
+		case 90: return ReadBoxedEnum90(value, source);
 		case 91: return Read((protos.Enum_Star_Type)value, source);
-		case 92: return _92(value, source);
+		case 92: return ReadBoxedEnum92(value, source);
 		case 93: return Read((protos.ExcludeTarget)value, source);
 		case 94: return Read((protos.ExcludeTargets)value, source);
 		case 95: return Read((protos.GS2C_BattleCommand)value, source);
@@ -130,26 +130,26 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		case 103: return Read((protos.GS2C_Matched)value, source);
 		case 104: return Read((protos.GS2C_StartFight)value, source);
 		case 105: return Read((protos.GuildAccess)value, source);
-		case 106: return _106(value, source);
+		case 106: return ReadBoxedEnum106(value, source);
 		case 107: return Read((protos.GuildInfo)value, source);
 		case 108: return Read((protos.GuildMember)value, source);
 		case 109: return Read((protos.GuildTitle)value, source);
-		case 110: return _110(value, source);
+		case 110: return ReadBoxedEnum110(value, source);
 		case 111: return Read((protos.HeroGuardPair)value, source);
 		case 112: return Read((protos.ItemUsageType)value, source);
-		case 113: return _113(value, source);
+		case 113: return ReadBoxedEnum113(value, source);
 		case 114: return Read((protos.L2C_Match)value, source);
 		case 115: return Read((protos.LanguageType)value, source);
-		case 116: return _116(value, source);
+		case 116: return ReadBoxedEnum116(value, source);
 		case 117: return Read((protos.LeaderBoardPanelInfo)value, source);
 		case 118: return Read((protos.LeaderBoardType)value, source);
-		case 119: return _119(value, source);
+		case 119: return ReadBoxedEnum119(value, source);
 		case 120: return Read((protos.LobbyError)value, source);
-		case 121: return _121(value, source);
+		case 121: return ReadBoxedEnum121(value, source);
 		case 122: return Read((protos.LotteryDrawType)value, source);
-		case 123: return _123(value, source);
+		case 123: return ReadBoxedEnum123(value, source);
 		case 124: return Read((protos.LotteryRewardType)value, source);
-		case 125: return _125(value, source);
+		case 125: return ReadBoxedEnum125(value, source);
 		// Requests and their replies sit on adjacent keys, the request first. Msg_BuySkillPoint is
 		// 137 and Msg_BuySkillPointRep is 138. A nested reply type follows its reply, as
 		// Bin_CardExp (134) follows Msg_BattleEndRep (133).
@@ -174,7 +174,7 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		case 144: return Read((protos.Msg_ChangeNameRep)value, source);
 		case 145: return Read((protos.Msg_CheatData)value, source);
 		case 146: return Read((protos.Msg_CheatDataRep)value, source);
-		case 147: return _147(value, source);
+		case 147: return ReadBoxedEnum147(value, source);
 		case 148: return Read((protos.Msg_ClaimDailyBonusReward)value, source);
 		case 149: return Read((protos.Msg_ClaimDailyBonusRewardRep)value, source);
 		case 150: return Read((protos.Msg_ClaimDownloadPkgReward)value, source);
@@ -206,7 +206,7 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		case 176: return Read((protos.Msg_GetGameConfig)value, source);
 		case 177: return Read((protos.Msg_GetGameConfig.DeviceInfo)value, source);
 		case 178: return Read((protos.Msg_GetGameConfigRep)value, source);
-		case 179: return _179(value, source);
+		case 179: return ReadBoxedEnum179(value, source);
 		case 180: return Read((protos.Msg_GetLeaderBoard)value, source);
 		case 181: return Read((protos.Msg_GetLeaderBoardRep)value, source);
 		case 182: return Read((protos.Msg_GetVendorList)value, source);
@@ -216,7 +216,7 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		case 186: return Read((protos.Msg_IAPReceiption)value, source);
 		case 187: return Read((protos.Msg_IAPReceiptionRep)value, source);
 		case 188: return Read((protos.Msg_IAPReceiptionRep.ProductInfo)value, source);
-		case 189: return _189(value, source);
+		case 189: return ReadBoxedEnum189(value, source);
 		case 190: return Read((protos.Msg_KickGuildMember)value, source);
 		case 191: return Read((protos.Msg_KickGuildMemberRep)value, source);
 		case 192: return Read((protos.Msg_LoadAllData)value, source);
@@ -353,14 +353,14 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		case 320: return Read((protos.Msg_VerifyGuildApply)value, source);
 		case 321: return Read((protos.Msg_VerifyGuildApplyRep)value, source);
 		case 322: return Read((protos.PlatformType)value, source);
-		case 323: return _323(value, source);
+		case 323: return ReadBoxedEnum323(value, source);
 		case 324: return Read((protos.PlayerStatType)value, source);
-		case 325: return _325(value, source);
+		case 325: return ReadBoxedEnum325(value, source);
 		case 326: return Read((protos.ProtoBuf1)value, source);
 		case 327: return Read((protos.Pub_BattleResult)value, source);
-		case 328: return _328(value, source);
+		case 328: return ReadBoxedEnum328(value, source);
 		case 329: return Read((protos.Pub_Card_Rarity)value, source);
-		case 330: return _330(value, source);
+		case 330: return ReadBoxedEnum330(value, source);
 		case 331: return Read((protos.Pub_CardDeckDetail)value, source);
 		case 332: return Read((protos.Pub_CardDecks)value, source);
 		case 333: return Read((protos.Pub_CardDecks.Deck)value, source);
@@ -369,7 +369,7 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		case 336: return Read((protos.Pub_CardIdentity)value, source);
 		case 337: return Read((protos.Pub_CardList)value, source);
 		case 338: return Read((protos.Pub_ChannelSDK_Type)value, source);
-		case 339: return _339(value, source);
+		case 339: return ReadBoxedEnum339(value, source);
 		case 340: return Read((protos.Pub_ClientData)value, source);
 		case 341: return Read((protos.Pub_ClientData.TutorialData)value, source);
 		case 342: return Read((protos.Pub_ClientData.TutorialData.TutorialPair)value, source);
@@ -380,16 +380,16 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		case 347: return Read((protos.Pub_CommonReward.Rewarded)value, source);
 		case 348: return Read((protos.Pub_Currency)value, source);
 		case 349: return Read((protos.Pub_Currency_Type)value, source);
-		case 350: return _350(value, source);
+		case 350: return ReadBoxedEnum350(value, source);
 		case 351: return Read((protos.Pub_DailyBonusReward)value, source);
 		case 352: return Read((protos.Pub_EnergySupply)value, source);
 		case 353: return Read((protos.Pub_ErrorCode)value, source);
-		case 354: return _354(value, source);
+		case 354: return ReadBoxedEnum354(value, source);
 		case 355: return Read((protos.Pub_ExpeditionInfo)value, source);
 		case 356: return Read((protos.Pub_ExpeditionStage)value, source);
 		case 357: return Read((protos.Pub_FormationUnit)value, source);
 		case 358: return Read((protos.Pub_GErrorCode)value, source);
-		case 359: return _359(value, source);
+		case 359: return ReadBoxedEnum359(value, source);
 		case 360: return Read((protos.Pub_HeroInfo)value, source);
 		case 361: return Read((protos.Pub_IapProduct)value, source);
 		case 362: return Read((protos.Pub_InputRecord)value, source);
@@ -397,15 +397,15 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		case 364: return Read((protos.Pub_InventoryData.ItemData)value, source);
 		case 365: return Read((protos.Pub_Lottery)value, source);
 		case 366: return Read((protos.Pub_Lottery_Type)value, source);
-		case 367: return _367(value, source);
+		case 367: return ReadBoxedEnum367(value, source);
 		case 368: return Read((protos.Pub_Mail)value, source);
 		case 369: return Read((protos.Pub_MailType)value, source);
-		case 370: return _370(value, source);
+		case 370: return ReadBoxedEnum370(value, source);
 		case 371: return Read((protos.Pub_OpCode)value, source);
-		case 372: return _372(value, source);
+		case 372: return ReadBoxedEnum372(value, source);
 		case 373: return Read((protos.Pub_PlanetInfo)value, source);
 		case 374: return Read((protos.Pub_PreInstallSlotType)value, source);
-		case 375: return _375(value, source);
+		case 375: return ReadBoxedEnum375(value, source);
 		case 376: return Read((protos.Pub_PVEPlanetData)value, source);
 		case 377: return Read((protos.Pub_PVEPlanetData.AttackCounter)value, source);
 		case 378: return Read((protos.Pub_PvpCardSequence)value, source);
@@ -414,11 +414,11 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		case 381: return Read((protos.Pub_ReplayParams)value, source);
 		case 382: return Read((protos.Pub_ResourcePoint)value, source);
 		case 383: return Read((protos.Pub_ResourcePointType)value, source);
-		case 384: return _384(value, source);
+		case 384: return ReadBoxedEnum384(value, source);
 		case 385: return Read((protos.Pub_ResPlanetFormation)value, source);
 		case 386: return Read((protos.Pub_ResPlanetInfo)value, source);
 		case 387: return Read((protos.Pub_RewardType)value, source);
-		case 388: return _388(value, source);
+		case 388: return ReadBoxedEnum388(value, source);
 		case 389: return Read((protos.Pub_SpellCard)value, source);
 		case 390: return Read((protos.Pub_StageProgress)value, source);
 		case 391: return Read((protos.Pub_StageProgress.ClaimedPlanetStarReward)value, source);
@@ -426,7 +426,7 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		case 393: return Read((protos.Pub_StageProgress.StageProgress)value, source);
 		case 394: return Read((protos.Pub_StageProgressInMsg)value, source);
 		case 395: return Read((protos.Pub_StageStatus)value, source);
-		case 396: return _396(value, source);
+		case 396: return ReadBoxedEnum396(value, source);
 		case 397: return Read((protos.Pub_TimesModule)value, source);
 		case 398: return Read((protos.Pub_UnitConverToSoulInfo)value, source);
 		case 399: return Read((protos.Pub_UnitData)value, source);
@@ -436,21 +436,21 @@ public sealed partial class protoSerializer:ProtoBuf.Meta.TypeModel
 		case 403: return Read((protos.PveBattleInfo)value, source);
 		case 404: return Read((protos.PveReplay)value, source);
 		case 405: return Read((protos.QuestRewardType)value, source);
-		case 406: return _406(value, source);
+		case 406: return ReadBoxedEnum406(value, source);
 		case 407: return Read((protos.QuestType)value, source);
-		case 408: return _408(value, source);
+		case 408: return ReadBoxedEnum408(value, source);
 		case 409: return Read((protos.ScrollNotice)value, source);
 		case 410: return Read((protos.ScrollNoticeType)value, source);
-		case 411: return _411(value, source);
+		case 411: return ReadBoxedEnum411(value, source);
 		case 412: return Read((protos.StageType)value, source);
-		case 413: return _413(value, source);
+		case 413: return ReadBoxedEnum413(value, source);
 		case 414: return Read((protos.UnitSummonType)value, source);
-		case 415: return _415(value, source);
+		case 415: return ReadBoxedEnum415(value, source);
 		case 416: return Read((protos.UseCardRace)value, source);
-		case 417: return _417(value, source);
+		case 417: return ReadBoxedEnum417(value, source);
 		case 418: return Read((protos.VendorItem)value, source);
 		case 419: return Read((protos.VendorType)value, source);
-		case 420: return _420(value, source);
+		case 420: return ReadBoxedEnum420(value, source);
 
 		// Any key outside 0 to 420, negative ones included, returns null without reading from
 		// source. Nothing is consumed from the stream in that case. A null result therefore does

@@ -73,16 +73,16 @@ public class DlgNewsTicker : MonoBehaviour
 
         // The root hides only when the queue is empty and no Text is still crossing, so the last
         // notice always finishes its roll.
-        bool b = false;
+        bool crossing = false;
         foreach (var it in m_texts)
         {
             if (it.gameObject.activeSelf)
             {
-                b = true;
+                crossing = true;
                 break;
             }
         }
-        if (m_newses.Count <= 0 && !b)
+        if (m_newses.Count <= 0 && !crossing)
         {
             m_rootObject.SetActive(false);
         }

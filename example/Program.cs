@@ -5,7 +5,6 @@ public static class Program
 {
     public static void Main(string[] args)
     {
-        // each part's example is called here, in issue order
         SerializerExample.Run();
         RulesExample.Run();
         RewardExample.Run();
